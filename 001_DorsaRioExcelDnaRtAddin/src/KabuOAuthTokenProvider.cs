@@ -168,7 +168,7 @@ namespace DorsaRio.ExcelDna.RtAddin
                     {
                         IsSuccess = false,
                         StatusCode = (int)response.StatusCode,
-                        ErrorCode = "TOKEN_FORMAT"
+                        ErrorCode = "FORMAT"
                     };
                 }
 
@@ -357,8 +357,8 @@ namespace DorsaRio.ExcelDna.RtAddin
             }
 
             // OAuthトークンはAuth-API側エンドポイント
-            AddUnique(list, "https://prod.auth-api.api.kabu.co.jp/oauth2/client/token");
-            AddUnique(list, "https://prod.auth-api.api.kabu.co.jp/oauth2/token");
+            AddUnique(list, RtConfig.AuthUrl + "client/token");
+            AddUnique(list, RtConfig.AuthUrl + "token");
             return list.ToArray();
         }
 

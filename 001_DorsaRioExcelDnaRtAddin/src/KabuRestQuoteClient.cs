@@ -603,9 +603,11 @@ namespace DorsaRio.ExcelDna.RtAddin
         /// </summary>
         private static bool RequiresOrderbook(ElementGroupEnum group)
         {
-            return group == ElementGroupEnum.EG_STOCK ||
-                   group == ElementGroupEnum.EG_NIKATA ||
-                   group == ElementGroupEnum.EG_ALL;
+            return group == ElementGroupEnum.EgStock ||
+                   group == ElementGroupEnum.EgNikata ||
+                   group == ElementGroupEnum.EgAll ||
+                   group == ElementGroupEnum.Itafive ||
+                   group == ElementGroupEnum.Board20;
         }
     }
 }

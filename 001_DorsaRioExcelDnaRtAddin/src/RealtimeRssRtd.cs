@@ -30,7 +30,7 @@ namespace DorsaRio.ExcelDna.RtAddin
             "BidSize1","BidSize2","BidSize3","BidSize4","BidSize5","BidSize6","BidSize7","BidSize8","BidSize9","BidSize10",
             "AskSize1","AskSize2","AskSize3","AskSize4","AskSize5","AskSize6","AskSize7","AskSize8","AskSize9","AskSize10",
             "Over","Under","ExecutionVolume","TradeUnit","CurrentMaturity",
-            "EveClose","EveCloseTime","RegulationType","RegulationTime","MarketCap","EarningsPerShare","DividendPerShare","Cper","Per","Pbr","ReturnOnEquity","BalanceSheetDate",
+            "EveClose","EveCloseTime","TickSizeGroup","RegulationType","RegulationTime","MarketCap","EarningsPerShare","DividendPerShare","Cper","Per","Pbr","ReturnOnEquity","BalanceSheetDate",
             "YearHighPrice","YearLowPrice","LastHighPrice","LastLowPrice","AskCreditMemaining","BidCreditMemaining",
         };
 
@@ -234,7 +234,7 @@ namespace DorsaRio.ExcelDna.RtAddin
     /// </summary>
     internal static class RtFileLogger
     {
-        private const string LogDirectoryPath = @"C:\izaRSSAddin\logs";
+        private static readonly string LogDirectoryPath = Path.DirectorySeparatorChar == '\\' ? @"C:\izaRSSAddin\logs" : "/izaRSSAddin/logs";
         private const string LogFilePrefix = "dorsario_exceldna_rt";
         private const int RetentionDays = 5;
         private const int MaxFileSizeBytes = 1024 * 1024; // 1 MB

@@ -11,7 +11,7 @@ using System.Threading;
 
 namespace ExcelHost
 {
-    public sealed class Host
+    public sealed partial class Host
     {
         readonly TextWriter output;
         readonly List<Assembly> assemblies = new List<Assembly>();
@@ -37,6 +37,7 @@ namespace ExcelHost
         public void Load(string path)
         {
             assemblies.Add(Assembly.LoadFrom(Path.GetFullPath(path)));
+            LoadAddIn(assemblies[assemblies.Count - 1]);
         }
 
         /// <summary>The type whose [ProgId] or full name is progId, in the loaded assemblies.</summary>
@@ -71,9 +72,11 @@ namespace ExcelHost
         }
 
         /// <summary>Enters a formula into the next cell and prints its first value.</summary>
-        public string Enter(string formula)
+        public string Enter(string formula) => Enter("A" + (++count), formula);
+
+        /// <summary>Enters a formula into the given cell and prints its first value.</summary>
+        public string Enter(string cell, string formula)
         {
-            string cell = "A" + (++count);
             object value;
             try
             {
@@ -196,6 +199,7 @@ namespace ExcelHost
             var until = DateTime.UtcNow + time;
             do
             {
+                RunPosted();
                 if (updatePending)
                 {
                     updatePending = false;
@@ -211,6 +215,7 @@ namespace ExcelHost
 
         public void Close()
         {
+            CloseAddIns();
             List<Rtd> servers;
             lock (gate) servers = new List<Rtd>(rtdServers.Values);
             foreach (var server in servers) server.Terminate();

@@ -30,7 +30,8 @@ namespace ExcelHost
                 while ((line = Console.In.ReadLine()) != null)
                 {
                     host.Pump(TimeSpan.Zero);
-                    if (line.Trim().Length > 0) host.Enter(line.Trim());
+                    if (VbaCall.IsCall(line.Trim())) VbaCall.Run(host, line.Trim());
+                    else if (line.Trim().Length > 0) host.Input(line.Trim());
                 }
             }
             host.Pump(TimeSpan.FromSeconds(seconds));
