@@ -6,14 +6,10 @@ using Codeplex.Data;
 using System.Security.Cryptography;
 using System.Net;
 using System.Runtime.Serialization.Json;
-using WebAPI.Data;
-using R = WebAPI.Data;
 using System.Windows.Forms;
-using StatusPrice = WebAPI.Data.StatusPrice;
 using Kabucom.ApiNext.Dist.GRPCProto;
 using System.Threading;
 using System.Timers;
-using Log = Kabucom.ApiNext.Dist.GRPCProto.LogOut;
 using System.Net.Http;
 using System.Web;
 using Grpc.Core;
@@ -22,11 +18,12 @@ namespace KbcApiDll
 {
     public static class CCGAccessToken
     {
-        private static string client_id = "YOUR_CLIENT_ID";
-        private static string client_secret = "YOUR_CLIENT_SECRET";
+        internal static string client_id = "YOUR_CLIENT_ID";
+        internal static string client_secret = "YOUR_CLIENT_SECRET";
 
-        private static string クライアントクレデンシャルグラント_トークンリクエスト_URL    = "https://prod.auth-api.api.kabu.co.jp/oauth2/client/token";
-        private static string クライアントクレデンシャルグラント_トークン無効化リクエスト_URL = "https://prod.auth-api.api.kabu.co.jp/oauth2/revoke";
+        internal static string AUTH_URL = Environment.GetEnvironmentVariable("IZARSS_KABU_AUTH_URL") ?? "https://prod.auth-api.api.kabu.co.jp/oauth2/";
+        private static string クライアントクレデンシャルグラント_トークンリクエスト_URL    = AUTH_URL + "client/token";
+        private static string クライアントクレデンシャルグラント_トークン無効化リクエスト_URL = AUTH_URL + "revoke";
 
         static private System.Threading.Mutex m_mutex = null;
 

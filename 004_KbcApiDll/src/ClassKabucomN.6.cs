@@ -13,7 +13,6 @@ using System.Security.Policy;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using SBizPlatformCore;
 
 namespace KbcApiDll
 {

@@ -11,13 +11,13 @@ namespace KbcApiDll
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
     [Guid("B683869D-6728-4B6C-A842-80C508097D3B")]
-    public class ClassLog
+    public partial class ClassLog
     {
         /// <summary>診断ログ (Trace ファイル) 機能の有効/無効。</summary>
         /// <remarks>
         /// 環境変数 IZARSS_DIAGNOSTICS=1 で明示 opt-in を要求 (未設定 → OFF)。
         /// </remarks>
-        internal static readonly bool DiagnosticEnabled = ReadDiagnosticEnabled();
+        internal static bool DiagnosticEnabled = ReadDiagnosticEnabled();
 
         // 診断ログ保持用バッファーの上限
         private const int DIAGNOSTIC_BUFFER_LIMIT = 64 * 1024;
@@ -46,6 +46,30 @@ namespace KbcApiDll
             return _singleInstance;
         }
 
+        /// <summary>呼び出し元のメソッド名 (ログの memberName に渡す)。</summary>
+        public string GetLogMethodName([System.Runtime.CompilerServices.CallerMemberName] string memberName = "")
+        {
+            return memberName;
+        }
+
+        /// <summary>呼び出し元のファイルパス (ログの sourceFilePath に渡す)。</summary>
+        public static string GetLogCallerFilePath([System.Runtime.CompilerServices.CallerFilePath] string sourceFilePath = "")
+        {
+            return sourceFilePath;
+        }
+
+        /// <summary>呼び出し元の行番号 (ログの sourceLineNumber に渡す)。</summary>
+        public static int GetLogCallerLineNumber([System.Runtime.CompilerServices.CallerLineNumber] int sourceLineNumber = 0)
+        {
+            return sourceLineNumber;
+        }
+
+        /// <summary>診断ログ (Debug/Info) の有効/無効を切り替える (オプション "log")。</summary>
+        public static void SetActive(bool aActive)
+        {
+            DiagnosticEnabled = aActive;
+        }
+
         private string log_debug = "";
 
         /// <summary>Trace ログの保存期間 (日)。</summary>
@@ -70,7 +94,7 @@ namespace KbcApiDll
 
             try
             {
-                var logDir = new System.IO.DirectoryInfo(@"C:\izaRSSAddin\logs");
+                var logDir = new System.IO.DirectoryInfo(LogDirectory);
                 if (!logDir.Exists) return;
 
                 var files = logDir.GetFiles(LOG_FILE_PATTERN);
@@ -365,7 +389,7 @@ namespace KbcApiDll
         対当指値 = 5,
         IOC = 6
     }
-    internal enum RecType : int
+    public enum RecType : int
     {
 
         受付 = 1,
@@ -378,7 +402,7 @@ namespace KbcApiDll
         失効 = 7,
         約定 = 8
     }
-    internal enum tradeDetailState : int
+    public enum tradeDetailState : int
     {
 
         待機 = 1,
@@ -388,7 +412,7 @@ namespace KbcApiDll
         削除済 = 5
 
     }
-    internal enum orderState : int
+    public enum orderState : int
     {
 
         待機 = 1,
@@ -408,7 +432,7 @@ namespace KbcApiDll
 
     }
 
-    internal enum frontOrderState : int
+    public enum frontOrderState : int
     {
 
         予約中 = 1,
@@ -424,7 +448,7 @@ namespace KbcApiDll
         エラー = 11
 
     }
-    internal enum frontOrderType : int
+    public enum frontOrderType : int
     {
         成行 = 10,
         寄成_前場 = 13,

@@ -4,6 +4,7 @@ using System.IO.MemoryMappedFiles;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Grpc.Core;
 
 namespace KbcApiDll
 {
@@ -174,10 +175,21 @@ namespace KbcApiDll
         }
 
         ClassLog log = ClassLog.GetInstance();
-        string targetHost = "prod.pushinfo.api.kabu.co.jp";
-        string targetHost_OrderNotify = "prod.pushorder.api.kabu.co.jp";
-        string targetPort = "443";
-        string cacertFile = "C:\\izaRSSAddin\\kb_cacert.pem";
+        string targetHost = PushAddress(true, "prod.pushinfo.api.kabu.co.jp");
+        string targetHost_OrderNotify = PushAddress(true, "prod.pushorder.api.kabu.co.jp");
+        string targetPort = PushAddress(false, "443");
+        string cacertFile = Environment.GetEnvironmentVariable("IZARSS_KABU_CACERT") ?? "C:\\izaRSSAddin\\kb_cacert.pem";
+        /// <summary>
+        /// IZARSS_KABU_PUSH_ADDRESS "host:port" stands for both push hosts and the port; unset
+        /// leaves the given value.
+        /// </summary>
+        static string PushAddress(bool host, string value)
+        {
+            string address = Environment.GetEnvironmentVariable("IZARSS_KABU_PUSH_ADDRESS");
+            if (address == null) return value;
+            int colon = address.LastIndexOf(':');
+            return host ? address.Substring(0, colon) : address.Substring(colon + 1);
+        }
         string m_accessTokenACG = "";
 
         /// <summary>
@@ -566,7 +578,7 @@ namespace KbcApiDll
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.BidQuote10);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote1);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote2);
-                                    quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.BidQuote4);
+                                    quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote3);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote4);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote5);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote6);
@@ -638,7 +650,7 @@ namespace KbcApiDll
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.BidQuote10);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote1);//売気配１
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote2);//売気配２
-                                    quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.BidQuote4);
+                                    quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote3);
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote4);//売気配４
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote5);//売気配５
                                     quotesTicket.ElementIdList.Add(Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum.AskQuote6);

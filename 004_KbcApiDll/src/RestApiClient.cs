@@ -18,9 +18,9 @@ namespace KbcApiDll
         /// One HttpClient is shared by all calls, which reuses connections; headers are set per
         /// request, never on the client.
         /// </summary>
-        private static HttpClient http_client = new HttpClient();
+        internal static HttpClient http_client = new HttpClient();
 
-        private static string RESTAPI_URL = "https://prod.rest.api.kabu.co.jp/v1/";
+        internal static string RESTAPI_URL = Environment.GetEnvironmentVariable("IZARSS_KABU_REST_URL") ?? "https://prod.rest.api.kabu.co.jp/v1/";
 
         private const string APIKEY = "YOUR_API_KEY";
 
@@ -566,7 +566,7 @@ namespace KbcApiDll
             // leaves all _w values out.
             if (beforeHitPrice_w != 0)
             {
-                content += ",\"doubleLimitOrder \":{";
+                content += ",\"doubleLimitOrder\":{";
                 content += "\"beforeHitPrice\":" + beforeHitPrice_w + " ";
                 content += ",\"triggerSec\":" + triggerSec_w + " ";
                 content += ",\"triggerPrice\":" + triggerPrice_w + " ";
@@ -606,7 +606,7 @@ namespace KbcApiDll
                 }
                 if (beforeHitPrice_w != 0)
                 {
-                    sss1 += ",\"doubleLimitOrder \":{";
+                    sss1 += ",\"doubleLimitOrder\":{";
                     sss1 += "\"beforeHitPrice\":" + beforeHitPrice_w + " ";
                     sss1 += ",\"triggerSec\":" + triggerSec_w + " ";
                     sss1 += ",\"triggerPrice\":" + triggerPrice_w + " ";

@@ -1,7 +1,7 @@
 // Stand-in for Excel (ExcelHost): a console program that loads the assemblies named on its command
 // line, evaluates the formulas given after them and those read from standard input, one per line,
 // and prints each cell's value as "A1 = value". `--seconds N` keeps it running N seconds after the
-// last input so that RTD cells can update.
+// last input so that RTD cells can update. A line `call <ProgId> <Method> [args...]` is a VBA call (VbaCall.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
