@@ -1032,3 +1032,471 @@ namespace Garlario.OpenApi.Pb {
 }
 
 #endregion Designer generated code
+
+#region Designer generated code
+namespace Garlario.OpenApi.Pb {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static partial class QotGetWarrant {
+
+    #region Extension registration
+    public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
+    }
+    #endregion
+    #region Static variables
+    private static pbd::MessageDescriptor internal__static_Qot_GetWarrant_C2S__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetWarrant.C2S, global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.Builder> internal__static_Qot_GetWarrant_C2S__FieldAccessorTable;
+    #endregion
+    #region Descriptor
+    public static pbd::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbd::FileDescriptor descriptor;
+
+    static QotGetWarrant() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChRRb3RfR2V0V2FycmFudC5wcm90bxIOUW90X0dldFdhcnJhbnQaEFFvdF9D",
+            "b21tb24ucHJvdG8iwgkKA0MyUxIUCgViZWdpbhgBIAEoBVIFYmVnaW4SEAoD",
+            "bnVtGAIgASgFUgNudW0SHAoJc29ydEZpZWxkGAMgASgFUglzb3J0RmllbGQS",
+            "FgoGYXNjZW5kGAQgASgIUgZhc2NlbmQSKgoFb3duZXIYBSABKAsyFC5Rb3Rf",
+            "Q29tbW9uLlNlY3VyaXR5UgVvd25lchIaCgh0eXBlTGlzdBgGIAMoBVIIdHlw",
+            "ZUxpc3QSHgoKaXNzdWVyTGlzdBgHIAMoBVIKaXNzdWVyTGlzdBIoCg9tYXR1",
+            "cml0eVRpbWVNaW4YCCABKAlSD21hdHVyaXR5VGltZU1pbhIoCg9tYXR1cml0",
+            "eVRpbWVNYXgYCSABKAlSD21hdHVyaXR5VGltZU1heBIcCglpcG9QZXJpb2QY",
+            "CiABKAVSCWlwb1BlcmlvZBIcCglwcmljZVR5cGUYCyABKAVSCXByaWNlVHlw",
+            "ZRIWCgZzdGF0dXMYDCABKAVSBnN0YXR1cxIgCgtjdXJQcmljZU1pbhgNIAEo",
+            "AVILY3VyUHJpY2VNaW4SIAoLY3VyUHJpY2VNYXgYDiABKAFSC2N1clByaWNl",
+            "TWF4EiYKDnN0cmlrZVByaWNlTWluGA8gASgBUg5zdHJpa2VQcmljZU1pbhIm",
+            "Cg5zdHJpa2VQcmljZU1heBgQIAEoAVIOc3RyaWtlUHJpY2VNYXgSHAoJc3Ry",
+            "ZWV0TWluGBEgASgBUglzdHJlZXRNaW4SHAoJc3RyZWV0TWF4GBIgASgBUglz",
+            "dHJlZXRNYXgSJAoNY29udmVyc2lvbk1pbhgTIAEoAVINY29udmVyc2lvbk1p",
+            "bhIkCg1jb252ZXJzaW9uTWF4GBQgASgBUg1jb252ZXJzaW9uTWF4EhYKBnZv",
+            "bE1pbhgVIAEoBFIGdm9sTWluEhYKBnZvbE1heBgWIAEoBFIGdm9sTWF4Eh4K",
+            "CnByZW1pdW1NaW4YFyABKAFSCnByZW1pdW1NaW4SHgoKcHJlbWl1bU1heBgY",
+            "IAEoAVIKcHJlbWl1bU1heBIqChBsZXZlcmFnZVJhdGlvTWluGBkgASgBUhBs",
+            "ZXZlcmFnZVJhdGlvTWluEioKEGxldmVyYWdlUmF0aW9NYXgYGiABKAFSEGxl",
+            "dmVyYWdlUmF0aW9NYXgSGgoIZGVsdGFNaW4YGyABKAFSCGRlbHRhTWluEhoK",
+            "CGRlbHRhTWF4GBwgASgBUghkZWx0YU1heBIeCgppbXBsaWVkTWluGB0gASgB",
+            "UgppbXBsaWVkTWluEh4KCmltcGxpZWRNYXgYHiABKAFSCmltcGxpZWRNYXgS",
+            "KgoQcmVjb3ZlcnlQcmljZU1pbhgfIAEoAVIQcmVjb3ZlcnlQcmljZU1pbhIq",
+            "ChByZWNvdmVyeVByaWNlTWF4GCAgASgBUhByZWNvdmVyeVByaWNlTWF4EjQK",
+            "FXByaWNlUmVjb3ZlcnlSYXRpb01pbhghIAEoAVIVcHJpY2VSZWNvdmVyeVJh",
+            "dGlvTWluEjQKFXByaWNlUmVjb3ZlcnlSYXRpb01heBgiIAEoAVIVcHJpY2VS",
+            "ZWNvdmVyeVJhdGlvTWF4Ei0KBmhlYWRlchhkIAEoCzIVLlFvdF9Db21tb24u",
+            "UW90SGVhZGVyUgZoZWFkZXI="));
+      pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
+        descriptor = root;
+        internal__static_Qot_GetWarrant_C2S__Descriptor = Descriptor.MessageTypes[0];
+        internal__static_Qot_GetWarrant_C2S__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetWarrant.C2S, global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.Builder>(internal__static_Qot_GetWarrant_C2S__Descriptor,
+                new string[] { "Begin", "Num", "SortField", "Ascend", "Owner", "TypeList", "IssuerList", "MaturityTimeMin", "MaturityTimeMax", "IpoPeriod", "PriceType", "Status", "CurPriceMin", "CurPriceMax", "StrikePriceMin", "StrikePriceMax", "StreetMin", "StreetMax", "ConversionMin", "ConversionMax", "VolMin", "VolMax", "PremiumMin", "PremiumMax", "LeverageRatioMin", "LeverageRatioMax", "DeltaMin", "DeltaMax", "ImpliedMin", "ImpliedMax", "RecoveryPriceMin", "RecoveryPriceMax", "PriceRecoveryRatioMin", "PriceRecoveryRatioMax", "Header", });
+        pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
+        RegisterAllExtensions(registry);
+        global::Garlario.OpenApi.Pb.QotCommon.RegisterAllExtensions(registry);
+        return registry;
+      };
+      pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
+          new pbd::FileDescriptor[] {
+          global::Garlario.OpenApi.Pb.QotCommon.Descriptor, 
+          }, assigner);
+    }
+    #endregion
+
+    #region Messages
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class C2S : pb::GeneratedMessage<C2S, C2S.Builder> {
+      private C2S() { }
+      private static readonly C2S defaultInstance = new C2S().MakeReadOnly();
+      private static readonly string[] _c2SFieldNames = new string[] { "ascend", "begin", "conversionMax", "conversionMin", "curPriceMax", "curPriceMin", "deltaMax", "deltaMin", "header", "impliedMax", "impliedMin", "ipoPeriod", "issuerList", "leverageRatioMax", "leverageRatioMin", "maturityTimeMax", "maturityTimeMin", "num", "owner", "premiumMax", "premiumMin", "priceRecoveryRatioMax", "priceRecoveryRatioMin", "priceType", "recoveryPriceMax", "recoveryPriceMin", "sortField", "status", "streetMax", "streetMin", "strikePriceMax", "strikePriceMin", "typeList", "volMax", "volMin" };
+      private static readonly uint[] _c2SFieldTags = new uint[] { 32, 8, 161, 153, 113, 105, 225, 217, 802, 241, 233, 80, 56, 209, 201, 74, 66, 16, 42, 193, 185, 273, 265, 88, 257, 249, 24, 96, 145, 137, 129, 121, 48, 176, 168 };
+      public static C2S DefaultInstance { get { return defaultInstance; } }
+      public override C2S DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override C2S ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.internal__static_Qot_GetWarrant_C2S__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<C2S, C2S.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.internal__static_Qot_GetWarrant_C2S__FieldAccessorTable; } }
+      public const int BeginFieldNumber = 1;
+      private bool hasBegin;
+      private int begin_;
+      public bool HasBegin { get { return hasBegin; } }
+      public int Begin { get { return begin_; } }
+      public const int NumFieldNumber = 2;
+      private bool hasNum;
+      private int num_;
+      public bool HasNum { get { return hasNum; } }
+      public int Num { get { return num_; } }
+      public const int SortFieldFieldNumber = 3;
+      private bool hasSortField;
+      private int sortField_;
+      public bool HasSortField { get { return hasSortField; } }
+      public int SortField { get { return sortField_; } }
+      public const int AscendFieldNumber = 4;
+      private bool hasAscend;
+      private bool ascend_;
+      public bool HasAscend { get { return hasAscend; } }
+      public bool Ascend { get { return ascend_; } }
+      public const int OwnerFieldNumber = 5;
+      private bool hasOwner;
+      private global::Garlario.OpenApi.Pb.QotCommon.Security owner_;
+      public bool HasOwner { get { return hasOwner; } }
+      public global::Garlario.OpenApi.Pb.QotCommon.Security Owner { get { return owner_ ?? global::Garlario.OpenApi.Pb.QotCommon.Security.DefaultInstance; } }
+      public const int TypeListFieldNumber = 6;
+      private pbc::PopsicleList<int> typeList_ = new pbc::PopsicleList<int>();
+      public scg::IList<int> TypeListList { get { return pbc::Lists.AsReadOnly(typeList_); } }
+      public int TypeListCount { get { return typeList_.Count; } }
+      public int GetTypeList(int index) { return typeList_[index]; }
+      public const int IssuerListFieldNumber = 7;
+      private pbc::PopsicleList<int> issuerList_ = new pbc::PopsicleList<int>();
+      public scg::IList<int> IssuerListList { get { return pbc::Lists.AsReadOnly(issuerList_); } }
+      public int IssuerListCount { get { return issuerList_.Count; } }
+      public int GetIssuerList(int index) { return issuerList_[index]; }
+      public const int MaturityTimeMinFieldNumber = 8;
+      private bool hasMaturityTimeMin;
+      private string maturityTimeMin_ = "";
+      public bool HasMaturityTimeMin { get { return hasMaturityTimeMin; } }
+      public string MaturityTimeMin { get { return maturityTimeMin_; } }
+      public const int MaturityTimeMaxFieldNumber = 9;
+      private bool hasMaturityTimeMax;
+      private string maturityTimeMax_ = "";
+      public bool HasMaturityTimeMax { get { return hasMaturityTimeMax; } }
+      public string MaturityTimeMax { get { return maturityTimeMax_; } }
+      public const int IpoPeriodFieldNumber = 10;
+      private bool hasIpoPeriod;
+      private int ipoPeriod_;
+      public bool HasIpoPeriod { get { return hasIpoPeriod; } }
+      public int IpoPeriod { get { return ipoPeriod_; } }
+      public const int PriceTypeFieldNumber = 11;
+      private bool hasPriceType;
+      private int priceType_;
+      public bool HasPriceType { get { return hasPriceType; } }
+      public int PriceType { get { return priceType_; } }
+      public const int StatusFieldNumber = 12;
+      private bool hasStatus;
+      private int status_;
+      public bool HasStatus { get { return hasStatus; } }
+      public int Status { get { return status_; } }
+      public const int CurPriceMinFieldNumber = 13;
+      private bool hasCurPriceMin;
+      private double curPriceMin_;
+      public bool HasCurPriceMin { get { return hasCurPriceMin; } }
+      public double CurPriceMin { get { return curPriceMin_; } }
+      public const int CurPriceMaxFieldNumber = 14;
+      private bool hasCurPriceMax;
+      private double curPriceMax_;
+      public bool HasCurPriceMax { get { return hasCurPriceMax; } }
+      public double CurPriceMax { get { return curPriceMax_; } }
+      public const int StrikePriceMinFieldNumber = 15;
+      private bool hasStrikePriceMin;
+      private double strikePriceMin_;
+      public bool HasStrikePriceMin { get { return hasStrikePriceMin; } }
+      public double StrikePriceMin { get { return strikePriceMin_; } }
+      public const int StrikePriceMaxFieldNumber = 16;
+      private bool hasStrikePriceMax;
+      private double strikePriceMax_;
+      public bool HasStrikePriceMax { get { return hasStrikePriceMax; } }
+      public double StrikePriceMax { get { return strikePriceMax_; } }
+      public const int StreetMinFieldNumber = 17;
+      private bool hasStreetMin;
+      private double streetMin_;
+      public bool HasStreetMin { get { return hasStreetMin; } }
+      public double StreetMin { get { return streetMin_; } }
+      public const int StreetMaxFieldNumber = 18;
+      private bool hasStreetMax;
+      private double streetMax_;
+      public bool HasStreetMax { get { return hasStreetMax; } }
+      public double StreetMax { get { return streetMax_; } }
+      public const int ConversionMinFieldNumber = 19;
+      private bool hasConversionMin;
+      private double conversionMin_;
+      public bool HasConversionMin { get { return hasConversionMin; } }
+      public double ConversionMin { get { return conversionMin_; } }
+      public const int ConversionMaxFieldNumber = 20;
+      private bool hasConversionMax;
+      private double conversionMax_;
+      public bool HasConversionMax { get { return hasConversionMax; } }
+      public double ConversionMax { get { return conversionMax_; } }
+      public const int VolMinFieldNumber = 21;
+      private bool hasVolMin;
+      private ulong volMin_;
+      public bool HasVolMin { get { return hasVolMin; } }
+      [global::System.CLSCompliant(false)] public ulong VolMin { get { return volMin_; } }
+      public const int VolMaxFieldNumber = 22;
+      private bool hasVolMax;
+      private ulong volMax_;
+      public bool HasVolMax { get { return hasVolMax; } }
+      [global::System.CLSCompliant(false)] public ulong VolMax { get { return volMax_; } }
+      public const int PremiumMinFieldNumber = 23;
+      private bool hasPremiumMin;
+      private double premiumMin_;
+      public bool HasPremiumMin { get { return hasPremiumMin; } }
+      public double PremiumMin { get { return premiumMin_; } }
+      public const int PremiumMaxFieldNumber = 24;
+      private bool hasPremiumMax;
+      private double premiumMax_;
+      public bool HasPremiumMax { get { return hasPremiumMax; } }
+      public double PremiumMax { get { return premiumMax_; } }
+      public const int LeverageRatioMinFieldNumber = 25;
+      private bool hasLeverageRatioMin;
+      private double leverageRatioMin_;
+      public bool HasLeverageRatioMin { get { return hasLeverageRatioMin; } }
+      public double LeverageRatioMin { get { return leverageRatioMin_; } }
+      public const int LeverageRatioMaxFieldNumber = 26;
+      private bool hasLeverageRatioMax;
+      private double leverageRatioMax_;
+      public bool HasLeverageRatioMax { get { return hasLeverageRatioMax; } }
+      public double LeverageRatioMax { get { return leverageRatioMax_; } }
+      public const int DeltaMinFieldNumber = 27;
+      private bool hasDeltaMin;
+      private double deltaMin_;
+      public bool HasDeltaMin { get { return hasDeltaMin; } }
+      public double DeltaMin { get { return deltaMin_; } }
+      public const int DeltaMaxFieldNumber = 28;
+      private bool hasDeltaMax;
+      private double deltaMax_;
+      public bool HasDeltaMax { get { return hasDeltaMax; } }
+      public double DeltaMax { get { return deltaMax_; } }
+      public const int ImpliedMinFieldNumber = 29;
+      private bool hasImpliedMin;
+      private double impliedMin_;
+      public bool HasImpliedMin { get { return hasImpliedMin; } }
+      public double ImpliedMin { get { return impliedMin_; } }
+      public const int ImpliedMaxFieldNumber = 30;
+      private bool hasImpliedMax;
+      private double impliedMax_;
+      public bool HasImpliedMax { get { return hasImpliedMax; } }
+      public double ImpliedMax { get { return impliedMax_; } }
+      public const int RecoveryPriceMinFieldNumber = 31;
+      private bool hasRecoveryPriceMin;
+      private double recoveryPriceMin_;
+      public bool HasRecoveryPriceMin { get { return hasRecoveryPriceMin; } }
+      public double RecoveryPriceMin { get { return recoveryPriceMin_; } }
+      public const int RecoveryPriceMaxFieldNumber = 32;
+      private bool hasRecoveryPriceMax;
+      private double recoveryPriceMax_;
+      public bool HasRecoveryPriceMax { get { return hasRecoveryPriceMax; } }
+      public double RecoveryPriceMax { get { return recoveryPriceMax_; } }
+      public const int PriceRecoveryRatioMinFieldNumber = 33;
+      private bool hasPriceRecoveryRatioMin;
+      private double priceRecoveryRatioMin_;
+      public bool HasPriceRecoveryRatioMin { get { return hasPriceRecoveryRatioMin; } }
+      public double PriceRecoveryRatioMin { get { return priceRecoveryRatioMin_; } }
+      public const int PriceRecoveryRatioMaxFieldNumber = 34;
+      private bool hasPriceRecoveryRatioMax;
+      private double priceRecoveryRatioMax_;
+      public bool HasPriceRecoveryRatioMax { get { return hasPriceRecoveryRatioMax; } }
+      public double PriceRecoveryRatioMax { get { return priceRecoveryRatioMax_; } }
+      public const int HeaderFieldNumber = 100;
+      private bool hasHeader;
+      private global::Garlario.OpenApi.Pb.QotCommon.QotHeader header_;
+      public bool HasHeader { get { return hasHeader; } }
+      public global::Garlario.OpenApi.Pb.QotCommon.QotHeader Header { get { return header_ ?? global::Garlario.OpenApi.Pb.QotCommon.QotHeader.DefaultInstance; } }
+      public override bool IsInitialized {
+        get {
+          if (HasOwner && !Owner.IsInitialized) return false;
+          if (HasHeader && !Header.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _c2SFieldNames;
+        if (hasBegin) { output.WriteInt32(1, field_names[1], Begin); }
+        if (hasNum) { output.WriteInt32(2, field_names[17], Num); }
+        if (hasSortField) { output.WriteInt32(3, field_names[26], SortField); }
+        if (hasAscend) { output.WriteBool(4, field_names[0], Ascend); }
+        if (hasOwner) { output.WriteMessage(5, field_names[18], Owner); }
+        if (typeList_.Count > 0) { output.WriteInt32Array(6, field_names[32], typeList_); }
+        if (issuerList_.Count > 0) { output.WriteInt32Array(7, field_names[12], issuerList_); }
+        if (hasMaturityTimeMin) { output.WriteString(8, field_names[16], MaturityTimeMin); }
+        if (hasMaturityTimeMax) { output.WriteString(9, field_names[15], MaturityTimeMax); }
+        if (hasIpoPeriod) { output.WriteInt32(10, field_names[11], IpoPeriod); }
+        if (hasPriceType) { output.WriteInt32(11, field_names[23], PriceType); }
+        if (hasStatus) { output.WriteInt32(12, field_names[27], Status); }
+        if (hasCurPriceMin) { output.WriteDouble(13, field_names[5], CurPriceMin); }
+        if (hasCurPriceMax) { output.WriteDouble(14, field_names[4], CurPriceMax); }
+        if (hasStrikePriceMin) { output.WriteDouble(15, field_names[31], StrikePriceMin); }
+        if (hasStrikePriceMax) { output.WriteDouble(16, field_names[30], StrikePriceMax); }
+        if (hasStreetMin) { output.WriteDouble(17, field_names[29], StreetMin); }
+        if (hasStreetMax) { output.WriteDouble(18, field_names[28], StreetMax); }
+        if (hasConversionMin) { output.WriteDouble(19, field_names[3], ConversionMin); }
+        if (hasConversionMax) { output.WriteDouble(20, field_names[2], ConversionMax); }
+        if (hasVolMin) { output.WriteUInt64(21, field_names[34], VolMin); }
+        if (hasVolMax) { output.WriteUInt64(22, field_names[33], VolMax); }
+        if (hasPremiumMin) { output.WriteDouble(23, field_names[20], PremiumMin); }
+        if (hasPremiumMax) { output.WriteDouble(24, field_names[19], PremiumMax); }
+        if (hasLeverageRatioMin) { output.WriteDouble(25, field_names[14], LeverageRatioMin); }
+        if (hasLeverageRatioMax) { output.WriteDouble(26, field_names[13], LeverageRatioMax); }
+        if (hasDeltaMin) { output.WriteDouble(27, field_names[7], DeltaMin); }
+        if (hasDeltaMax) { output.WriteDouble(28, field_names[6], DeltaMax); }
+        if (hasImpliedMin) { output.WriteDouble(29, field_names[10], ImpliedMin); }
+        if (hasImpliedMax) { output.WriteDouble(30, field_names[9], ImpliedMax); }
+        if (hasRecoveryPriceMin) { output.WriteDouble(31, field_names[25], RecoveryPriceMin); }
+        if (hasRecoveryPriceMax) { output.WriteDouble(32, field_names[24], RecoveryPriceMax); }
+        if (hasPriceRecoveryRatioMin) { output.WriteDouble(33, field_names[22], PriceRecoveryRatioMin); }
+        if (hasPriceRecoveryRatioMax) { output.WriteDouble(34, field_names[21], PriceRecoveryRatioMax); }
+        if (hasHeader) { output.WriteMessage(100, field_names[8], Header); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasBegin) { size += pb::CodedOutputStream.ComputeInt32Size(1, Begin); }
+        if (hasNum) { size += pb::CodedOutputStream.ComputeInt32Size(2, Num); }
+        if (hasSortField) { size += pb::CodedOutputStream.ComputeInt32Size(3, SortField); }
+        if (hasAscend) { size += pb::CodedOutputStream.ComputeBoolSize(4, Ascend); }
+        if (hasOwner) { size += pb::CodedOutputStream.ComputeMessageSize(5, Owner); }
+        {
+          int dataSize = 0;
+          foreach (int element in TypeListList) { dataSize += pb::CodedOutputStream.ComputeInt32SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * typeList_.Count;
+        }
+        {
+          int dataSize = 0;
+          foreach (int element in IssuerListList) { dataSize += pb::CodedOutputStream.ComputeInt32SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * issuerList_.Count;
+        }
+        if (hasMaturityTimeMin) { size += pb::CodedOutputStream.ComputeStringSize(8, MaturityTimeMin); }
+        if (hasMaturityTimeMax) { size += pb::CodedOutputStream.ComputeStringSize(9, MaturityTimeMax); }
+        if (hasIpoPeriod) { size += pb::CodedOutputStream.ComputeInt32Size(10, IpoPeriod); }
+        if (hasPriceType) { size += pb::CodedOutputStream.ComputeInt32Size(11, PriceType); }
+        if (hasStatus) { size += pb::CodedOutputStream.ComputeInt32Size(12, Status); }
+        if (hasCurPriceMin) { size += pb::CodedOutputStream.ComputeDoubleSize(13, CurPriceMin); }
+        if (hasCurPriceMax) { size += pb::CodedOutputStream.ComputeDoubleSize(14, CurPriceMax); }
+        if (hasStrikePriceMin) { size += pb::CodedOutputStream.ComputeDoubleSize(15, StrikePriceMin); }
+        if (hasStrikePriceMax) { size += pb::CodedOutputStream.ComputeDoubleSize(16, StrikePriceMax); }
+        if (hasStreetMin) { size += pb::CodedOutputStream.ComputeDoubleSize(17, StreetMin); }
+        if (hasStreetMax) { size += pb::CodedOutputStream.ComputeDoubleSize(18, StreetMax); }
+        if (hasConversionMin) { size += pb::CodedOutputStream.ComputeDoubleSize(19, ConversionMin); }
+        if (hasConversionMax) { size += pb::CodedOutputStream.ComputeDoubleSize(20, ConversionMax); }
+        if (hasVolMin) { size += pb::CodedOutputStream.ComputeUInt64Size(21, VolMin); }
+        if (hasVolMax) { size += pb::CodedOutputStream.ComputeUInt64Size(22, VolMax); }
+        if (hasPremiumMin) { size += pb::CodedOutputStream.ComputeDoubleSize(23, PremiumMin); }
+        if (hasPremiumMax) { size += pb::CodedOutputStream.ComputeDoubleSize(24, PremiumMax); }
+        if (hasLeverageRatioMin) { size += pb::CodedOutputStream.ComputeDoubleSize(25, LeverageRatioMin); }
+        if (hasLeverageRatioMax) { size += pb::CodedOutputStream.ComputeDoubleSize(26, LeverageRatioMax); }
+        if (hasDeltaMin) { size += pb::CodedOutputStream.ComputeDoubleSize(27, DeltaMin); }
+        if (hasDeltaMax) { size += pb::CodedOutputStream.ComputeDoubleSize(28, DeltaMax); }
+        if (hasImpliedMin) { size += pb::CodedOutputStream.ComputeDoubleSize(29, ImpliedMin); }
+        if (hasImpliedMax) { size += pb::CodedOutputStream.ComputeDoubleSize(30, ImpliedMax); }
+        if (hasRecoveryPriceMin) { size += pb::CodedOutputStream.ComputeDoubleSize(31, RecoveryPriceMin); }
+        if (hasRecoveryPriceMax) { size += pb::CodedOutputStream.ComputeDoubleSize(32, RecoveryPriceMax); }
+        if (hasPriceRecoveryRatioMin) { size += pb::CodedOutputStream.ComputeDoubleSize(33, PriceRecoveryRatioMin); }
+        if (hasPriceRecoveryRatioMax) { size += pb::CodedOutputStream.ComputeDoubleSize(34, PriceRecoveryRatioMax); }
+        if (hasHeader) { size += pb::CodedOutputStream.ComputeMessageSize(100, Header); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private C2S MakeReadOnly() { typeList_.MakeReadOnly(); issuerList_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(C2S prototype) { return new Builder(prototype); }
+      static C2S() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotGetWarrant.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<C2S, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(C2S cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private C2S result;
+        private C2S PrepareBuilder() {
+          if (resultIsReadOnly) {
+            C2S original = result;
+            result = new C2S();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override C2S MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.Descriptor; } }
+        public override C2S DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.DefaultInstance; } }
+        public override C2S BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(C2S other) {
+          if (other == global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasBegin) { Begin = other.Begin; }
+          if (other.HasNum) { Num = other.Num; }
+          if (other.HasSortField) { SortField = other.SortField; }
+          if (other.HasAscend) { Ascend = other.Ascend; }
+          if (other.HasOwner) { MergeOwner(other.Owner); }
+          if (other.typeList_.Count != 0) { result.typeList_.Add(other.typeList_); }
+          if (other.issuerList_.Count != 0) { result.issuerList_.Add(other.issuerList_); }
+          if (other.HasMaturityTimeMin) { MaturityTimeMin = other.MaturityTimeMin; }
+          if (other.HasMaturityTimeMax) { MaturityTimeMax = other.MaturityTimeMax; }
+          if (other.HasIpoPeriod) { IpoPeriod = other.IpoPeriod; }
+          if (other.HasPriceType) { PriceType = other.PriceType; }
+          if (other.HasStatus) { Status = other.Status; }
+          if (other.HasCurPriceMin) { CurPriceMin = other.CurPriceMin; }
+          if (other.HasCurPriceMax) { CurPriceMax = other.CurPriceMax; }
+          if (other.HasStrikePriceMin) { StrikePriceMin = other.StrikePriceMin; }
+          if (other.HasStrikePriceMax) { StrikePriceMax = other.StrikePriceMax; }
+          if (other.HasStreetMin) { StreetMin = other.StreetMin; }
+          if (other.HasStreetMax) { StreetMax = other.StreetMax; }
+          if (other.HasConversionMin) { ConversionMin = other.ConversionMin; }
+          if (other.HasConversionMax) { ConversionMax = other.ConversionMax; }
+          if (other.HasVolMin) { VolMin = other.VolMin; }
+          if (other.HasVolMax) { VolMax = other.VolMax; }
+          if (other.HasPremiumMin) { PremiumMin = other.PremiumMin; }
+          if (other.HasPremiumMax) { PremiumMax = other.PremiumMax; }
+          if (other.HasLeverageRatioMin) { LeverageRatioMin = other.LeverageRatioMin; }
+          if (other.HasLeverageRatioMax) { LeverageRatioMax = other.LeverageRatioMax; }
+          if (other.HasDeltaMin) { DeltaMin = other.DeltaMin; }
+          if (other.HasDeltaMax) { DeltaMax = other.DeltaMax; }
+          if (other.HasImpliedMin) { ImpliedMin = other.ImpliedMin; }
+          if (other.HasImpliedMax) { ImpliedMax = other.ImpliedMax; }
+          if (other.HasRecoveryPriceMin) { RecoveryPriceMin = other.RecoveryPriceMin; }
+          if (other.HasRecoveryPriceMax) { RecoveryPriceMax = other.RecoveryPriceMax; }
+          if (other.HasPriceRecoveryRatioMin) { PriceRecoveryRatioMin = other.PriceRecoveryRatioMin; }
+          if (other.HasPriceRecoveryRatioMax) { PriceRecoveryRatioMax = other.PriceRecoveryRatioMax; }
+          if (other.HasHeader) { MergeHeader(other.Header); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public Builder ClearPriceRecoveryRatioMax() { PrepareBuilder(); result.hasPriceRecoveryRatioMax = false; result.priceRecoveryRatioMax_ = 0D; return this; }
+        public bool HasHeader { get { return result.hasHeader; } }
+        public global::Garlario.OpenApi.Pb.QotCommon.QotHeader Header { get { return result.Header; } set { SetHeader(value); } }
+        public Builder SetHeader(global::Garlario.OpenApi.Pb.QotCommon.QotHeader value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasHeader = true; result.header_ = value; return this; }
+        public Builder SetHeader(global::Garlario.OpenApi.Pb.QotCommon.QotHeader.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasHeader = true; result.header_ = builderForValue.Build(); return this; }
+        public Builder MergeHeader(global::Garlario.OpenApi.Pb.QotCommon.QotHeader value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasHeader && result.header_ != global::Garlario.OpenApi.Pb.QotCommon.QotHeader.DefaultInstance) {
+            result.header_ = global::Garlario.OpenApi.Pb.QotCommon.QotHeader.CreateBuilder(result.header_).MergeFrom(value).BuildPartial();
+          } else {
+            result.header_ = value;
+          }
+          result.hasHeader = true;
+          return this;
+        }
+        public Builder ClearHeader() { PrepareBuilder(); result.hasHeader = false; result.header_ = null; return this; }
+      }
+    }
+
+    #endregion
+
+  }
+
+}
+#endregion Designer generated code
