@@ -150,7 +150,7 @@ namespace BelnoVia.Diagnostic
             }
             // The trailing separator stops a sibling such as "root2" from passing the StartsWith
             // test for "root".
-            var full = Path.GetFullPath(root).TrimEnd('\\') + "\\";
+            var full = Path.GetFullPath(root).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             var value = PlainPath(Path.Combine(full, relative));
             if (!value.StartsWith(full, StringComparison.OrdinalIgnoreCase)) { throw new IOException("保存先の範囲外です"); }
             return value;
@@ -391,7 +391,7 @@ namespace BelnoVia.Diagnostic
         private void CollectBroker()
         {
             if (brokerDirectory == null || !Directory.Exists(brokerDirectory)) { return; }
-            foreach (var name in new[] { "status.json", "startup.jsonl", "process-stop-status.json", "transaction\\swap.json" })
+            foreach (var name in new[] { "status.json", "startup.jsonl", "process-stop-status.json", Path.Combine("transaction", "swap.json") })
             {
                 var source = Path.Combine(brokerDirectory, name);
                 if (!File.Exists(source)) { continue; }

@@ -110,7 +110,7 @@ namespace BelnoVia.Diagnostic
                     // The unnamed default value holds the server command line.
                     foreach (var item in entry) { var candidate = Data.Object(item); if (Data.Text(candidate, "name") == "") { valueObject = candidate; break; } }
                     if (valueObject == null) continue;
-                    var command = Environment.ExpandEnvironmentVariables(Data.Text(valueObject, "value"));
+                    var command = Environment.ExpandEnvironmentVariables(Data.Text(Data.Object(valueObject), "value"));
                     // Takes the executable from a quoted path or the first unquoted text ending in
                     // .exe, dropping arguments such as /automation.
                     var match = System.Text.RegularExpressions.Regex.Match(command, "^\\s*(?:\"([^\"]+\\.exe)\"|(.+?\\.exe))(?:\\s|$)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
@@ -183,6 +183,9 @@ namespace BelnoVia.Diagnostic
                 var records = new List<string>();
                 try
                 {
+                    // The reading runs as a delegate of its own, so a runtime without the event-log
+                    // types fails here, inside this try, and the log is recorded as unavailable.
+                    ((Action)(() => {
                     // Reads newest first, so when the log is capped the most recent events are the
                     // ones kept.
                     var query = new EventLogQuery(log, PathType.LogName, "*[System[TimeCreated[@SystemTime >= '" + since.ToUniversalTime().ToString("o") + "']]]") { ReverseDirection = true };
@@ -194,6 +197,7 @@ namespace BelnoVia.Diagnostic
                             using (record) records.Add(Data.Json(Data.Map("record_id", record.RecordId, "xml", record.ToXml())));
                         }
                     }
+                    }))();
                     count = Math.Min(records.Count, 500);
                     if (count > 0) File.WriteAllLines(Path.Combine(directory, file), records.Take(500), Data.Utf8);
                     statuses.Add(count == 0 ? Data.Map("log", log, "status", "empty", "count", 0, "error", "指定した選択条件に一致するイベントが見つかりませんでした。") : Data.Map("log", log, "status", "collected", "count", count, "truncated", records.Count > 500, "file", file));

@@ -27,10 +27,10 @@ namespace BelnoVia.Diagnostic
                 var target = Data.PlainPath(Data.Text(item, "Target", ""));
                 var candidate = Data.PlainPath(Data.Text(item, "Candidate", ""));
                 var name = Path.GetFileName(target);
-                // The target name is limited to the four talbevo library names, and the candidate
+                // The target name is limited to the two galleTor library names, and the candidate
                 // must have the same file name. A target listed twice is rejected because the
                 // second entry's backup would share the first one's path.
-                if (!Regex.IsMatch(name, "^talbevo(RSS|License)Lib(32|64)\\.dll$") || Path.GetFileName(candidate) != name || !seen.Add(target)) throw new IOException("交換対象DLLの指定が不正です");
+                if (!Regex.IsMatch(name, "^galleTorLib(32|64)\\.dll$") || Path.GetFileName(candidate) != name || !seen.Add(target)) throw new IOException("交換対象DLLの指定が不正です");
                 // The signer check runs before hashing, so an unsigned candidate is rejected even
                 // if its hash matches the manifest.
                 verify(candidate, signer);
