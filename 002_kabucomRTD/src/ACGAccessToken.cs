@@ -28,9 +28,9 @@ namespace kabucomRTD
         private static string client_id = "YOUR_CLIENT_ID";
         private static string client_secret = "YOUR_CLIENT_SECRET";
         private static string 認可コードグラント_認可リクエスト_URL = "https://prod.auth.api.kabu.co.jp/authorize";
-        private static string 認可コードグラント_トークンリクエスト_URL = "https://prod.auth-api.api.kabu.co.jp/oauth2/token";
-        private static string 認可コードグラント_トークンリフレッシュリクエスト_URL = "https://prod.auth-api.api.kabu.co.jp/oauth2/refresh";
-        private static string 認可コードグラント_トークン無効化リクエスト_URL = "https://prod.auth-api.api.kabu.co.jp/oauth2/revoke";
+        private static string 認可コードグラント_トークンリクエスト_URL = (Environment.GetEnvironmentVariable("IZARSS_KABU_AUTH_URL") ?? "https://prod.auth-api.api.kabu.co.jp/oauth2/") + "token";
+        private static string 認可コードグラント_トークンリフレッシュリクエスト_URL = (Environment.GetEnvironmentVariable("IZARSS_KABU_AUTH_URL") ?? "https://prod.auth-api.api.kabu.co.jp/oauth2/") + "refresh";
+        private static string 認可コードグラント_トークン無効化リクエスト_URL = (Environment.GetEnvironmentVariable("IZARSS_KABU_AUTH_URL") ?? "https://prod.auth-api.api.kabu.co.jp/oauth2/") + "revoke";
         private static object lockObject = new object();
         private static ClassLog log = ClassLog.GetInstance();
         // HttpClientはアプリケーション全体で共有して使いまわす。

@@ -375,11 +375,13 @@ namespace kabucomRTD
 
             StartTaskRTRecvStock();
             StartTaskRTRecvIndex();
+            StartTaskOrderNotificationr();
             return true;
         }
         public void Quit()
         {
             StopTaskStockMaster();
+            StopTaskOrderNotificationr();
             StopTaskRTRecvStock();
             StopTaskRTRecvIndex();
             PushClient.Terminate();
@@ -445,7 +447,7 @@ namespace kabucomRTD
         }
         public string GetRecvStatusIndex()
         {
-            switch (PushClient.GetRecvStatus())
+            switch (PushClient.GetRecvStatusIndex())
             {
                 case PushClient.eRecvStatus.None: return "未受信";
                 case PushClient.eRecvStatus.CallStart: return "受信準備中";
@@ -1231,7 +1233,7 @@ namespace kabucomRTD
         }
         public double Get約定値(string aOrderID)
         {
-            return 0.0;
+            return PushClient.GetExecutionPricefromExecutionInfoRESTAPI(ref aOrderID);
         }
 
         public string DLookupSymbolStock(ref string oErr, string aKeyword)

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using Garlario.OpenApi;
 using Garlario.OpenApi.Pb;
-using Garlario.OpenApi.Pb.QotCommon;
-using Garlario.OpenApi.Pb.QotSub;
+using static Garlario.OpenApi.Pb.QotCommon;
+using static Garlario.OpenApi.Pb.QotSub;
 
 namespace kabucomRTD
 {

@@ -8,12 +8,12 @@ namespace kabucomRTD
     {
         /// <summary>
         /// Converting from UtcNow keeps the result independent of the machine's own zone setting;
-        /// this Windows zone id must exist on the system.
+        /// Windows names the zone "Tokyo Standard Time", other systems (Mono) "Asia/Tokyo".
         /// </summary>
         public static DateTime GetJSTNow()
         {
             DateTime lDTNow = DateTime.UtcNow;
-            TimeZoneInfo lJST = TimeZoneInfo.FindSystemTimeZoneById("Tokyo Standard Time");
+            TimeZoneInfo lJST = TimeZoneInfo.FindSystemTimeZoneById(Environment.OSVersion.Platform == PlatformID.Win32NT ? "Tokyo Standard Time" : "Asia/Tokyo");
             return TimeZoneInfo.ConvertTimeFromUtc(lDTNow, lJST);
         }
 

@@ -5,7 +5,6 @@ using Kabucom.ApiNext.Dist.GRPCProto;
 using Grpc.Core;
 using Newtonsoft;
 using Newtonsoft.Json;
-using static MMAPI4Net.DataManager;
 using System.Linq;
 using System.Diagnostics;
 using System.Numerics;
@@ -261,9 +260,9 @@ namespace kabucomRTD
 
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidIvgktprc);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidIvvlme);
-                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak1cod);
-                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak2cod);
-                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak3cod);
+                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak1Cod);
+                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak2Cod);
+                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak3Cod);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidAlartkbn);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidNshvalurce);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidNhvalurce);
@@ -342,9 +341,9 @@ namespace kabucomRTD
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidStrikeprice);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidIvgktprc);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidIvvlme);
-                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak1cod);
-                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak2cod);
-                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak3cod);
+                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak1Cod);
+                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak2Cod);
+                                        quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidBvak3Cod);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidAlartkbn);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidNshvalurce);
                                         quotesTicket.ElementIdList.Add(ElementIdEnum.ElementidNhvalurce);

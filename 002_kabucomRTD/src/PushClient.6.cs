@@ -5,13 +5,12 @@ using System.Threading.Tasks;
 using FlaUI.UIA3;
 using FlaUI.Core;
 using System.Threading;
-using System.Interactive.Async;
+using Grpc.Core;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using MMAPI4NetClass;
 
 using Kabucom.ApiNext.Dist.GRPCProto;
 

@@ -7,11 +7,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using FlaUI.Core.Logging;
 using Google.Protobuf.WellKnownTypes;
-using kabu.iza.kabuAPI.Tools;
-using kabu.iza.RSS.Kabu;
 using log4net;
 using Newtonsoft.Json;
-using static MMAPI4Net.Native.NativeMethods;
 
 //kabucomRTDServerでは、プッシュはここから
 namespace kabucomRTD
@@ -20,10 +17,10 @@ namespace kabucomRTD
     {
         private static ClassLog log = ClassLog.GetInstance();
 
-        private static string targetHost = "prod.pushinfo.api.kabu.co.jp";
-        private static string targetHost_OrderNotify = "prod.pushorder.api.kabu.co.jp";
-        private static string targetPort = "443";
-        private static string cacertFile = @"C:\izaRSSAddin\kb_cacert.pem";
+        private static string targetHost = (Environment.GetEnvironmentVariable("IZARSS_KABU_PUSH_ADDRESS") ?? "prod.pushinfo.api.kabu.co.jp:443").Split(':')[0];
+        private static string targetHost_OrderNotify = (Environment.GetEnvironmentVariable("IZARSS_KABU_PUSH_ADDRESS") ?? "prod.pushorder.api.kabu.co.jp:443").Split(':')[0];
+        private static string targetPort = (Environment.GetEnvironmentVariable("IZARSS_KABU_PUSH_ADDRESS") ?? ":443").Split(':')[1];
+        private static string cacertFile = Environment.GetEnvironmentVariable("IZARSS_KABU_CACERT") ?? @"C:\izaRSSAddin\kb_cacert.pem";
         private static string m_accessTokenACG = "";//ACGプラスの認証トークン
         private static string m_reflashTokenACG = "";//ACGプラスのリフレッシュトークン
 
@@ -468,9 +465,10 @@ namespace kabucomRTD
 
                                     Kabucom.ApiNext.Dist.GRPCProto.ElementIdEnum ElementId = element.ElementId;
                                     // Matching is on the lower-cased enum name, so every case
-                                    // label must be all lowercase. A new enum member with no case
+                                    // label must be all lowercase; ids requested as "Elementid..."
+                                    // match without that prefix. A new enum member with no case
                                     // only logs an error and is otherwise ignored.
-                                    switch (ElementId.ToString().ToLower())
+                                    switch (ElementId.ToString().ToLower().Replace("elementid", ""))
                                     {
                                         case "symbol":
                                             stock_rtdata[key].data[1] = element.Value;

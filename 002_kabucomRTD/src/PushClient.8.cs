@@ -6,12 +6,9 @@ using Kabucom.ApiNext.Dist.GRPCProto;
 using log4net;
 using log4net.Config;
 using log4net.Repository;
-using MMAPI4Net;
 using System.Xml.Serialization;
 using System.Threading.Tasks.Sources;
 using Microsoft.Win32;
-using MMAPI4Net.RequestModel;
-using MMAPI4Net.ResultJson;
 using Newtonsoft.Json;
 using Error = Kabucom.ApiNext.Dist.GRPCProto.Error;
 using static kabucomRTD.PushClient;
@@ -43,7 +40,7 @@ namespace kabucomRTD
             Max = 104,
         }
 
-        class ExecutionMarginInfo
+        partial class ExecutionMarginInfo
         {
             public double         quantity         { get; set; }
             public int            buySell          { get; set; }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Timers;
 using Grpc.Core;
 using Kabucom.ApiNext.Dist.GRPCProto;
-using MMAPI4Net;
 using Google.Protobuf;
 
 namespace kabucomRTD

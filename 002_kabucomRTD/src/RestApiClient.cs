@@ -12,7 +12,7 @@ namespace kabucomRTD
     {
 
         //本番用
-        private static string RESTAPI_URL = "https://prod.rest.api.kabu.co.jp/v1/";
+        private static string RESTAPI_URL = Environment.GetEnvironmentVariable("IZARSS_KABU_REST_URL") ?? "https://prod.rest.api.kabu.co.jp/v1/";
          private const string APIKEY = "YOUR_API_KEY";
 
         private static ClassLog log = ClassLog.GetInstance();
@@ -225,7 +225,7 @@ namespace kabucomRTD
                     {
                         try
                         {
-                            OrderCancelStock((string)a.orderID);
+                            OrderCancelMargin((string)a.orderID);
                             iRet++;
                         }
                         catch
@@ -919,7 +919,7 @@ namespace kabucomRTD
             // ignored.
             if (beforeHitPrice_w != 0)
             {
-                sendjson += ",\"doubleLimitOrder \":{";
+                sendjson += ",\"doubleLimitOrder\":{";
                 sendjson += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
                 sendjson += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
                 sendjson += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";
@@ -931,10 +931,10 @@ namespace kabucomRTD
             // A zero plusMinusPrice_u means no U-turn object is added.
             if (plusMinusPrice_u != 0)
             {
-                sendjson += ",\"uTurnOrder \":{";
+                sendjson += ",\"uTurnOrder\":{";
                 sendjson += "\"frontOrderType\":90";
-                sendjson += ",\" executionPlusMinusLimit \":{";
-                sendjson += ",\"plusMinusPrice\":" + plusMinusPrice_u.ToString() + " ";
+                sendjson += ",\"executionPlusMinusLimit\":{";
+                sendjson += "\"plusMinusPrice\":" + plusMinusPrice_u.ToString() + " ";
                 sendjson += "}";
                 sendjson += "}";
             }
@@ -1031,7 +1031,7 @@ namespace kabucomRTD
             }
             if (beforeHitPrice_w != 0)
             {
-                sendjson += ",\"doubleLimitOrder \":{";
+                sendjson += ",\"doubleLimitOrder\":{";
                 sendjson += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
                 sendjson += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
                 sendjson += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";
@@ -1042,10 +1042,10 @@ namespace kabucomRTD
             }
             if (plusMinusPrice_u != 0)
             {
-                sendjson += ",\"uTurnOrder \":{";
+                sendjson += ",\"uTurnOrder\":{";
                 sendjson += "\"frontOrderType\":90";
-                sendjson += ",\" executionPlusMinusLimit \":{";
-                sendjson += ",\"plusMinusPrice\":" + plusMinusPrice_u.ToString() + " ";
+                sendjson += ",\"executionPlusMinusLimit\":{";
+                sendjson += "\"plusMinusPrice\":" + plusMinusPrice_u.ToString() + " ";
                 sendjson += "}";
                 sendjson += "}";
             }
@@ -1470,7 +1470,7 @@ namespace kabucomRTD
             }
             if (beforeHitPrice_w != 0)
             {
-                sendjson += ",\"doubleLimitOrder \":{";
+                sendjson += ",\"doubleLimitOrder\":{";
                 sendjson += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
                 sendjson += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
                 sendjson += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";

@@ -1,7 +1,8 @@
 // Stand-in for the broker's gRPC push services (QuotesDistributionService, OrderNotificationService).
 // The raw access token comes in the "authorization" metadata entry; a stream with no valid token
 // gets one Disconnect (AccessTokenInvalid) and ends. A good stream gets a KeepAlive, then:
-// quotes - the asked elements of each ticket after every market step;
+// quotes - the asked elements of each ticket after every market step (the ticket "*" asks for every
+//          stock, or every index on the index stream);
 // orders - each accepted, modified or cancelled order, with a KeepAlive every 10 s in between.
 using System;
 using System.Collections.Concurrent;
@@ -56,8 +57,8 @@ namespace KabuStationServer
                 {
                     var response = new QuotesResponse { ResponseType = ResponseTypeEnum.Data };
                     foreach (var ticket in request.QuotesTickets)
+                    foreach (var instrument in ticket.Symbol == "*" ? (index ? market.Indices : market.Stocks).ToArray() : new[] { market.Find(ticket.Symbol, index) })
                     {
-                        var instrument = market.Find(ticket.Symbol, index);
                         if (instrument == null) continue;
                         Exchange exchange;
                         Enum.TryParse(instrument.Exchange, out exchange);
