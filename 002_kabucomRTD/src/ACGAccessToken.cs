@@ -51,7 +51,7 @@ namespace kabucomRTD
         /// レジストリからトークンを読む
         /// </summary>
         /// <returns></returns>
-        private static (string, string) Load()
+        public static (string, string) Load()
         {
             // Any failure opening or decrypting is treated the same as "no token", and an empty
             // pair is returned.

@@ -54,6 +54,8 @@ namespace DorsaRio.ExcelDna.RtAddin.Tests
         [Fact]
         public void StatusFunctionsShowTheReceiveAndSignInState()
         {
+            // The sign-in's token cache (this test run has its own registry, see registry.runsettings).
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\KabucomRTDServer", false);
             var output = new StringWriter();
             var host = Start(output);
             host.Enter("=e.RT.STATUS(\"6758\")");
@@ -67,8 +69,21 @@ namespace DorsaRio.ExcelDna.RtAddin.Tests
                 "A1 = " + RtObservableHub.StatusWaiting,
                 "A2 = エラー:SYMBOL_EMPTY",
                 "A3 = #N/A",
-                "A3 = " + KabuUserAuthorizationProvider.UnavailableStatus,
+                "A3 = " + KabuUserAuthorizationProvider.UnauthorizedStatus,
             }, Lines(output));
+
+            // A token that the browser sign-in saved counts as signed in, with no browser opened.
+            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\KabucomRTDServer"))
+            {
+                key.SetValue("magic", kabucomRTD.AesEncrypter.Encrypt("token"));
+                key.SetValue("magicR", kabucomRTD.AesEncrypter.Encrypt("refresh"));
+            }
+            output = new StringWriter();
+            host = Start(output);
+            host.Enter("=e.AUTH.STATUS()");
+            host.Pump(TimeSpan.FromSeconds(1));
+            host.Close();
+            Assert.Equal(new[] { "A1 = #N/A", "A1 = " + KabuUserAuthorizationProvider.AuthorizedStatus }, Lines(output));
         }
 
         [Fact]
