@@ -2486,3 +2486,882 @@ namespace Garlario.OpenApi.Pb {
     #endregion
   }
 }
+
+#region Designer generated code
+namespace Garlario.OpenApi.Pb {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static partial class Notify {
+
+    #region Extension registration
+    public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
+    }
+    #endregion
+    #region Static variables
+    private static pbd::MessageDescriptor internal__static_Notify_GtwEvent__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.GtwEvent, global::Garlario.OpenApi.Pb.Notify.GtwEvent.Builder> internal__static_Notify_GtwEvent__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_ProgramStatus__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.ProgramStatus, global::Garlario.OpenApi.Pb.Notify.ProgramStatus.Builder> internal__static_Notify_ProgramStatus__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_ConnectStatus__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.ConnectStatus, global::Garlario.OpenApi.Pb.Notify.ConnectStatus.Builder> internal__static_Notify_ConnectStatus__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_QotRight__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.QotRight, global::Garlario.OpenApi.Pb.Notify.QotRight.Builder> internal__static_Notify_QotRight__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_APILevel__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.APILevel, global::Garlario.OpenApi.Pb.Notify.APILevel.Builder> internal__static_Notify_APILevel__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_APIQuota__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.APIQuota, global::Garlario.OpenApi.Pb.Notify.APIQuota.Builder> internal__static_Notify_APIQuota__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_UsedQuota__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.UsedQuota, global::Garlario.OpenApi.Pb.Notify.UsedQuota.Builder> internal__static_Notify_UsedQuota__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_S2C__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.S2C, global::Garlario.OpenApi.Pb.Notify.S2C.Builder> internal__static_Notify_S2C__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Notify_Response__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.Response, global::Garlario.OpenApi.Pb.Notify.Response.Builder> internal__static_Notify_Response__FieldAccessorTable;
+    #endregion
+    #region Descriptor
+    public static pbd::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbd::FileDescriptor descriptor;
+
+    static Notify() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CgxOb3RpZnkucHJvdG8SBk5vdGlmeSIKCghHdHdFdmVudCIPCg1Qcm9ncmFt",
+            "U3RhdHVzIg8KDUNvbm5lY3RTdGF0dXMi2AcKCFFvdFJpZ2h0Eh4KCmhrUW90",
+            "UmlnaHQYBCACKAVSCmhrUW90UmlnaHQSHgoKdXNRb3RSaWdodBgFIAIoBVIK",
+            "dXNRb3RSaWdodBIeCgpjblFvdFJpZ2h0GAYgAigFUgpjblFvdFJpZ2h0EioK",
+            "EGhrT3B0aW9uUW90UmlnaHQYByABKAVSEGhrT3B0aW9uUW90UmlnaHQSMAoT",
+            "aGFzVVNPcHRpb25Rb3RSaWdodBgIIAEoCFITaGFzVVNPcHRpb25Rb3RSaWdo",
+            "dBIqChBoa0Z1dHVyZVFvdFJpZ2h0GAkgASgFUhBoa0Z1dHVyZVFvdFJpZ2h0",
+            "EioKEHVzRnV0dXJlUW90UmlnaHQYCiABKAVSEHVzRnV0dXJlUW90UmlnaHQS",
+            "KgoQdXNPcHRpb25Rb3RSaWdodBgLIAEoBVIQdXNPcHRpb25Rb3RSaWdodBIo",
+            "Cg91c0luZGV4UW90UmlnaHQYDCABKAVSD3VzSW5kZXhRb3RSaWdodBIkCg11",
+            "c090Y1FvdFJpZ2h0GA0gASgFUg11c090Y1FvdFJpZ2h0EioKEHNnRnV0dXJl",
+            "UW90UmlnaHQYDiABKAVSEHNnRnV0dXJlUW90UmlnaHQSKgoQanBGdXR1cmVR",
+            "b3RSaWdodBgPIAEoBVIQanBGdXR1cmVRb3RSaWdodBIwChN1c0NNRUZ1dHVy",
+            "ZVFvdFJpZ2h0GBAgASgFUhN1c0NNRUZ1dHVyZVFvdFJpZ2h0EjIKFHVzQ0JP",
+            "VEZ1dHVyZVFvdFJpZ2h0GBEgASgFUhR1c0NCT1RGdXR1cmVRb3RSaWdodBI0",
+            "ChV1c05ZTUVYRnV0dXJlUW90UmlnaHQYEiABKAVSFXVzTllNRVhGdXR1cmVR",
+            "b3RSaWdodBI0ChV1c0NPTUVYRnV0dXJlUW90UmlnaHQYEyABKAVSFXVzQ09N",
+            "RVhGdXR1cmVRb3RSaWdodBIyChR1c0NCT0VGdXR1cmVRb3RSaWdodBgUIAEo",
+            "BVIUdXNDQk9FRnV0dXJlUW90UmlnaHQSHgoKc2hRb3RSaWdodBgVIAEoBVIK",
+            "c2hRb3RSaWdodBIeCgpzelFvdFJpZ2h0GBYgASgFUgpzelFvdFJpZ2h0Eh4K",
+            "CmNjUW90UmlnaHQYFyABKAVSCmNjUW90UmlnaHQSKAoPc2dTdG9ja1FvdFJp",
+            "Z2h0GBggASgFUg9zZ1N0b2NrUW90UmlnaHQSKAoPbXlTdG9ja1FvdFJpZ2h0",
+            "GBkgASgFUg9teVN0b2NrUW90UmlnaHQSKAoPanBTdG9ja1FvdFJpZ2h0GBog",
+            "ASgFUg9qcFN0b2NrUW90UmlnaHQiJgoIQVBJTGV2ZWwSGgoIYXBpTGV2ZWwY",
+            "AyACKAlSCGFwaUxldmVsIgoKCEFQSVF1b3RhIgsKCVVzZWRRdW90YSL2AgoD",
+            "UzJDEhIKBHR5cGUYASACKAVSBHR5cGUSJgoFZXZlbnQYAiABKAsyEC5Ob3Rp",
+            "ZnkuR3R3RXZlbnRSBWV2ZW50EjsKDXByb2dyYW1TdGF0dXMYAyABKAsyFS5O",
+            "b3RpZnkuUHJvZ3JhbVN0YXR1c1INcHJvZ3JhbVN0YXR1cxI7Cg1jb25uZWN0",
+            "U3RhdHVzGAQgASgLMhUuTm90aWZ5LkNvbm5lY3RTdGF0dXNSDWNvbm5lY3RT",
+            "dGF0dXMSLAoIcW90UmlnaHQYBSABKAsyEC5Ob3RpZnkuUW90UmlnaHRSCHFv",
+            "dFJpZ2h0EiwKCGFwaUxldmVsGAYgASgLMhAuTm90aWZ5LkFQSUxldmVsUghh",
+            "cGlMZXZlbBIsCghhcGlRdW90YRgHIAEoCzIQLk5vdGlmeS5BUElRdW90YVII",
+            "YXBpUXVvdGESLwoJdXNlZFF1b3RhGAggASgLMhEuTm90aWZ5LlVzZWRRdW90",
+            "YVIJdXNlZFF1b3RhIgoKCFJlc3BvbnNl"));
+      pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
+        descriptor = root;
+        internal__static_Notify_GtwEvent__Descriptor = Descriptor.MessageTypes[0];
+        internal__static_Notify_GtwEvent__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.GtwEvent, global::Garlario.OpenApi.Pb.Notify.GtwEvent.Builder>(internal__static_Notify_GtwEvent__Descriptor,
+                new string[] { });
+        internal__static_Notify_ProgramStatus__Descriptor = Descriptor.MessageTypes[1];
+        internal__static_Notify_ProgramStatus__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.ProgramStatus, global::Garlario.OpenApi.Pb.Notify.ProgramStatus.Builder>(internal__static_Notify_ProgramStatus__Descriptor,
+                new string[] { });
+        internal__static_Notify_ConnectStatus__Descriptor = Descriptor.MessageTypes[2];
+        internal__static_Notify_ConnectStatus__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.ConnectStatus, global::Garlario.OpenApi.Pb.Notify.ConnectStatus.Builder>(internal__static_Notify_ConnectStatus__Descriptor,
+                new string[] { });
+        internal__static_Notify_QotRight__Descriptor = Descriptor.MessageTypes[3];
+        internal__static_Notify_QotRight__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.QotRight, global::Garlario.OpenApi.Pb.Notify.QotRight.Builder>(internal__static_Notify_QotRight__Descriptor,
+                new string[] { "HkQotRight", "UsQotRight", "CnQotRight", "HkOptionQotRight", "HasUSOptionQotRight", "HkFutureQotRight", "UsFutureQotRight", "UsOptionQotRight", "UsIndexQotRight", "UsOtcQotRight", "SgFutureQotRight", "JpFutureQotRight", "UsCMEFutureQotRight", "UsCBOTFutureQotRight", "UsNYMEXFutureQotRight", "UsCOMEXFutureQotRight", "UsCBOEFutureQotRight", "ShQotRight", "SzQotRight", "CcQotRight", "SgStockQotRight", "MyStockQotRight", "JpStockQotRight", });
+        internal__static_Notify_APILevel__Descriptor = Descriptor.MessageTypes[4];
+        internal__static_Notify_APILevel__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.APILevel, global::Garlario.OpenApi.Pb.Notify.APILevel.Builder>(internal__static_Notify_APILevel__Descriptor,
+                new string[] { "ApiLevel", });
+        internal__static_Notify_APIQuota__Descriptor = Descriptor.MessageTypes[5];
+        internal__static_Notify_APIQuota__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.APIQuota, global::Garlario.OpenApi.Pb.Notify.APIQuota.Builder>(internal__static_Notify_APIQuota__Descriptor,
+                new string[] { });
+        internal__static_Notify_UsedQuota__Descriptor = Descriptor.MessageTypes[6];
+        internal__static_Notify_UsedQuota__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.UsedQuota, global::Garlario.OpenApi.Pb.Notify.UsedQuota.Builder>(internal__static_Notify_UsedQuota__Descriptor,
+                new string[] { });
+        internal__static_Notify_S2C__Descriptor = Descriptor.MessageTypes[7];
+        internal__static_Notify_S2C__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.S2C, global::Garlario.OpenApi.Pb.Notify.S2C.Builder>(internal__static_Notify_S2C__Descriptor,
+                new string[] { "Type", "Event", "ProgramStatus", "ConnectStatus", "QotRight", "ApiLevel", "ApiQuota", "UsedQuota", });
+        internal__static_Notify_Response__Descriptor = Descriptor.MessageTypes[8];
+        internal__static_Notify_Response__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.Notify.Response, global::Garlario.OpenApi.Pb.Notify.Response.Builder>(internal__static_Notify_Response__Descriptor,
+                new string[] { });
+        pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
+        RegisterAllExtensions(registry);
+        return registry;
+      };
+      pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
+          new pbd::FileDescriptor[] {
+          }, assigner);
+    }
+    #endregion
+
+    #region Messages
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class GtwEvent : pb::GeneratedMessage<GtwEvent, GtwEvent.Builder> {
+      private GtwEvent() { }
+      private static readonly GtwEvent defaultInstance = new GtwEvent().MakeReadOnly();
+      private static readonly string[] _gtwEventFieldNames = new string[] {  };
+      private static readonly uint[] _gtwEventFieldTags = new uint[] {  };
+      public static GtwEvent DefaultInstance { get { return defaultInstance; } }
+      public override GtwEvent DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override GtwEvent ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_GtwEvent__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<GtwEvent, GtwEvent.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_GtwEvent__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _gtwEventFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private GtwEvent MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(GtwEvent prototype) { return new Builder(prototype); }
+      static GtwEvent() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.Notify.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<GtwEvent, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(GtwEvent cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private GtwEvent result;
+        private GtwEvent PrepareBuilder() {
+          if (resultIsReadOnly) {
+            GtwEvent original = result;
+            result = new GtwEvent();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override GtwEvent MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.Notify.GtwEvent.Descriptor; } }
+        public override GtwEvent DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.Notify.GtwEvent.DefaultInstance; } }
+        public override GtwEvent BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(GtwEvent other) {
+          if (other == global::Garlario.OpenApi.Pb.Notify.GtwEvent.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_gtwEventFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _gtwEventFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ProgramStatus : pb::GeneratedMessage<ProgramStatus, ProgramStatus.Builder> {
+      private ProgramStatus() { }
+      private static readonly ProgramStatus defaultInstance = new ProgramStatus().MakeReadOnly();
+      private static readonly string[] _programStatusFieldNames = new string[] {  };
+      private static readonly uint[] _programStatusFieldTags = new uint[] {  };
+      public static ProgramStatus DefaultInstance { get { return defaultInstance; } }
+      public override ProgramStatus DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ProgramStatus ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_ProgramStatus__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ProgramStatus, ProgramStatus.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_ProgramStatus__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _programStatusFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ProgramStatus MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ProgramStatus prototype) { return new Builder(prototype); }
+      static ProgramStatus() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.Notify.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ProgramStatus, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ProgramStatus cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ProgramStatus result;
+        private ProgramStatus PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ProgramStatus original = result;
+            result = new ProgramStatus();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ProgramStatus MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.Notify.ProgramStatus.Descriptor; } }
+        public override ProgramStatus DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.Notify.ProgramStatus.DefaultInstance; } }
+        public override ProgramStatus BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ProgramStatus other) {
+          if (other == global::Garlario.OpenApi.Pb.Notify.ProgramStatus.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_programStatusFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _programStatusFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ConnectStatus : pb::GeneratedMessage<ConnectStatus, ConnectStatus.Builder> {
+      private ConnectStatus() { }
+      private static readonly ConnectStatus defaultInstance = new ConnectStatus().MakeReadOnly();
+      private static readonly string[] _connectStatusFieldNames = new string[] {  };
+      private static readonly uint[] _connectStatusFieldTags = new uint[] {  };
+      public static ConnectStatus DefaultInstance { get { return defaultInstance; } }
+      public override ConnectStatus DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ConnectStatus ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_ConnectStatus__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ConnectStatus, ConnectStatus.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_ConnectStatus__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _connectStatusFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ConnectStatus MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ConnectStatus prototype) { return new Builder(prototype); }
+      static ConnectStatus() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.Notify.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ConnectStatus, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ConnectStatus cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ConnectStatus result;
+        private ConnectStatus PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ConnectStatus original = result;
+            result = new ConnectStatus();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ConnectStatus MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.Notify.ConnectStatus.Descriptor; } }
+        public override ConnectStatus DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.Notify.ConnectStatus.DefaultInstance; } }
+        public override ConnectStatus BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ConnectStatus other) {
+          if (other == global::Garlario.OpenApi.Pb.Notify.ConnectStatus.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_connectStatusFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _connectStatusFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    public sealed partial class APILevel : pb::GeneratedMessage<APILevel, APILevel.Builder> {
+      public sealed partial class Builder : pb::GeneratedBuilder<APILevel, Builder> {
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_aPILevelFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _aPILevelFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 26: result.hasApiLevel = input.ReadString(ref result.apiLevel_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasApiLevel { get { return result.hasApiLevel; } }
+        public string ApiLevel { get { return result.ApiLevel; } set { SetApiLevel(value); } }
+        public Builder SetApiLevel(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasApiLevel = true; result.apiLevel_ = value; return this; }
+        public Builder ClearApiLevel() { PrepareBuilder(); result.hasApiLevel = false; result.apiLevel_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class APIQuota : pb::GeneratedMessage<APIQuota, APIQuota.Builder> {
+      private APIQuota() { }
+      private static readonly APIQuota defaultInstance = new APIQuota().MakeReadOnly();
+      private static readonly string[] _aPIQuotaFieldNames = new string[] {  };
+      private static readonly uint[] _aPIQuotaFieldTags = new uint[] {  };
+      public static APIQuota DefaultInstance { get { return defaultInstance; } }
+      public override APIQuota DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override APIQuota ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_APIQuota__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<APIQuota, APIQuota.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_APIQuota__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _aPIQuotaFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private APIQuota MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(APIQuota prototype) { return new Builder(prototype); }
+      static APIQuota() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.Notify.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<APIQuota, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(APIQuota cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private APIQuota result;
+        private APIQuota PrepareBuilder() {
+          if (resultIsReadOnly) {
+            APIQuota original = result;
+            result = new APIQuota();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override APIQuota MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.Notify.APIQuota.Descriptor; } }
+        public override APIQuota DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.Notify.APIQuota.DefaultInstance; } }
+        public override APIQuota BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(APIQuota other) {
+          if (other == global::Garlario.OpenApi.Pb.Notify.APIQuota.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_aPIQuotaFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _aPIQuotaFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    public sealed partial class UsedQuota : pb::GeneratedMessage<UsedQuota, UsedQuota.Builder> {
+      private UsedQuota() { }
+      private static readonly UsedQuota defaultInstance = new UsedQuota().MakeReadOnly();
+      private static readonly string[] _usedQuotaFieldNames = new string[] {  };
+      private static readonly uint[] _usedQuotaFieldTags = new uint[] {  };
+      public static UsedQuota DefaultInstance { get { return defaultInstance; } }
+      public override UsedQuota DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override UsedQuota ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_UsedQuota__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<UsedQuota, UsedQuota.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_UsedQuota__FieldAccessorTable; } }
+      private bool hasUsedKLineQuota;
+      private int usedKLineQuota_;
+      public bool HasUsedKLineQuota { get { return hasUsedKLineQuota; } }
+      public int UsedKLineQuota { get { return usedKLineQuota_; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _usedQuotaFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private UsedQuota MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(UsedQuota prototype) { return new Builder(prototype); }
+      static UsedQuota() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.Notify.Descriptor, null); }
+      public sealed partial class Builder : pb::GeneratedBuilder<UsedQuota, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(UsedQuota cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private UsedQuota result;
+        private UsedQuota PrepareBuilder() {
+          if (resultIsReadOnly) {
+            UsedQuota original = result;
+            result = new UsedQuota();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override UsedQuota MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.Notify.UsedQuota.Descriptor; } }
+        public override UsedQuota DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.Notify.UsedQuota.DefaultInstance; } }
+        public override UsedQuota BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(UsedQuota other) {
+          if (other == global::Garlario.OpenApi.Pb.Notify.UsedQuota.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasUsedKLineQuota) { UsedKLineQuota = other.UsedKLineQuota; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_usedQuotaFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _usedQuotaFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasUsedKLineQuota { get { return result.hasUsedKLineQuota; } }
+        public int UsedKLineQuota { get { return result.UsedKLineQuota; } set { SetUsedKLineQuota(value); } }
+      }
+    }
+
+    public sealed partial class S2C : pb::GeneratedMessage<S2C, S2C.Builder> {
+      public sealed partial class Builder : pb::GeneratedBuilder<S2C, Builder> {
+        public Builder MergeQotRight(global::Garlario.OpenApi.Pb.Notify.QotRight value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasQotRight && result.qotRight_ != global::Garlario.OpenApi.Pb.Notify.QotRight.DefaultInstance) {
+            result.qotRight_ = global::Garlario.OpenApi.Pb.Notify.QotRight.CreateBuilder(result.qotRight_).MergeFrom(value).BuildPartial();
+          } else {
+            result.qotRight_ = value;
+          }
+          result.hasQotRight = true;
+          return this;
+        }
+        public Builder ClearQotRight() { PrepareBuilder(); result.hasQotRight = false; result.qotRight_ = null; return this; }
+        public bool HasApiLevel { get { return result.hasApiLevel; } }
+        public global::Garlario.OpenApi.Pb.Notify.APILevel ApiLevel { get { return result.ApiLevel; } set { SetApiLevel(value); } }
+        public Builder SetApiLevel(global::Garlario.OpenApi.Pb.Notify.APILevel value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasApiLevel = true; result.apiLevel_ = value; return this; }
+        public Builder SetApiLevel(global::Garlario.OpenApi.Pb.Notify.APILevel.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasApiLevel = true; result.apiLevel_ = builderForValue.Build(); return this; }
+        public Builder MergeApiLevel(global::Garlario.OpenApi.Pb.Notify.APILevel value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasApiLevel && result.apiLevel_ != global::Garlario.OpenApi.Pb.Notify.APILevel.DefaultInstance) {
+            result.apiLevel_ = global::Garlario.OpenApi.Pb.Notify.APILevel.CreateBuilder(result.apiLevel_).MergeFrom(value).BuildPartial();
+          } else {
+            result.apiLevel_ = value;
+          }
+          result.hasApiLevel = true;
+          return this;
+        }
+        public Builder ClearApiLevel() { PrepareBuilder(); result.hasApiLevel = false; result.apiLevel_ = null; return this; }
+        public bool HasApiQuota { get { return result.hasApiQuota; } }
+        public global::Garlario.OpenApi.Pb.Notify.APIQuota ApiQuota { get { return result.ApiQuota; } set { SetApiQuota(value); } }
+        public Builder SetApiQuota(global::Garlario.OpenApi.Pb.Notify.APIQuota value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasApiQuota = true; result.apiQuota_ = value; return this; }
+        public Builder SetApiQuota(global::Garlario.OpenApi.Pb.Notify.APIQuota.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasApiQuota = true; result.apiQuota_ = builderForValue.Build(); return this; }
+        public Builder MergeApiQuota(global::Garlario.OpenApi.Pb.Notify.APIQuota value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasApiQuota && result.apiQuota_ != global::Garlario.OpenApi.Pb.Notify.APIQuota.DefaultInstance) {
+            result.apiQuota_ = global::Garlario.OpenApi.Pb.Notify.APIQuota.CreateBuilder(result.apiQuota_).MergeFrom(value).BuildPartial();
+          } else {
+            result.apiQuota_ = value;
+          }
+          result.hasApiQuota = true;
+          return this;
+        }
+        public Builder ClearApiQuota() { PrepareBuilder(); result.hasApiQuota = false; result.apiQuota_ = null; return this; }
+        public bool HasUsedQuota { get { return result.hasUsedQuota; } }
+        public global::Garlario.OpenApi.Pb.Notify.UsedQuota UsedQuota { get { return result.UsedQuota; } set { SetUsedQuota(value); } }
+        public Builder SetUsedQuota(global::Garlario.OpenApi.Pb.Notify.UsedQuota value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasUsedQuota = true; result.usedQuota_ = value; return this; }
+        public Builder SetUsedQuota(global::Garlario.OpenApi.Pb.Notify.UsedQuota.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasUsedQuota = true; result.usedQuota_ = builderForValue.Build(); return this; }
+        public Builder MergeUsedQuota(global::Garlario.OpenApi.Pb.Notify.UsedQuota value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasUsedQuota && result.usedQuota_ != global::Garlario.OpenApi.Pb.Notify.UsedQuota.DefaultInstance) {
+            result.usedQuota_ = global::Garlario.OpenApi.Pb.Notify.UsedQuota.CreateBuilder(result.usedQuota_).MergeFrom(value).BuildPartial();
+          } else {
+            result.usedQuota_ = value;
+          }
+          result.hasUsedQuota = true;
+          return this;
+        }
+        public Builder ClearUsedQuota() { PrepareBuilder(); result.hasUsedQuota = false; result.usedQuota_ = null; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Response : pb::GeneratedMessage<Response, Response.Builder> {
+      private Response() { }
+      private static readonly Response defaultInstance = new Response().MakeReadOnly();
+      private static readonly string[] _responseFieldNames = new string[] {  };
+      private static readonly uint[] _responseFieldTags = new uint[] {  };
+      public static Response DefaultInstance { get { return defaultInstance; } }
+      public override Response DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Response ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_Response__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Response, Response.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.Notify.internal__static_Notify_Response__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _responseFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Response MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Response prototype) { return new Builder(prototype); }
+      static Response() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.Notify.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Response, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Response cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Response result;
+        private Response PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Response original = result;
+            result = new Response();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Response MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.Notify.Response.Descriptor; } }
+        public override Response DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.Notify.Response.DefaultInstance; } }
+        public override Response BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Response other) {
+          if (other == global::Garlario.OpenApi.Pb.Notify.Response.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_responseFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _responseFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    #endregion
+
+  }
+
+}
+#endregion Designer generated code

@@ -3626,6 +3626,12 @@ namespace Garlario.OpenApi.Pb {
       ExchType_JP_TSE = 21,
       ExchType_JP_Nikkei = 22
     }
+    public enum EarningsPubTimeType {
+      EarningsPubTimeType_Unknown = 0,
+      EarningsPubTimeType_PreMarket = 1,
+      EarningsPubTimeType_AfterMarket = 2,
+      EarningsPubTimeType_DuringMarket = 3
+    }
     public enum ValuationType {
       ValuationType_Unknown = 0,
       ValuationType_PE = 1,

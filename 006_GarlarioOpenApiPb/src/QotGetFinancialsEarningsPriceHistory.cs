@@ -643,3 +643,605 @@ namespace Garlario.OpenApi.Pb {
   }
   
 }
+
+#region Designer generated code
+namespace Garlario.OpenApi.Pb {
+
+  using pb = global::Google.ProtocolBuffers;
+  using pbc = global::Google.ProtocolBuffers.Collections;
+  using pbd = global::Google.ProtocolBuffers.Descriptors;
+  using scg = global::System.Collections.Generic;
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static partial class QotGetFinancialsEarningsPriceHistory {
+
+    #region Extension registration
+    public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
+    }
+    #endregion
+    #region Static variables
+    private static pbd::MessageDescriptor internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceHistoryOnEarningsDays, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceHistoryOnEarningsDays.Builder> internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.Builder> internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.Builder> internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response.Builder> internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__FieldAccessorTable;
+    #endregion
+    #region Descriptor
+    public static pbd::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbd::FileDescriptor descriptor;
+
+    static QotGetFinancialsEarningsPriceHistory() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CitRb3RfR2V0RmluYW5jaWFsc0Vhcm5pbmdzUHJpY2VIaXN0b3J5LnByb3Rv",
+            "EiVRb3RfR2V0RmluYW5jaWFsc0Vhcm5pbmdzUHJpY2VIaXN0b3J5GhBRb3Rf",
+            "Q29tbW9uLnByb3RvItcGChpQcmljZUhpc3RvcnlPbkVhcm5pbmdzRGF5cxIe",
+            "CgpmaXNjYWxZZWFyGAEgASgFUgpmaXNjYWxZZWFyEiQKDWZpbmFuY2lhbFR5",
+            "cGUYAiABKAVSDWZpbmFuY2lhbFR5cGUSHgoKcGVyaW9kVGV4dBgDIAEoCVIK",
+            "cGVyaW9kVGV4dBIcCglpc0N1cnJlbnQYBCABKAhSCWlzQ3VycmVudBIkCg1w",
+            "dWJUcmFkaW5nRGF5GAUgASgDUg1wdWJUcmFkaW5nRGF5EioKEHB1YlRyYWRp",
+            "bmdEYXlTdHIYBiABKAlSEHB1YlRyYWRpbmdEYXlTdHISGAoHcHViVGltZRgH",
+            "IAEoA1IHcHViVGltZRIeCgpwdWJUaW1lU3RyGAggASgJUgpwdWJUaW1lU3Ry",
+            "EjkKB3B1YlR5cGUYCSABKA4yHy5Rb3RfQ29tbW9uLkVhcm5pbmdzUHViVGlt",
+            "ZVR5cGVSB3B1YlR5cGUSNgoWcHJlZGljdFZvbGFSYXRpb05ld2VzdBgKIAEo",
+            "AVIWcHJlZGljdFZvbGFSYXRpb05ld2VzdBI4ChdwcmVkaWN0Vm9sYVJhdGlv",
+            "SGlnaGVzdBgLIAEoAVIXcHJlZGljdFZvbGFSYXRpb0hpZ2hlc3QSMgoUcHJl",
+            "ZGljdFZvbGFWYWxOZXdlc3QYDCABKAFSFHByZWRpY3RWb2xhVmFsTmV3ZXN0",
+            "EjQKFXByZWRpY3RWb2xhVmFsSGlnaGVzdBgNIAEoAVIVcHJlZGljdFZvbGFW",
+            "YWxIaWdoZXN0EiQKDW9wdGlvbklWQ3J1c2gYDiABKAFSDW9wdGlvbklWQ3J1",
+            "c2gSOAoXb3B0aW9uU3RyaWtlRGF0ZUlWQ3J1c2gYDyABKAFSF29wdGlvblN0",
+            "cmlrZURhdGVJVkNydXNoEk4KCXByaWNlSW5mbxgQIAEoCzIwLlFvdF9HZXRG",
+            "aW5hbmNpYWxzRWFybmluZ3NQcmljZUhpc3RvcnkuUHJpY2VJbmZvUglwcmlj",
+            "ZUluZm8SYgoQc2NoZWR1bGVJbmZvTGlzdBgRIAMoCzI2LlFvdF9HZXRGaW5h",
+            "bmNpYWxzRWFybmluZ3NQcmljZUhpc3RvcnkuRmluU2NoZWR1bGVJbmZvUhBz",
+            "Y2hlZHVsZUluZm9MaXN0IgsKCVByaWNlSW5mbyIRCg9GaW5TY2hlZHVsZUlu",
+            "Zm8iCgoIUmVzcG9uc2U="));
+      pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
+        descriptor = root;
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__Descriptor = Descriptor.MessageTypes[0];
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceHistoryOnEarningsDays, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceHistoryOnEarningsDays.Builder>(internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__Descriptor,
+                new string[] { "FiscalYear", "FinancialType", "PeriodText", "IsCurrent", "PubTradingDay", "PubTradingDayStr", "PubTime", "PubTimeStr", "PubType", "PredictVolaRatioNewest", "PredictVolaRatioHighest", "PredictVolaValNewest", "PredictVolaValHighest", "OptionIVCrush", "OptionStrikeDateIVCrush", "PriceInfo", "ScheduleInfoList", });
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__Descriptor = Descriptor.MessageTypes[1];
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.Builder>(internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__Descriptor,
+                new string[] { });
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__Descriptor = Descriptor.MessageTypes[2];
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.Builder>(internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__Descriptor,
+                new string[] { });
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__Descriptor = Descriptor.MessageTypes[3];
+        internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response.Builder>(internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__Descriptor,
+                new string[] { });
+        pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
+        RegisterAllExtensions(registry);
+        global::Garlario.OpenApi.Pb.QotCommon.RegisterAllExtensions(registry);
+        return registry;
+      };
+      pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
+          new pbd::FileDescriptor[] {
+          global::Garlario.OpenApi.Pb.QotCommon.Descriptor, 
+          }, assigner);
+    }
+    #endregion
+
+    #region Messages
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PriceHistoryOnEarningsDays : pb::GeneratedMessage<PriceHistoryOnEarningsDays, PriceHistoryOnEarningsDays.Builder> {
+      private PriceHistoryOnEarningsDays() { }
+      private static readonly PriceHistoryOnEarningsDays defaultInstance = new PriceHistoryOnEarningsDays().MakeReadOnly();
+      public static PriceHistoryOnEarningsDays DefaultInstance { get { return defaultInstance; } }
+      public override PriceHistoryOnEarningsDays DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PriceHistoryOnEarningsDays ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PriceHistoryOnEarningsDays, PriceHistoryOnEarningsDays.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceHistoryOnEarningsDays__FieldAccessorTable; } }
+      public const int FiscalYearFieldNumber = 1;
+      private bool hasFiscalYear;
+      private int fiscalYear_;
+      public bool HasFiscalYear { get { return hasFiscalYear; } }
+      public int FiscalYear { get { return fiscalYear_; } }
+      public const int FinancialTypeFieldNumber = 2;
+      private bool hasFinancialType;
+      private int financialType_;
+      public bool HasFinancialType { get { return hasFinancialType; } }
+      public int FinancialType { get { return financialType_; } }
+      public const int PeriodTextFieldNumber = 3;
+      private bool hasPeriodText;
+      private string periodText_ = "";
+      public bool HasPeriodText { get { return hasPeriodText; } }
+      public string PeriodText { get { return periodText_; } }
+      public const int IsCurrentFieldNumber = 4;
+      private bool hasIsCurrent;
+      private bool isCurrent_;
+      public bool HasIsCurrent { get { return hasIsCurrent; } }
+      public bool IsCurrent { get { return isCurrent_; } }
+      public const int PubTradingDayFieldNumber = 5;
+      private bool hasPubTradingDay;
+      private long pubTradingDay_;
+      public bool HasPubTradingDay { get { return hasPubTradingDay; } }
+      public long PubTradingDay { get { return pubTradingDay_; } }
+      public const int PubTradingDayStrFieldNumber = 6;
+      private bool hasPubTradingDayStr;
+      private string pubTradingDayStr_ = "";
+      public bool HasPubTradingDayStr { get { return hasPubTradingDayStr; } }
+      public string PubTradingDayStr { get { return pubTradingDayStr_; } }
+      public const int PubTimeFieldNumber = 7;
+      private bool hasPubTime;
+      private long pubTime_;
+      public bool HasPubTime { get { return hasPubTime; } }
+      public long PubTime { get { return pubTime_; } }
+      public const int PubTimeStrFieldNumber = 8;
+      private bool hasPubTimeStr;
+      private string pubTimeStr_ = "";
+      public bool HasPubTimeStr { get { return hasPubTimeStr; } }
+      public string PubTimeStr { get { return pubTimeStr_; } }
+      public const int PubTypeFieldNumber = 9;
+      private bool hasPubType;
+      private global::Garlario.OpenApi.Pb.QotCommon.EarningsPubTimeType pubType_ = global::Garlario.OpenApi.Pb.QotCommon.EarningsPubTimeType.EarningsPubTimeType_Unknown;
+      public bool HasPubType { get { return hasPubType; } }
+      public global::Garlario.OpenApi.Pb.QotCommon.EarningsPubTimeType PubType { get { return pubType_; } }
+      public const int PredictVolaRatioNewestFieldNumber = 10;
+      private bool hasPredictVolaRatioNewest;
+      private double predictVolaRatioNewest_;
+      public bool HasPredictVolaRatioNewest { get { return hasPredictVolaRatioNewest; } }
+      public double PredictVolaRatioNewest { get { return predictVolaRatioNewest_; } }
+      public const int PredictVolaRatioHighestFieldNumber = 11;
+      private bool hasPredictVolaRatioHighest;
+      private double predictVolaRatioHighest_;
+      public bool HasPredictVolaRatioHighest { get { return hasPredictVolaRatioHighest; } }
+      public double PredictVolaRatioHighest { get { return predictVolaRatioHighest_; } }
+      public const int PredictVolaValNewestFieldNumber = 12;
+      private bool hasPredictVolaValNewest;
+      private double predictVolaValNewest_;
+      public bool HasPredictVolaValNewest { get { return hasPredictVolaValNewest; } }
+      public double PredictVolaValNewest { get { return predictVolaValNewest_; } }
+      public const int PredictVolaValHighestFieldNumber = 13;
+      private bool hasPredictVolaValHighest;
+      private double predictVolaValHighest_;
+      public bool HasPredictVolaValHighest { get { return hasPredictVolaValHighest; } }
+      public double PredictVolaValHighest { get { return predictVolaValHighest_; } }
+      public const int OptionIVCrushFieldNumber = 14;
+      private bool hasOptionIVCrush;
+      private double optionIVCrush_;
+      public bool HasOptionIVCrush { get { return hasOptionIVCrush; } }
+      public double OptionIVCrush { get { return optionIVCrush_; } }
+      public const int OptionStrikeDateIVCrushFieldNumber = 15;
+      private bool hasOptionStrikeDateIVCrush;
+      private double optionStrikeDateIVCrush_;
+      public bool HasOptionStrikeDateIVCrush { get { return hasOptionStrikeDateIVCrush; } }
+      public double OptionStrikeDateIVCrush { get { return optionStrikeDateIVCrush_; } }
+      public const int PriceInfoFieldNumber = 16;
+      private bool hasPriceInfo;
+      private global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo priceInfo_;
+      public bool HasPriceInfo { get { return hasPriceInfo; } }
+      public global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo PriceInfo { get { return priceInfo_ ?? global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.DefaultInstance; } }
+      public const int ScheduleInfoListFieldNumber = 17;
+      private pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo> scheduleInfoList_ = new pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo>();
+      public scg::IList<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo> ScheduleInfoListList { get { return scheduleInfoList_; } }
+      public int ScheduleInfoListCount { get { return scheduleInfoList_.Count; } }
+      public global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo GetScheduleInfoList(int index) { return scheduleInfoList_[index]; }
+      public override bool IsInitialized {
+        get {
+          if (HasPriceInfo && !PriceInfo.IsInitialized) return false;
+          foreach (global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo element in ScheduleInfoListList) { if (!element.IsInitialized) return false; }
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _priceHistoryOnEarningsDaysFieldNames;
+        if (hasFiscalYear) { output.WriteInt32(1, field_names[1], FiscalYear); }
+        if (hasFinancialType) { output.WriteInt32(2, field_names[0], FinancialType); }
+        if (hasPeriodText) { output.WriteString(3, field_names[5], PeriodText); }
+        if (hasIsCurrent) { output.WriteBool(4, field_names[2], IsCurrent); }
+        if (hasPubTradingDay) { output.WriteInt64(5, field_names[13], PubTradingDay); }
+        if (hasPubTradingDayStr) { output.WriteString(6, field_names[14], PubTradingDayStr); }
+        if (hasPubTime) { output.WriteInt64(7, field_names[11], PubTime); }
+        if (hasPubTimeStr) { output.WriteString(8, field_names[12], PubTimeStr); }
+        if (hasPubType) { output.WriteEnum(9, field_names[15], (int) PubType, PubType); }
+        if (hasPredictVolaRatioNewest) { output.WriteDouble(10, field_names[7], PredictVolaRatioNewest); }
+        if (hasPredictVolaRatioHighest) { output.WriteDouble(11, field_names[6], PredictVolaRatioHighest); }
+        if (hasPredictVolaValNewest) { output.WriteDouble(12, field_names[9], PredictVolaValNewest); }
+        if (hasPredictVolaValHighest) { output.WriteDouble(13, field_names[8], PredictVolaValHighest); }
+        if (hasOptionIVCrush) { output.WriteDouble(14, field_names[3], OptionIVCrush); }
+        if (hasOptionStrikeDateIVCrush) { output.WriteDouble(15, field_names[4], OptionStrikeDateIVCrush); }
+        if (hasPriceInfo) { output.WriteMessage(16, field_names[10], PriceInfo); }
+        if (scheduleInfoList_.Count > 0) { output.WriteMessageArray(17, field_names[16], scheduleInfoList_); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      public sealed partial class Builder : pb::GeneratedBuilder<PriceHistoryOnEarningsDays, Builder> {
+        public bool HasPredictVolaRatioNewest { get { return result.hasPredictVolaRatioNewest; } }
+        public double PredictVolaRatioNewest { get { return result.PredictVolaRatioNewest; } set { SetPredictVolaRatioNewest(value); } }
+        public Builder SetPredictVolaRatioNewest(double value) { PrepareBuilder(); result.hasPredictVolaRatioNewest = true; result.predictVolaRatioNewest_ = value; return this; }
+        public Builder ClearPredictVolaRatioNewest() { PrepareBuilder(); result.hasPredictVolaRatioNewest = false; result.predictVolaRatioNewest_ = 0D; return this; }
+        public bool HasPredictVolaRatioHighest { get { return result.hasPredictVolaRatioHighest; } }
+        public double PredictVolaRatioHighest { get { return result.PredictVolaRatioHighest; } set { SetPredictVolaRatioHighest(value); } }
+        public Builder SetPredictVolaRatioHighest(double value) { PrepareBuilder(); result.hasPredictVolaRatioHighest = true; result.predictVolaRatioHighest_ = value; return this; }
+        public Builder ClearPredictVolaRatioHighest() { PrepareBuilder(); result.hasPredictVolaRatioHighest = false; result.predictVolaRatioHighest_ = 0D; return this; }
+        public bool HasPredictVolaValNewest { get { return result.hasPredictVolaValNewest; } }
+        public double PredictVolaValNewest { get { return result.PredictVolaValNewest; } set { SetPredictVolaValNewest(value); } }
+        public Builder SetPredictVolaValNewest(double value) { PrepareBuilder(); result.hasPredictVolaValNewest = true; result.predictVolaValNewest_ = value; return this; }
+        public Builder ClearPredictVolaValNewest() { PrepareBuilder(); result.hasPredictVolaValNewest = false; result.predictVolaValNewest_ = 0D; return this; }
+        public bool HasPredictVolaValHighest { get { return result.hasPredictVolaValHighest; } }
+        public double PredictVolaValHighest { get { return result.PredictVolaValHighest; } set { SetPredictVolaValHighest(value); } }
+        public Builder SetPredictVolaValHighest(double value) { PrepareBuilder(); result.hasPredictVolaValHighest = true; result.predictVolaValHighest_ = value; return this; }
+        public Builder ClearPredictVolaValHighest() { PrepareBuilder(); result.hasPredictVolaValHighest = false; result.predictVolaValHighest_ = 0D; return this; }
+        public bool HasOptionIVCrush { get { return result.hasOptionIVCrush; } }
+        public double OptionIVCrush { get { return result.OptionIVCrush; } set { SetOptionIVCrush(value); } }
+        public Builder SetOptionIVCrush(double value) { PrepareBuilder(); result.hasOptionIVCrush = true; result.optionIVCrush_ = value; return this; }
+        public Builder ClearOptionIVCrush() { PrepareBuilder(); result.hasOptionIVCrush = false; result.optionIVCrush_ = 0D; return this; }
+        public bool HasOptionStrikeDateIVCrush { get { return result.hasOptionStrikeDateIVCrush; } }
+        public double OptionStrikeDateIVCrush { get { return result.OptionStrikeDateIVCrush; } set { SetOptionStrikeDateIVCrush(value); } }
+        public Builder SetOptionStrikeDateIVCrush(double value) { PrepareBuilder(); result.hasOptionStrikeDateIVCrush = true; result.optionStrikeDateIVCrush_ = value; return this; }
+        public Builder ClearOptionStrikeDateIVCrush() { PrepareBuilder(); result.hasOptionStrikeDateIVCrush = false; result.optionStrikeDateIVCrush_ = 0D; return this; }
+        public bool HasPriceInfo { get { return result.hasPriceInfo; } }
+        public global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo PriceInfo { get { return result.PriceInfo; } set { SetPriceInfo(value); } }
+        public Builder SetPriceInfo(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasPriceInfo = true; result.priceInfo_ = value; return this; }
+        public Builder SetPriceInfo(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasPriceInfo = true; result.priceInfo_ = builderForValue.Build(); return this; }
+        public Builder MergePriceInfo(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasPriceInfo && result.priceInfo_ != global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.DefaultInstance) {
+            result.priceInfo_ = global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.CreateBuilder(result.priceInfo_).MergeFrom(value).BuildPartial();
+          } else {
+            result.priceInfo_ = value;
+          }
+          result.hasPriceInfo = true;
+          return this;
+        }
+        public Builder ClearPriceInfo() { PrepareBuilder(); result.hasPriceInfo = false; result.priceInfo_ = null; return this; }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo> ScheduleInfoListList { get { return PrepareBuilder().scheduleInfoList_; } }
+        public int ScheduleInfoListCount { get { return result.ScheduleInfoListCount; } }
+        public global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo GetScheduleInfoList(int index) { return result.GetScheduleInfoList(index); }
+        public Builder SetScheduleInfoList(int index, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.scheduleInfoList_[index] = value; return this; }
+        public Builder SetScheduleInfoList(int index, global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.scheduleInfoList_[index] = builderForValue.Build(); return this; }
+        public Builder AddScheduleInfoList(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.scheduleInfoList_.Add(value); return this; }
+        public Builder AddScheduleInfoList(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.scheduleInfoList_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeScheduleInfoList(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo> values) { PrepareBuilder(); result.scheduleInfoList_.Add(values); return this; }
+        public Builder ClearScheduleInfoList() { PrepareBuilder(); result.scheduleInfoList_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PriceInfo : pb::GeneratedMessage<PriceInfo, PriceInfo.Builder> {
+      private PriceInfo() { }
+      private static readonly PriceInfo defaultInstance = new PriceInfo().MakeReadOnly();
+      private static readonly string[] _priceInfoFieldNames = new string[] {  };
+      private static readonly uint[] _priceInfoFieldTags = new uint[] {  };
+      public static PriceInfo DefaultInstance { get { return defaultInstance; } }
+      public override PriceInfo DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PriceInfo ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PriceInfo, PriceInfo.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_PriceInfo__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _priceInfoFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PriceInfo MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PriceInfo prototype) { return new Builder(prototype); }
+      static PriceInfo() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PriceInfo, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PriceInfo cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PriceInfo result;
+        private PriceInfo PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PriceInfo original = result;
+            result = new PriceInfo();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PriceInfo MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.Descriptor; } }
+        public override PriceInfo DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.DefaultInstance; } }
+        public override PriceInfo BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PriceInfo other) {
+          if (other == global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.PriceInfo.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_priceInfoFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _priceInfoFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class FinScheduleInfo : pb::GeneratedMessage<FinScheduleInfo, FinScheduleInfo.Builder> {
+      private FinScheduleInfo() { }
+      private static readonly FinScheduleInfo defaultInstance = new FinScheduleInfo().MakeReadOnly();
+      private static readonly string[] _finScheduleInfoFieldNames = new string[] {  };
+      private static readonly uint[] _finScheduleInfoFieldTags = new uint[] {  };
+      public static FinScheduleInfo DefaultInstance { get { return defaultInstance; } }
+      public override FinScheduleInfo DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override FinScheduleInfo ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<FinScheduleInfo, FinScheduleInfo.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_FinScheduleInfo__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _finScheduleInfoFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private FinScheduleInfo MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(FinScheduleInfo prototype) { return new Builder(prototype); }
+      static FinScheduleInfo() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<FinScheduleInfo, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(FinScheduleInfo cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private FinScheduleInfo result;
+        private FinScheduleInfo PrepareBuilder() {
+          if (resultIsReadOnly) {
+            FinScheduleInfo original = result;
+            result = new FinScheduleInfo();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override FinScheduleInfo MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.Descriptor; } }
+        public override FinScheduleInfo DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.DefaultInstance; } }
+        public override FinScheduleInfo BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(FinScheduleInfo other) {
+          if (other == global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.FinScheduleInfo.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_finScheduleInfoFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _finScheduleInfoFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Response : pb::GeneratedMessage<Response, Response.Builder> {
+      private Response() { }
+      private static readonly Response defaultInstance = new Response().MakeReadOnly();
+      private static readonly string[] _responseFieldNames = new string[] {  };
+      private static readonly uint[] _responseFieldTags = new uint[] {  };
+      public static Response DefaultInstance { get { return defaultInstance; } }
+      public override Response DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Response ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Response, Response.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.internal__static_Qot_GetFinancialsEarningsPriceHistory_Response__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _responseFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Response MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Response prototype) { return new Builder(prototype); }
+      static Response() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Response, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Response cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Response result;
+        private Response PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Response original = result;
+            result = new Response();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Response MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response.Descriptor; } }
+        public override Response DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response.DefaultInstance; } }
+        public override Response BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Response other) {
+          if (other == global::Garlario.OpenApi.Pb.QotGetFinancialsEarningsPriceHistory.Response.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_responseFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _responseFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+      }
+    }
+
+    #endregion
+
+  }
+
+}
+#endregion Designer generated code

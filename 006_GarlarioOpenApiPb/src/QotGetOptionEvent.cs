@@ -1869,15 +1869,6 @@ namespace Garlario.OpenApi.Pb {
 
   public static partial class QotGetOptionEvent {
 
-    #region Enums
-    public enum TickerType {
-      TickerType_Unknown = 0,
-      TickerType_Buy = 1,
-      TickerType_Sell = 2,
-      TickerType_Neutral = 3
-    }
-    #endregion
-
     #region Messages
     public sealed partial class EventIndicator : pb::GeneratedMessage<EventIndicator, EventIndicator.Builder> {
       public sealed partial class Builder : pb::GeneratedBuilder<EventIndicator, Builder> {

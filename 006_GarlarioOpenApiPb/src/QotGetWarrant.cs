@@ -1046,6 +1046,8 @@ namespace Garlario.OpenApi.Pb {
     #region Static variables
     private static pbd::MessageDescriptor internal__static_Qot_GetWarrant_C2S__Descriptor;
     private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetWarrant.C2S, global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.Builder> internal__static_Qot_GetWarrant_C2S__FieldAccessorTable;
+    private static pbd::MessageDescriptor internal__static_Qot_GetWarrant_Response__Descriptor;
+    private static pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetWarrant.Response, global::Garlario.OpenApi.Pb.QotGetWarrant.Response.Builder> internal__static_Qot_GetWarrant_Response__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
@@ -1084,13 +1086,17 @@ namespace Garlario.OpenApi.Pb {
             "FXByaWNlUmVjb3ZlcnlSYXRpb01pbhghIAEoAVIVcHJpY2VSZWNvdmVyeVJh",
             "dGlvTWluEjQKFXByaWNlUmVjb3ZlcnlSYXRpb01heBgiIAEoAVIVcHJpY2VS",
             "ZWNvdmVyeVJhdGlvTWF4Ei0KBmhlYWRlchhkIAEoCzIVLlFvdF9Db21tb24u",
-            "UW90SGVhZGVyUgZoZWFkZXI="));
+            "UW90SGVhZGVyUgZoZWFkZXIiCgoIUmVzcG9uc2U="));
       pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
         descriptor = root;
         internal__static_Qot_GetWarrant_C2S__Descriptor = Descriptor.MessageTypes[0];
         internal__static_Qot_GetWarrant_C2S__FieldAccessorTable = 
             new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetWarrant.C2S, global::Garlario.OpenApi.Pb.QotGetWarrant.C2S.Builder>(internal__static_Qot_GetWarrant_C2S__Descriptor,
                 new string[] { "Begin", "Num", "SortField", "Ascend", "Owner", "TypeList", "IssuerList", "MaturityTimeMin", "MaturityTimeMax", "IpoPeriod", "PriceType", "Status", "CurPriceMin", "CurPriceMax", "StrikePriceMin", "StrikePriceMax", "StreetMin", "StreetMax", "ConversionMin", "ConversionMax", "VolMin", "VolMax", "PremiumMin", "PremiumMax", "LeverageRatioMin", "LeverageRatioMax", "DeltaMin", "DeltaMax", "ImpliedMin", "ImpliedMax", "RecoveryPriceMin", "RecoveryPriceMax", "PriceRecoveryRatioMin", "PriceRecoveryRatioMax", "Header", });
+        internal__static_Qot_GetWarrant_Response__Descriptor = Descriptor.MessageTypes[1];
+        internal__static_Qot_GetWarrant_Response__FieldAccessorTable = 
+            new pb::FieldAccess.FieldAccessorTable<global::Garlario.OpenApi.Pb.QotGetWarrant.Response, global::Garlario.OpenApi.Pb.QotGetWarrant.Response.Builder>(internal__static_Qot_GetWarrant_Response__Descriptor,
+                new string[] { });
         pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
         RegisterAllExtensions(registry);
         global::Garlario.OpenApi.Pb.QotCommon.RegisterAllExtensions(registry);
@@ -1491,6 +1497,114 @@ namespace Garlario.OpenApi.Pb {
           return this;
         }
         public Builder ClearHeader() { PrepareBuilder(); result.hasHeader = false; result.header_ = null; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Response : pb::GeneratedMessage<Response, Response.Builder> {
+      private Response() { }
+      private static readonly Response defaultInstance = new Response().MakeReadOnly();
+      private static readonly string[] _responseFieldNames = new string[] {  };
+      private static readonly uint[] _responseFieldTags = new uint[] {  };
+      public static Response DefaultInstance { get { return defaultInstance; } }
+      public override Response DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Response ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.internal__static_Qot_GetWarrant_Response__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Response, Response.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.internal__static_Qot_GetWarrant_Response__FieldAccessorTable; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _responseFieldNames;
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Response MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Response prototype) { return new Builder(prototype); }
+      static Response() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotGetWarrant.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Response, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Response cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Response result;
+        private Response PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Response original = result;
+            result = new Response();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Response MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.Response.Descriptor; } }
+        public override Response DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotGetWarrant.Response.DefaultInstance; } }
+        public override Response BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Response other) {
+          if (other == global::Garlario.OpenApi.Pb.QotGetWarrant.Response.DefaultInstance) return this;
+          PrepareBuilder();
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_responseFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _responseFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
       }
     }
 

@@ -1881,29 +1881,6 @@ namespace Garlario.OpenApi.Pb {
 
   public static partial class QotStockFilter {
 
-    #region Enums
-    public enum FinancialQuarter {
-      FinancialQuarter_Unknown = 0,
-      FinancialQuarter_Annual = 1,
-      FinancialQuarter_FirstQuarter = 2,
-      FinancialQuarter_Interim = 3,
-      FinancialQuarter_ThirdQuarter = 4,
-      FinancialQuarter_MostRecentQuarter = 5
-    }
-    public enum RelativePosition {
-      RelativePosition_Unknown = 0,
-      RelativePosition_More = 1,
-      RelativePosition_Less = 2,
-      RelativePosition_CrossUp = 3,
-      RelativePosition_CrossDown = 4
-    }
-    public enum SortDir {
-      SortDir_No = 0,
-      SortDir_Ascend = 1,
-      SortDir_Descend = 2
-    }
-    #endregion
-
     #region Messages
     public sealed partial class AccumulateFilter : pb::GeneratedMessage<AccumulateFilter, AccumulateFilter.Builder> {
       public sealed partial class Builder : pb::GeneratedBuilder<AccumulateFilter, Builder> {

@@ -7941,3 +7941,6322 @@ namespace Garlario.OpenApi.Pb
 #pragma warning restore CS0169 // The private field is never used
 #pragma warning restore CS0660 // Type defines operator == or != but does not override Object.Equals
 #pragma warning restore CS0661 // Type defines operator == or != but does not override Object.GetHashCode
+
+#region Designer generated code
+namespace Garlario.OpenApi.Pb {
+
+  public static partial class QotStockScreen {
+
+    #region Messages
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Boundary : pb::GeneratedMessage<Boundary, Boundary.Builder> {
+      private Boundary() { }
+      private static readonly Boundary defaultInstance = new Boundary().MakeReadOnly();
+      private static readonly string[] _boundaryFieldNames = new string[] { "includes", "value" };
+      private static readonly uint[] _boundaryFieldTags = new uint[] { 16, 9 };
+      public static Boundary DefaultInstance { get { return defaultInstance; } }
+      public override Boundary DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Boundary ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Boundary__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Boundary, Boundary.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Boundary__FieldAccessorTable; } }
+      public const int ValueFieldNumber = 1;
+      private bool hasValue;
+      private double value_;
+      public bool HasValue { get { return hasValue; } }
+      public double Value { get { return value_; } }
+      public const int IncludesFieldNumber = 2;
+      private bool hasIncludes;
+      private bool includes_;
+      public bool HasIncludes { get { return hasIncludes; } }
+      public bool Includes { get { return includes_; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasValue) return false;
+          if (!hasIncludes) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _boundaryFieldNames;
+        if (hasValue) { output.WriteDouble(1, field_names[1], Value); }
+        if (hasIncludes) { output.WriteBool(2, field_names[0], Includes); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasValue) { size += pb::CodedOutputStream.ComputeDoubleSize(1, Value); }
+        if (hasIncludes) { size += pb::CodedOutputStream.ComputeBoolSize(2, Includes); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Boundary MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Boundary prototype) { return new Builder(prototype); }
+      static Boundary() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Boundary, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Boundary cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Boundary result;
+        private Boundary PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Boundary original = result;
+            result = new Boundary();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Boundary MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Descriptor; } }
+        public override Boundary DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+        public override Boundary BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Boundary other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasValue) { Value = other.Value; }
+          if (other.HasIncludes) { Includes = other.Includes; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_boundaryFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _boundaryFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 9: result.hasValue = input.ReadDouble(ref result.value_); break;
+              case 16: result.hasIncludes = input.ReadBool(ref result.includes_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasValue { get { return result.hasValue; } }
+        public double Value { get { return result.Value; } set { SetValue(value); } }
+        public Builder SetValue(double value) { PrepareBuilder(); result.hasValue = true; result.value_ = value; return this; }
+        public Builder ClearValue() { PrepareBuilder(); result.hasValue = false; result.value_ = 0D; return this; }
+        public bool HasIncludes { get { return result.hasIncludes; } }
+        public bool Includes { get { return result.Includes; } set { SetIncludes(value); } }
+        public Builder SetIncludes(bool value) { PrepareBuilder(); result.hasIncludes = true; result.includes_ = value; return this; }
+        public Builder ClearIncludes() { PrepareBuilder(); result.hasIncludes = false; result.includes_ = false; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Interval : pb::GeneratedMessage<Interval, Interval.Builder> {
+      private Interval() { }
+      private static readonly Interval defaultInstance = new Interval().MakeReadOnly();
+      private static readonly string[] _intervalFieldNames = new string[] { "filterMax", "filterMin", "unit" };
+      private static readonly uint[] _intervalFieldTags = new uint[] { 18, 10, 24 };
+      public static Interval DefaultInstance { get { return defaultInstance; } }
+      public override Interval DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Interval ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Interval__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Interval, Interval.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Interval__FieldAccessorTable; } }
+      public const int FilterMinFieldNumber = 1;
+      private bool hasFilterMin;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMin_;
+      public bool HasFilterMin { get { return hasFilterMin; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return filterMin_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int FilterMaxFieldNumber = 2;
+      private bool hasFilterMax;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMax_;
+      public bool HasFilterMax { get { return hasFilterMax; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return filterMax_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int UnitFieldNumber = 3;
+      private bool hasUnit;
+      private int unit_;
+      public bool HasUnit { get { return hasUnit; } }
+      public int Unit { get { return unit_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasFilterMin && !FilterMin.IsInitialized) return false;
+          if (HasFilterMax && !FilterMax.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _intervalFieldNames;
+        if (hasFilterMin) { output.WriteMessage(1, field_names[1], FilterMin); }
+        if (hasFilterMax) { output.WriteMessage(2, field_names[0], FilterMax); }
+        if (hasUnit) { output.WriteInt32(3, field_names[2], Unit); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasFilterMin) { size += pb::CodedOutputStream.ComputeMessageSize(1, FilterMin); }
+        if (hasFilterMax) { size += pb::CodedOutputStream.ComputeMessageSize(2, FilterMax); }
+        if (hasUnit) { size += pb::CodedOutputStream.ComputeInt32Size(3, Unit); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Interval MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Interval prototype) { return new Builder(prototype); }
+      static Interval() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Interval, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Interval cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Interval result;
+        private Interval PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Interval original = result;
+            result = new Interval();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Interval MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Descriptor; } }
+        public override Interval DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Interval.DefaultInstance; } }
+        public override Interval BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Interval other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.Interval.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasFilterMin) { MergeFilterMin(other.FilterMin); }
+          if (other.HasFilterMax) { MergeFilterMax(other.FilterMax); }
+          if (other.HasUnit) { Unit = other.Unit; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_intervalFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _intervalFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMin) subBuilder.MergeFrom(FilterMin);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMin = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMax) subBuilder.MergeFrom(FilterMax);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMax = subBuilder.BuildPartial();
+              break;
+              }
+              case 24: result.hasUnit = input.ReadInt32(ref result.unit_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasFilterMin { get { return result.hasFilterMin; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return result.FilterMin; } set { SetFilterMin(value); } }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = value; return this; }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = builderForValue.Build(); return this; }
+      }
+    }
+
+    public sealed partial class PropertyBasic : pb::GeneratedMessage<PropertyBasic, PropertyBasic.Builder> {
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyBasic, Builder> {
+        public override Builder MergeFrom(PropertyBasic other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertyBasicFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertyBasicFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PropertySimple : pb::GeneratedMessage<PropertySimple, PropertySimple.Builder> {
+      private PropertySimple() { }
+      private static readonly PropertySimple defaultInstance = new PropertySimple().MakeReadOnly();
+      private static readonly string[] _propertySimpleFieldNames = new string[] { "name" };
+      private static readonly uint[] _propertySimpleFieldTags = new uint[] { 8 };
+      public static PropertySimple DefaultInstance { get { return defaultInstance; } }
+      public override PropertySimple DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertySimple ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertySimple__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PropertySimple, PropertySimple.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertySimple__FieldAccessorTable; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public bool HasName { get { return hasName; } }
+      public int Name { get { return name_; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _propertySimpleFieldNames;
+        if (hasName) { output.WriteInt32(1, field_names[0], Name); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasName) { size += pb::CodedOutputStream.ComputeInt32Size(1, Name); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PropertySimple MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PropertySimple prototype) { return new Builder(prototype); }
+      static PropertySimple() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertySimple, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PropertySimple cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PropertySimple result;
+        private PropertySimple PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PropertySimple original = result;
+            result = new PropertySimple();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PropertySimple MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Descriptor; } }
+        public override PropertySimple DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance; } }
+        public override PropertySimple BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PropertySimple other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertySimpleFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertySimpleFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PropertyCumulative : pb::GeneratedMessage<PropertyCumulative, PropertyCumulative.Builder> {
+      private PropertyCumulative() { }
+      private static readonly PropertyCumulative defaultInstance = new PropertyCumulative().MakeReadOnly();
+      private static readonly string[] _propertyCumulativeFieldNames = new string[] { "days", "name", "periodAverage" };
+      private static readonly uint[] _propertyCumulativeFieldTags = new uint[] { 16, 8, 24 };
+      public static PropertyCumulative DefaultInstance { get { return defaultInstance; } }
+      public override PropertyCumulative DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertyCumulative ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyCumulative__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PropertyCumulative, PropertyCumulative.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyCumulative__FieldAccessorTable; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public bool HasName { get { return hasName; } }
+      public int Name { get { return name_; } }
+      public const int DaysFieldNumber = 2;
+      private bool hasDays;
+      private uint days_;
+      public bool HasDays { get { return hasDays; } }
+      [global::System.CLSCompliant(false)] public uint Days { get { return days_; } }
+      public const int PeriodAverageFieldNumber = 3;
+      private bool hasPeriodAverage;
+      private int periodAverage_;
+      public bool HasPeriodAverage { get { return hasPeriodAverage; } }
+      public int PeriodAverage { get { return periodAverage_; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _propertyCumulativeFieldNames;
+        if (hasName) { output.WriteInt32(1, field_names[1], Name); }
+        if (hasDays) { output.WriteUInt32(2, field_names[0], Days); }
+        if (hasPeriodAverage) { output.WriteInt32(3, field_names[2], PeriodAverage); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasName) { size += pb::CodedOutputStream.ComputeInt32Size(1, Name); }
+        if (hasDays) { size += pb::CodedOutputStream.ComputeUInt32Size(2, Days); }
+        if (hasPeriodAverage) { size += pb::CodedOutputStream.ComputeInt32Size(3, PeriodAverage); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PropertyCumulative MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PropertyCumulative prototype) { return new Builder(prototype); }
+      static PropertyCumulative() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyCumulative, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PropertyCumulative cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PropertyCumulative result;
+        private PropertyCumulative PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PropertyCumulative original = result;
+            result = new PropertyCumulative();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PropertyCumulative MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Descriptor; } }
+        public override PropertyCumulative DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance; } }
+        public override PropertyCumulative BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PropertyCumulative other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          if (other.HasDays) { Days = other.Days; }
+          if (other.HasPeriodAverage) { PeriodAverage = other.PeriodAverage; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertyCumulativeFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertyCumulativeFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+              case 16: result.hasDays = input.ReadUInt32(ref result.days_); break;
+              case 24: result.hasPeriodAverage = input.ReadInt32(ref result.periodAverage_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+        public bool HasDays { get { return result.hasDays; } }
+        [global::System.CLSCompliant(false)] public uint Days { get { return result.Days; } set { SetDays(value); } }
+        [global::System.CLSCompliant(false)] public Builder SetDays(uint value) { PrepareBuilder(); result.hasDays = true; result.days_ = value; return this; }
+        public Builder ClearDays() { PrepareBuilder(); result.hasDays = false; result.days_ = 0; return this; }
+        public bool HasPeriodAverage { get { return result.hasPeriodAverage; } }
+        public int PeriodAverage { get { return result.PeriodAverage; } set { SetPeriodAverage(value); } }
+        public Builder SetPeriodAverage(int value) { PrepareBuilder(); result.hasPeriodAverage = true; result.periodAverage_ = value; return this; }
+        public Builder ClearPeriodAverage() { PrepareBuilder(); result.hasPeriodAverage = false; result.periodAverage_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PropertyFinancial : pb::GeneratedMessage<PropertyFinancial, PropertyFinancial.Builder> {
+      private PropertyFinancial() { }
+      private static readonly PropertyFinancial defaultInstance = new PropertyFinancial().MakeReadOnly();
+      private static readonly string[] _propertyFinancialFieldNames = new string[] { "duration", "futureDuration", "name", "periodAverage", "term", "year" };
+      private static readonly uint[] _propertyFinancialFieldTags = new uint[] { 24, 48, 8, 40, 16, 32 };
+      public static PropertyFinancial DefaultInstance { get { return defaultInstance; } }
+      public override PropertyFinancial DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertyFinancial ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyFinancial__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PropertyFinancial, PropertyFinancial.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyFinancial__FieldAccessorTable; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public bool HasName { get { return hasName; } }
+      public int Name { get { return name_; } }
+      public const int TermFieldNumber = 2;
+      private bool hasTerm;
+      private int term_;
+      public bool HasTerm { get { return hasTerm; } }
+      public int Term { get { return term_; } }
+      public const int DurationFieldNumber = 3;
+      private bool hasDuration;
+      private long duration_;
+      public bool HasDuration { get { return hasDuration; } }
+      public long Duration { get { return duration_; } }
+      public const int YearFieldNumber = 4;
+      private bool hasYear;
+      private int year_;
+      public bool HasYear { get { return hasYear; } }
+      public int Year { get { return year_; } }
+      public const int PeriodAverageFieldNumber = 5;
+      private bool hasPeriodAverage;
+      private int periodAverage_;
+      public bool HasPeriodAverage { get { return hasPeriodAverage; } }
+      public int PeriodAverage { get { return periodAverage_; } }
+      public const int FutureDurationFieldNumber = 6;
+      private bool hasFutureDuration;
+      private int futureDuration_;
+      public bool HasFutureDuration { get { return hasFutureDuration; } }
+      public int FutureDuration { get { return futureDuration_; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _propertyFinancialFieldNames;
+        if (hasName) { output.WriteInt32(1, field_names[2], Name); }
+        if (hasTerm) { output.WriteInt32(2, field_names[4], Term); }
+        if (hasDuration) { output.WriteInt64(3, field_names[0], Duration); }
+        if (hasYear) { output.WriteInt32(4, field_names[5], Year); }
+        if (hasPeriodAverage) { output.WriteInt32(5, field_names[3], PeriodAverage); }
+        if (hasFutureDuration) { output.WriteInt32(6, field_names[1], FutureDuration); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasName) { size += pb::CodedOutputStream.ComputeInt32Size(1, Name); }
+        if (hasTerm) { size += pb::CodedOutputStream.ComputeInt32Size(2, Term); }
+        if (hasDuration) { size += pb::CodedOutputStream.ComputeInt64Size(3, Duration); }
+        if (hasYear) { size += pb::CodedOutputStream.ComputeInt32Size(4, Year); }
+        if (hasPeriodAverage) { size += pb::CodedOutputStream.ComputeInt32Size(5, PeriodAverage); }
+        if (hasFutureDuration) { size += pb::CodedOutputStream.ComputeInt32Size(6, FutureDuration); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PropertyFinancial MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PropertyFinancial prototype) { return new Builder(prototype); }
+      static PropertyFinancial() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyFinancial, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PropertyFinancial cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PropertyFinancial result;
+        private PropertyFinancial PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PropertyFinancial original = result;
+            result = new PropertyFinancial();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PropertyFinancial MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Descriptor; } }
+        public override PropertyFinancial DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance; } }
+        public override PropertyFinancial BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PropertyFinancial other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          if (other.HasTerm) { Term = other.Term; }
+          if (other.HasDuration) { Duration = other.Duration; }
+          if (other.HasYear) { Year = other.Year; }
+          if (other.HasPeriodAverage) { PeriodAverage = other.PeriodAverage; }
+          if (other.HasFutureDuration) { FutureDuration = other.FutureDuration; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertyFinancialFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertyFinancialFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+              case 16: result.hasTerm = input.ReadInt32(ref result.term_); break;
+              case 24: result.hasDuration = input.ReadInt64(ref result.duration_); break;
+              case 32: result.hasYear = input.ReadInt32(ref result.year_); break;
+              case 40: result.hasPeriodAverage = input.ReadInt32(ref result.periodAverage_); break;
+              case 48: result.hasFutureDuration = input.ReadInt32(ref result.futureDuration_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+        public bool HasTerm { get { return result.hasTerm; } }
+        public int Term { get { return result.Term; } set { SetTerm(value); } }
+        public Builder SetTerm(int value) { PrepareBuilder(); result.hasTerm = true; result.term_ = value; return this; }
+        public Builder ClearTerm() { PrepareBuilder(); result.hasTerm = false; result.term_ = 0; return this; }
+        public bool HasDuration { get { return result.hasDuration; } }
+        public long Duration { get { return result.Duration; } set { SetDuration(value); } }
+        public Builder SetDuration(long value) { PrepareBuilder(); result.hasDuration = true; result.duration_ = value; return this; }
+        public Builder ClearDuration() { PrepareBuilder(); result.hasDuration = false; result.duration_ = 0L; return this; }
+        public bool HasYear { get { return result.hasYear; } }
+        public int Year { get { return result.Year; } set { SetYear(value); } }
+        public Builder SetYear(int value) { PrepareBuilder(); result.hasYear = true; result.year_ = value; return this; }
+        public Builder ClearYear() { PrepareBuilder(); result.hasYear = false; result.year_ = 0; return this; }
+        public bool HasPeriodAverage { get { return result.hasPeriodAverage; } }
+        public int PeriodAverage { get { return result.PeriodAverage; } set { SetPeriodAverage(value); } }
+        public Builder SetPeriodAverage(int value) { PrepareBuilder(); result.hasPeriodAverage = true; result.periodAverage_ = value; return this; }
+        public Builder ClearPeriodAverage() { PrepareBuilder(); result.hasPeriodAverage = false; result.periodAverage_ = 0; return this; }
+        public bool HasFutureDuration { get { return result.hasFutureDuration; } }
+        public int FutureDuration { get { return result.FutureDuration; } set { SetFutureDuration(value); } }
+        public Builder SetFutureDuration(int value) { PrepareBuilder(); result.hasFutureDuration = true; result.futureDuration_ = value; return this; }
+        public Builder ClearFutureDuration() { PrepareBuilder(); result.hasFutureDuration = false; result.futureDuration_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PropertyIndicator : pb::GeneratedMessage<PropertyIndicator, PropertyIndicator.Builder> {
+      private PropertyIndicator() { }
+      private static readonly PropertyIndicator defaultInstance = new PropertyIndicator().MakeReadOnly();
+      private static readonly string[] _propertyIndicatorFieldNames = new string[] { "indicatorParams", "name", "period" };
+      private static readonly uint[] _propertyIndicatorFieldTags = new uint[] { 24, 8, 16 };
+      public static PropertyIndicator DefaultInstance { get { return defaultInstance; } }
+      public override PropertyIndicator DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertyIndicator ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyIndicator__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PropertyIndicator, PropertyIndicator.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyIndicator__FieldAccessorTable; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public bool HasName { get { return hasName; } }
+      public int Name { get { return name_; } }
+      public const int PeriodFieldNumber = 2;
+      private bool hasPeriod;
+      private int period_;
+      public bool HasPeriod { get { return hasPeriod; } }
+      public int Period { get { return period_; } }
+      public const int IndicatorParamsFieldNumber = 3;
+      private pbc::PopsicleList<long> indicatorParams_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> IndicatorParamsList { get { return pbc::Lists.AsReadOnly(indicatorParams_); } }
+      public int IndicatorParamsCount { get { return indicatorParams_.Count; } }
+      public long GetIndicatorParams(int index) { return indicatorParams_[index]; }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _propertyIndicatorFieldNames;
+        if (hasName) { output.WriteInt32(1, field_names[1], Name); }
+        if (hasPeriod) { output.WriteInt32(2, field_names[2], Period); }
+        if (indicatorParams_.Count > 0) { output.WriteInt64Array(3, field_names[0], indicatorParams_); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasName) { size += pb::CodedOutputStream.ComputeInt32Size(1, Name); }
+        if (hasPeriod) { size += pb::CodedOutputStream.ComputeInt32Size(2, Period); }
+        {
+          int dataSize = 0;
+          foreach (long element in IndicatorParamsList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * indicatorParams_.Count;
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PropertyIndicator MakeReadOnly() { indicatorParams_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PropertyIndicator prototype) { return new Builder(prototype); }
+      static PropertyIndicator() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyIndicator, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PropertyIndicator cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PropertyIndicator result;
+        private PropertyIndicator PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PropertyIndicator original = result;
+            result = new PropertyIndicator();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PropertyIndicator MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.Descriptor; } }
+        public override PropertyIndicator DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.DefaultInstance; } }
+        public override PropertyIndicator BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PropertyIndicator other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          if (other.HasPeriod) { Period = other.Period; }
+          if (other.indicatorParams_.Count != 0) { result.indicatorParams_.Add(other.indicatorParams_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertyIndicatorFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertyIndicatorFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+              case 16: result.hasPeriod = input.ReadInt32(ref result.period_); break;
+              case 26: case 24: input.ReadInt64Array(tag, field_name, result.indicatorParams_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+        public bool HasPeriod { get { return result.hasPeriod; } }
+        public int Period { get { return result.Period; } set { SetPeriod(value); } }
+        public Builder SetPeriod(int value) { PrepareBuilder(); result.hasPeriod = true; result.period_ = value; return this; }
+        public Builder ClearPeriod() { PrepareBuilder(); result.hasPeriod = false; result.period_ = 0; return this; }
+        public pbc::IPopsicleList<long> IndicatorParamsList { get { return PrepareBuilder().indicatorParams_; } }
+        public int IndicatorParamsCount { get { return result.IndicatorParamsCount; } }
+        public long GetIndicatorParams(int index) { return result.GetIndicatorParams(index); }
+        public Builder SetIndicatorParams(int index, long value) { PrepareBuilder(); result.indicatorParams_[index] = value; return this; }
+        public Builder AddIndicatorParams(long value) { PrepareBuilder(); result.indicatorParams_.Add(value); return this; }
+        public Builder AddRangeIndicatorParams(scg::IEnumerable<long> values) { PrepareBuilder(); result.indicatorParams_.Add(values); return this; }
+        public Builder ClearIndicatorParams() { PrepareBuilder(); result.indicatorParams_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PropertyFeatured : pb::GeneratedMessage<PropertyFeatured, PropertyFeatured.Builder> {
+      private PropertyFeatured() { }
+      private static readonly PropertyFeatured defaultInstance = new PropertyFeatured().MakeReadOnly();
+      private static readonly string[] _propertyFeaturedFieldNames = new string[] { "firstCustomParam", "name", "period", "rangePeriod" };
+      private static readonly uint[] _propertyFeaturedFieldTags = new uint[] { 32, 8, 16, 24 };
+      public static PropertyFeatured DefaultInstance { get { return defaultInstance; } }
+      public override PropertyFeatured DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertyFeatured ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyFeatured__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PropertyFeatured, PropertyFeatured.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyFeatured__FieldAccessorTable; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public bool HasName { get { return hasName; } }
+      public int Name { get { return name_; } }
+      public const int PeriodFieldNumber = 2;
+      private bool hasPeriod;
+      private int period_;
+      public bool HasPeriod { get { return hasPeriod; } }
+      public int Period { get { return period_; } }
+      public const int RangePeriodFieldNumber = 3;
+      private bool hasRangePeriod;
+      private int rangePeriod_;
+      public bool HasRangePeriod { get { return hasRangePeriod; } }
+      public int RangePeriod { get { return rangePeriod_; } }
+      public const int FirstCustomParamFieldNumber = 4;
+      private bool hasFirstCustomParam;
+      private long firstCustomParam_;
+      public bool HasFirstCustomParam { get { return hasFirstCustomParam; } }
+      public long FirstCustomParam { get { return firstCustomParam_; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _propertyFeaturedFieldNames;
+        if (hasName) { output.WriteInt32(1, field_names[1], Name); }
+        if (hasPeriod) { output.WriteInt32(2, field_names[2], Period); }
+        if (hasRangePeriod) { output.WriteInt32(3, field_names[3], RangePeriod); }
+        if (hasFirstCustomParam) { output.WriteInt64(4, field_names[0], FirstCustomParam); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasName) { size += pb::CodedOutputStream.ComputeInt32Size(1, Name); }
+        if (hasPeriod) { size += pb::CodedOutputStream.ComputeInt32Size(2, Period); }
+        if (hasRangePeriod) { size += pb::CodedOutputStream.ComputeInt32Size(3, RangePeriod); }
+        if (hasFirstCustomParam) { size += pb::CodedOutputStream.ComputeInt64Size(4, FirstCustomParam); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PropertyFeatured MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PropertyFeatured prototype) { return new Builder(prototype); }
+      static PropertyFeatured() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyFeatured, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PropertyFeatured cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PropertyFeatured result;
+        private PropertyFeatured PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PropertyFeatured original = result;
+            result = new PropertyFeatured();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PropertyFeatured MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.Descriptor; } }
+        public override PropertyFeatured DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.DefaultInstance; } }
+        public override PropertyFeatured BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PropertyFeatured other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          if (other.HasPeriod) { Period = other.Period; }
+          if (other.HasRangePeriod) { RangePeriod = other.RangePeriod; }
+          if (other.HasFirstCustomParam) { FirstCustomParam = other.FirstCustomParam; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertyFeaturedFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertyFeaturedFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+              case 16: result.hasPeriod = input.ReadInt32(ref result.period_); break;
+              case 24: result.hasRangePeriod = input.ReadInt32(ref result.rangePeriod_); break;
+              case 32: result.hasFirstCustomParam = input.ReadInt64(ref result.firstCustomParam_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+        public bool HasPeriod { get { return result.hasPeriod; } }
+        public int Period { get { return result.Period; } set { SetPeriod(value); } }
+        public Builder SetPeriod(int value) { PrepareBuilder(); result.hasPeriod = true; result.period_ = value; return this; }
+        public Builder ClearPeriod() { PrepareBuilder(); result.hasPeriod = false; result.period_ = 0; return this; }
+        public bool HasRangePeriod { get { return result.hasRangePeriod; } }
+        public int RangePeriod { get { return result.RangePeriod; } set { SetRangePeriod(value); } }
+        public Builder SetRangePeriod(int value) { PrepareBuilder(); result.hasRangePeriod = true; result.rangePeriod_ = value; return this; }
+        public Builder ClearRangePeriod() { PrepareBuilder(); result.hasRangePeriod = false; result.rangePeriod_ = 0; return this; }
+        public bool HasFirstCustomParam { get { return result.hasFirstCustomParam; } }
+        public long FirstCustomParam { get { return result.FirstCustomParam; } set { SetFirstCustomParam(value); } }
+        public Builder SetFirstCustomParam(long value) { PrepareBuilder(); result.hasFirstCustomParam = true; result.firstCustomParam_ = value; return this; }
+        public Builder ClearFirstCustomParam() { PrepareBuilder(); result.hasFirstCustomParam = false; result.firstCustomParam_ = 0L; return this; }
+      }
+    }
+
+    public sealed partial class PropertyBroker : pb::GeneratedMessage<PropertyBroker, PropertyBroker.Builder> {
+      private PropertyBroker() { }
+      private static readonly PropertyBroker defaultInstance = new PropertyBroker().MakeReadOnly();
+      private static readonly string[] _propertyBrokerFieldNames = new string[] { "days", "name", "param" };
+      private static readonly uint[] _propertyBrokerFieldTags = new uint[] { 16, 8, 26 };
+      public static PropertyBroker DefaultInstance { get { return defaultInstance; } }
+      public override PropertyBroker DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertyBroker ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyBroker__Descriptor; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public const int DaysFieldNumber = 2;
+      private bool hasDays;
+      private int days_;
+      public const int ParamFieldNumber = 3;
+      private bool hasParam;
+      private string param_ = "";
+      private int memoizedSerializedSize = -1;
+    }
+
+    public sealed partial class PropertyOption : pb::GeneratedMessage<PropertyOption, PropertyOption.Builder> {
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyOption, Builder> {
+        public Builder SetParam(global::Garlario.OpenApi.Pb.QotStockScreen.Param.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasParam = true; result.param_ = builderForValue.Build(); return this; }
+        public Builder MergeParam(global::Garlario.OpenApi.Pb.QotStockScreen.Param value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasParam && result.param_ != global::Garlario.OpenApi.Pb.QotStockScreen.Param.DefaultInstance) {
+            result.param_ = global::Garlario.OpenApi.Pb.QotStockScreen.Param.CreateBuilder(result.param_).MergeFrom(value).BuildPartial();
+          } else {
+            result.param_ = value;
+          }
+          result.hasParam = true;
+          return this;
+        }
+        public Builder ClearParam() { PrepareBuilder(); result.hasParam = false; result.param_ = null; return this; }
+        public bool HasPeriod { get { return result.hasPeriod; } }
+        public int Period { get { return result.Period; } set { SetPeriod(value); } }
+        public Builder SetPeriod(int value) { PrepareBuilder(); result.hasPeriod = true; result.period_ = value; return this; }
+        public Builder ClearPeriod() { PrepareBuilder(); result.hasPeriod = false; result.period_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class PropertyKlineShape : pb::GeneratedMessage<PropertyKlineShape, PropertyKlineShape.Builder> {
+      private PropertyKlineShape() { }
+      private static readonly PropertyKlineShape defaultInstance = new PropertyKlineShape().MakeReadOnly();
+      private static readonly string[] _propertyKlineShapeFieldNames = new string[] { "name", "period" };
+      private static readonly uint[] _propertyKlineShapeFieldTags = new uint[] { 8, 16 };
+      public static PropertyKlineShape DefaultInstance { get { return defaultInstance; } }
+      public override PropertyKlineShape DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override PropertyKlineShape ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyKlineShape__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<PropertyKlineShape, PropertyKlineShape.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_PropertyKlineShape__FieldAccessorTable; } }
+      public const int NameFieldNumber = 1;
+      private bool hasName;
+      private int name_;
+      public bool HasName { get { return hasName; } }
+      public int Name { get { return name_; } }
+      public const int PeriodFieldNumber = 2;
+      private bool hasPeriod;
+      private int period_;
+      public bool HasPeriod { get { return hasPeriod; } }
+      public int Period { get { return period_; } }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _propertyKlineShapeFieldNames;
+        if (hasName) { output.WriteInt32(1, field_names[0], Name); }
+        if (hasPeriod) { output.WriteInt32(2, field_names[1], Period); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasName) { size += pb::CodedOutputStream.ComputeInt32Size(1, Name); }
+        if (hasPeriod) { size += pb::CodedOutputStream.ComputeInt32Size(2, Period); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private PropertyKlineShape MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(PropertyKlineShape prototype) { return new Builder(prototype); }
+      static PropertyKlineShape() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<PropertyKlineShape, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(PropertyKlineShape cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private PropertyKlineShape result;
+        private PropertyKlineShape PrepareBuilder() {
+          if (resultIsReadOnly) {
+            PropertyKlineShape original = result;
+            result = new PropertyKlineShape();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override PropertyKlineShape MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.Descriptor; } }
+        public override PropertyKlineShape DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.DefaultInstance; } }
+        public override PropertyKlineShape BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(PropertyKlineShape other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasName) { Name = other.Name; }
+          if (other.HasPeriod) { Period = other.Period; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_propertyKlineShapeFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _propertyKlineShapeFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasName = input.ReadInt32(ref result.name_); break;
+              case 16: result.hasPeriod = input.ReadInt32(ref result.period_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasName { get { return result.hasName; } }
+        public int Name { get { return result.Name; } set { SetName(value); } }
+        public Builder SetName(int value) { PrepareBuilder(); result.hasName = true; result.name_ = value; return this; }
+        public Builder ClearName() { PrepareBuilder(); result.hasName = false; result.name_ = 0; return this; }
+        public bool HasPeriod { get { return result.hasPeriod; } }
+        public int Period { get { return result.Period; } set { SetPeriod(value); } }
+        public Builder SetPeriod(int value) { PrepareBuilder(); result.hasPeriod = true; result.period_ = value; return this; }
+        public Builder ClearPeriod() { PrepareBuilder(); result.hasPeriod = false; result.period_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QuerySimpleField : pb::GeneratedMessage<QuerySimpleField, QuerySimpleField.Builder> {
+      private QuerySimpleField() { }
+      private static readonly QuerySimpleField defaultInstance = new QuerySimpleField().MakeReadOnly();
+      private static readonly string[] _querySimpleFieldFieldNames = new string[] { "screenValueList", "simpleField" };
+      private static readonly uint[] _querySimpleFieldFieldTags = new uint[] { 16, 8 };
+      public static QuerySimpleField DefaultInstance { get { return defaultInstance; } }
+      public override QuerySimpleField DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QuerySimpleField ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QuerySimpleField__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QuerySimpleField, QuerySimpleField.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QuerySimpleField__FieldAccessorTable; } }
+      public const int SimpleFieldFieldNumber = 1;
+      private bool hasSimpleField;
+      private int simpleField_;
+      public bool HasSimpleField { get { return hasSimpleField; } }
+      public int SimpleField { get { return simpleField_; } }
+      public const int ScreenValueListFieldNumber = 2;
+      private pbc::PopsicleList<long> screenValueList_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> ScreenValueListList { get { return pbc::Lists.AsReadOnly(screenValueList_); } }
+      public int ScreenValueListCount { get { return screenValueList_.Count; } }
+      public long GetScreenValueList(int index) { return screenValueList_[index]; }
+      public override bool IsInitialized {
+        get {
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _querySimpleFieldFieldNames;
+        if (hasSimpleField) { output.WriteInt32(1, field_names[1], SimpleField); }
+        if (screenValueList_.Count > 0) { output.WriteInt64Array(2, field_names[0], screenValueList_); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasSimpleField) { size += pb::CodedOutputStream.ComputeInt32Size(1, SimpleField); }
+        {
+          int dataSize = 0;
+          foreach (long element in ScreenValueListList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * screenValueList_.Count;
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QuerySimpleField MakeReadOnly() { screenValueList_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QuerySimpleField prototype) { return new Builder(prototype); }
+      static QuerySimpleField() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QuerySimpleField, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QuerySimpleField cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QuerySimpleField result;
+        private QuerySimpleField PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QuerySimpleField original = result;
+            result = new QuerySimpleField();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QuerySimpleField MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.Descriptor; } }
+        public override QuerySimpleField DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.DefaultInstance; } }
+        public override QuerySimpleField BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QuerySimpleField other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasSimpleField) { SimpleField = other.SimpleField; }
+          if (other.screenValueList_.Count != 0) { result.screenValueList_.Add(other.screenValueList_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+      }
+    }
+
+    public sealed partial class QueryPlate : pb::GeneratedMessage<QueryPlate, QueryPlate.Builder> {
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPlate, Builder> {
+        public override Builder MergeFrom(QueryPlate other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.plateList_.Count != 0) { result.plateList_.Add(other.plateList_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPlateFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPlateFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: input.ReadMessageArray(tag, field_name, result.plateList_, global::Garlario.OpenApi.Pb.QotStockScreen.Plate.DefaultInstance, extensionRegistry); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Plate> PlateListList { get { return PrepareBuilder().plateList_; } }
+        public int PlateListCount { get { return result.PlateListCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Plate GetPlateList(int index) { return result.GetPlateList(index); }
+        public Builder SetPlateList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Plate value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.plateList_[index] = value; return this; }
+        public Builder SetPlateList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Plate.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.plateList_[index] = builderForValue.Build(); return this; }
+        public Builder AddPlateList(global::Garlario.OpenApi.Pb.QotStockScreen.Plate value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.plateList_.Add(value); return this; }
+        public Builder AddPlateList(global::Garlario.OpenApi.Pb.QotStockScreen.Plate.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.plateList_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangePlateList(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.Plate> values) { PrepareBuilder(); result.plateList_.Add(values); return this; }
+        public Builder ClearPlateList() { PrepareBuilder(); result.plateList_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryPropertySimple : pb::GeneratedMessage<QueryPropertySimple, QueryPropertySimple.Builder> {
+      private QueryPropertySimple() { }
+      private static readonly QueryPropertySimple defaultInstance = new QueryPropertySimple().MakeReadOnly();
+      private static readonly string[] _queryPropertySimpleFieldNames = new string[] { "filterMax", "filterMin", "property", "unit" };
+      private static readonly uint[] _queryPropertySimpleFieldTags = new uint[] { 26, 18, 10, 32 };
+      public static QueryPropertySimple DefaultInstance { get { return defaultInstance; } }
+      public override QueryPropertySimple DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryPropertySimple ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertySimple__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryPropertySimple, QueryPropertySimple.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertySimple__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance; } }
+      public const int FilterMinFieldNumber = 2;
+      private bool hasFilterMin;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMin_;
+      public bool HasFilterMin { get { return hasFilterMin; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return filterMin_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int FilterMaxFieldNumber = 3;
+      private bool hasFilterMax;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMax_;
+      public bool HasFilterMax { get { return hasFilterMax; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return filterMax_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int UnitFieldNumber = 4;
+      private bool hasUnit;
+      private int unit_;
+      public bool HasUnit { get { return hasUnit; } }
+      public int Unit { get { return unit_; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasProperty) return false;
+          if (!Property.IsInitialized) return false;
+          if (HasFilterMin && !FilterMin.IsInitialized) return false;
+          if (HasFilterMax && !FilterMax.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _queryPropertySimpleFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[2], Property); }
+        if (hasFilterMin) { output.WriteMessage(2, field_names[1], FilterMin); }
+        if (hasFilterMax) { output.WriteMessage(3, field_names[0], FilterMax); }
+        if (hasUnit) { output.WriteInt32(4, field_names[3], Unit); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasFilterMin) { size += pb::CodedOutputStream.ComputeMessageSize(2, FilterMin); }
+        if (hasFilterMax) { size += pb::CodedOutputStream.ComputeMessageSize(3, FilterMax); }
+        if (hasUnit) { size += pb::CodedOutputStream.ComputeInt32Size(4, Unit); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QueryPropertySimple MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryPropertySimple prototype) { return new Builder(prototype); }
+      static QueryPropertySimple() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPropertySimple, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryPropertySimple cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryPropertySimple result;
+        private QueryPropertySimple PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryPropertySimple original = result;
+            result = new QueryPropertySimple();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryPropertySimple MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple.Descriptor; } }
+        public override QueryPropertySimple DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple.DefaultInstance; } }
+        public override QueryPropertySimple BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryPropertySimple other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasFilterMin) { MergeFilterMin(other.FilterMin); }
+          if (other.HasFilterMax) { MergeFilterMax(other.FilterMax); }
+          if (other.HasUnit) { Unit = other.Unit; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPropertySimpleFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPropertySimpleFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMin) subBuilder.MergeFrom(FilterMin);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMin = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMax) subBuilder.MergeFrom(FilterMax);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMax = subBuilder.BuildPartial();
+              break;
+              }
+              case 32: result.hasUnit = input.ReadInt32(ref result.unit_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasFilterMin { get { return result.hasFilterMin; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return result.FilterMin; } set { SetFilterMin(value); } }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = value; return this; }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMin && result.filterMin_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMin_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMin_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMin_ = value;
+          }
+          result.hasFilterMin = true;
+          return this;
+        }
+        public Builder ClearFilterMin() { PrepareBuilder(); result.hasFilterMin = false; result.filterMin_ = null; return this; }
+        public bool HasFilterMax { get { return result.hasFilterMax; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return result.FilterMax; } set { SetFilterMax(value); } }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = value; return this; }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMax && result.filterMax_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMax_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMax_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMax_ = value;
+          }
+          result.hasFilterMax = true;
+          return this;
+        }
+        public Builder ClearFilterMax() { PrepareBuilder(); result.hasFilterMax = false; result.filterMax_ = null; return this; }
+        public bool HasUnit { get { return result.hasUnit; } }
+        public int Unit { get { return result.Unit; } set { SetUnit(value); } }
+        public Builder SetUnit(int value) { PrepareBuilder(); result.hasUnit = true; result.unit_ = value; return this; }
+        public Builder ClearUnit() { PrepareBuilder(); result.hasUnit = false; result.unit_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryPropertyCumulative : pb::GeneratedMessage<QueryPropertyCumulative, QueryPropertyCumulative.Builder> {
+      private QueryPropertyCumulative() { }
+      private static readonly QueryPropertyCumulative defaultInstance = new QueryPropertyCumulative().MakeReadOnly();
+      private static readonly string[] _queryPropertyCumulativeFieldNames = new string[] { "continuousPeriod", "filterMax", "filterMin", "property", "unit" };
+      private static readonly uint[] _queryPropertyCumulativeFieldTags = new uint[] { 32, 26, 18, 10, 40 };
+      public static QueryPropertyCumulative DefaultInstance { get { return defaultInstance; } }
+      public override QueryPropertyCumulative DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryPropertyCumulative ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyCumulative__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryPropertyCumulative, QueryPropertyCumulative.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyCumulative__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance; } }
+      public const int FilterMinFieldNumber = 2;
+      private bool hasFilterMin;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMin_;
+      public bool HasFilterMin { get { return hasFilterMin; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return filterMin_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int FilterMaxFieldNumber = 3;
+      private bool hasFilterMax;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMax_;
+      public bool HasFilterMax { get { return hasFilterMax; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return filterMax_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int ContinuousPeriodFieldNumber = 4;
+      private bool hasContinuousPeriod;
+      private int continuousPeriod_;
+      public bool HasContinuousPeriod { get { return hasContinuousPeriod; } }
+      public int ContinuousPeriod { get { return continuousPeriod_; } }
+      public const int UnitFieldNumber = 5;
+      private bool hasUnit;
+      private int unit_;
+      public bool HasUnit { get { return hasUnit; } }
+      public int Unit { get { return unit_; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasProperty) return false;
+          if (!Property.IsInitialized) return false;
+          if (HasFilterMin && !FilterMin.IsInitialized) return false;
+          if (HasFilterMax && !FilterMax.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _queryPropertyCumulativeFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[3], Property); }
+        if (hasFilterMin) { output.WriteMessage(2, field_names[2], FilterMin); }
+        if (hasFilterMax) { output.WriteMessage(3, field_names[1], FilterMax); }
+        if (hasContinuousPeriod) { output.WriteInt32(4, field_names[0], ContinuousPeriod); }
+        if (hasUnit) { output.WriteInt32(5, field_names[4], Unit); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasFilterMin) { size += pb::CodedOutputStream.ComputeMessageSize(2, FilterMin); }
+        if (hasFilterMax) { size += pb::CodedOutputStream.ComputeMessageSize(3, FilterMax); }
+        if (hasContinuousPeriod) { size += pb::CodedOutputStream.ComputeInt32Size(4, ContinuousPeriod); }
+        if (hasUnit) { size += pb::CodedOutputStream.ComputeInt32Size(5, Unit); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QueryPropertyCumulative MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryPropertyCumulative prototype) { return new Builder(prototype); }
+      static QueryPropertyCumulative() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPropertyCumulative, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryPropertyCumulative cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryPropertyCumulative result;
+        private QueryPropertyCumulative PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryPropertyCumulative original = result;
+            result = new QueryPropertyCumulative();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryPropertyCumulative MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative.Descriptor; } }
+        public override QueryPropertyCumulative DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative.DefaultInstance; } }
+        public override QueryPropertyCumulative BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryPropertyCumulative other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasFilterMin) { MergeFilterMin(other.FilterMin); }
+          if (other.HasFilterMax) { MergeFilterMax(other.FilterMax); }
+          if (other.HasContinuousPeriod) { ContinuousPeriod = other.ContinuousPeriod; }
+          if (other.HasUnit) { Unit = other.Unit; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPropertyCumulativeFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPropertyCumulativeFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMin) subBuilder.MergeFrom(FilterMin);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMin = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMax) subBuilder.MergeFrom(FilterMax);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMax = subBuilder.BuildPartial();
+              break;
+              }
+              case 32: result.hasContinuousPeriod = input.ReadInt32(ref result.continuousPeriod_); break;
+              case 40: result.hasUnit = input.ReadInt32(ref result.unit_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasFilterMin { get { return result.hasFilterMin; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return result.FilterMin; } set { SetFilterMin(value); } }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = value; return this; }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMin && result.filterMin_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMin_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMin_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMin_ = value;
+          }
+          result.hasFilterMin = true;
+          return this;
+        }
+        public Builder ClearFilterMin() { PrepareBuilder(); result.hasFilterMin = false; result.filterMin_ = null; return this; }
+        public bool HasFilterMax { get { return result.hasFilterMax; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return result.FilterMax; } set { SetFilterMax(value); } }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = value; return this; }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMax && result.filterMax_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMax_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMax_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMax_ = value;
+          }
+          result.hasFilterMax = true;
+          return this;
+        }
+        public Builder ClearFilterMax() { PrepareBuilder(); result.hasFilterMax = false; result.filterMax_ = null; return this; }
+        public bool HasContinuousPeriod { get { return result.hasContinuousPeriod; } }
+        public int ContinuousPeriod { get { return result.ContinuousPeriod; } set { SetContinuousPeriod(value); } }
+        public Builder SetContinuousPeriod(int value) { PrepareBuilder(); result.hasContinuousPeriod = true; result.continuousPeriod_ = value; return this; }
+        public Builder ClearContinuousPeriod() { PrepareBuilder(); result.hasContinuousPeriod = false; result.continuousPeriod_ = 0; return this; }
+        public bool HasUnit { get { return result.hasUnit; } }
+        public int Unit { get { return result.Unit; } set { SetUnit(value); } }
+        public Builder SetUnit(int value) { PrepareBuilder(); result.hasUnit = true; result.unit_ = value; return this; }
+        public Builder ClearUnit() { PrepareBuilder(); result.hasUnit = false; result.unit_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryPropertyFinancial : pb::GeneratedMessage<QueryPropertyFinancial, QueryPropertyFinancial.Builder> {
+      private QueryPropertyFinancial() { }
+      private static readonly QueryPropertyFinancial defaultInstance = new QueryPropertyFinancial().MakeReadOnly();
+      private static readonly string[] _queryPropertyFinancialFieldNames = new string[] { "continuousPeriod", "filterMax", "filterMin", "property", "unit" };
+      private static readonly uint[] _queryPropertyFinancialFieldTags = new uint[] { 32, 26, 18, 10, 56 };
+      public static QueryPropertyFinancial DefaultInstance { get { return defaultInstance; } }
+      public override QueryPropertyFinancial DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryPropertyFinancial ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyFinancial__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryPropertyFinancial, QueryPropertyFinancial.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyFinancial__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance; } }
+      public const int FilterMinFieldNumber = 2;
+      private bool hasFilterMin;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMin_;
+      public bool HasFilterMin { get { return hasFilterMin; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return filterMin_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int FilterMaxFieldNumber = 3;
+      private bool hasFilterMax;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.Boundary filterMax_;
+      public bool HasFilterMax { get { return hasFilterMax; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return filterMax_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance; } }
+      public const int ContinuousPeriodFieldNumber = 4;
+      private bool hasContinuousPeriod;
+      private int continuousPeriod_;
+      public bool HasContinuousPeriod { get { return hasContinuousPeriod; } }
+      public int ContinuousPeriod { get { return continuousPeriod_; } }
+      public const int UnitFieldNumber = 7;
+      private bool hasUnit;
+      private int unit_;
+      public bool HasUnit { get { return hasUnit; } }
+      public int Unit { get { return unit_; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasProperty) return false;
+          if (!Property.IsInitialized) return false;
+          if (HasFilterMin && !FilterMin.IsInitialized) return false;
+          if (HasFilterMax && !FilterMax.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _queryPropertyFinancialFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[3], Property); }
+        if (hasFilterMin) { output.WriteMessage(2, field_names[2], FilterMin); }
+        if (hasFilterMax) { output.WriteMessage(3, field_names[1], FilterMax); }
+        if (hasContinuousPeriod) { output.WriteInt32(4, field_names[0], ContinuousPeriod); }
+        if (hasUnit) { output.WriteInt32(7, field_names[4], Unit); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasFilterMin) { size += pb::CodedOutputStream.ComputeMessageSize(2, FilterMin); }
+        if (hasFilterMax) { size += pb::CodedOutputStream.ComputeMessageSize(3, FilterMax); }
+        if (hasContinuousPeriod) { size += pb::CodedOutputStream.ComputeInt32Size(4, ContinuousPeriod); }
+        if (hasUnit) { size += pb::CodedOutputStream.ComputeInt32Size(7, Unit); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QueryPropertyFinancial MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryPropertyFinancial prototype) { return new Builder(prototype); }
+      static QueryPropertyFinancial() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPropertyFinancial, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryPropertyFinancial cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryPropertyFinancial result;
+        private QueryPropertyFinancial PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryPropertyFinancial original = result;
+            result = new QueryPropertyFinancial();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryPropertyFinancial MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial.Descriptor; } }
+        public override QueryPropertyFinancial DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial.DefaultInstance; } }
+        public override QueryPropertyFinancial BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryPropertyFinancial other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasFilterMin) { MergeFilterMin(other.FilterMin); }
+          if (other.HasFilterMax) { MergeFilterMax(other.FilterMax); }
+          if (other.HasContinuousPeriod) { ContinuousPeriod = other.ContinuousPeriod; }
+          if (other.HasUnit) { Unit = other.Unit; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPropertyFinancialFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPropertyFinancialFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMin) subBuilder.MergeFrom(FilterMin);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMin = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMax) subBuilder.MergeFrom(FilterMax);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMax = subBuilder.BuildPartial();
+              break;
+              }
+              case 32: result.hasContinuousPeriod = input.ReadInt32(ref result.continuousPeriod_); break;
+              case 56: result.hasUnit = input.ReadInt32(ref result.unit_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasFilterMin { get { return result.hasFilterMin; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return result.FilterMin; } set { SetFilterMin(value); } }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = value; return this; }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMin && result.filterMin_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMin_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMin_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMin_ = value;
+          }
+          result.hasFilterMin = true;
+          return this;
+        }
+        public Builder ClearFilterMin() { PrepareBuilder(); result.hasFilterMin = false; result.filterMin_ = null; return this; }
+        public bool HasFilterMax { get { return result.hasFilterMax; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return result.FilterMax; } set { SetFilterMax(value); } }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = value; return this; }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMax && result.filterMax_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMax_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMax_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMax_ = value;
+          }
+          result.hasFilterMax = true;
+          return this;
+        }
+        public Builder ClearFilterMax() { PrepareBuilder(); result.hasFilterMax = false; result.filterMax_ = null; return this; }
+        public bool HasContinuousPeriod { get { return result.hasContinuousPeriod; } }
+        public int ContinuousPeriod { get { return result.ContinuousPeriod; } set { SetContinuousPeriod(value); } }
+        public Builder SetContinuousPeriod(int value) { PrepareBuilder(); result.hasContinuousPeriod = true; result.continuousPeriod_ = value; return this; }
+        public Builder ClearContinuousPeriod() { PrepareBuilder(); result.hasContinuousPeriod = false; result.continuousPeriod_ = 0; return this; }
+        public bool HasUnit { get { return result.hasUnit; } }
+        public int Unit { get { return result.Unit; } set { SetUnit(value); } }
+        public Builder SetUnit(int value) { PrepareBuilder(); result.hasUnit = true; result.unit_ = value; return this; }
+        public Builder ClearUnit() { PrepareBuilder(); result.hasUnit = false; result.unit_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryIndicatorPositional : pb::GeneratedMessage<QueryIndicatorPositional, QueryIndicatorPositional.Builder> {
+      private QueryIndicatorPositional() { }
+      private static readonly QueryIndicatorPositional defaultInstance = new QueryIndicatorPositional().MakeReadOnly();
+      private static readonly string[] _queryIndicatorPositionalFieldNames = new string[] { "continuousPeriod", "firstIndicator", "firstIndicatorName", "firstIndicatorParams", "intervals", "period", "periodType", "position", "secondIndicator", "secondIndicatorParams", "secondValue" };
+      private static readonly uint[] _queryIndicatorPositionalFieldTags = new uint[] { 64, 24, 88, 48, 82, 16, 96, 8, 32, 56, 40 };
+      public static QueryIndicatorPositional DefaultInstance { get { return defaultInstance; } }
+      public override QueryIndicatorPositional DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryIndicatorPositional ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryIndicatorPositional__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryIndicatorPositional, QueryIndicatorPositional.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryIndicatorPositional__FieldAccessorTable; } }
+      public const int PositionFieldNumber = 1;
+      private bool hasPosition;
+      private int position_;
+      public bool HasPosition { get { return hasPosition; } }
+      public int Position { get { return position_; } }
+      public const int PeriodFieldNumber = 2;
+      private bool hasPeriod;
+      private int period_;
+      public bool HasPeriod { get { return hasPeriod; } }
+      public int Period { get { return period_; } }
+      public const int FirstIndicatorFieldNumber = 3;
+      private bool hasFirstIndicator;
+      private int firstIndicator_;
+      public bool HasFirstIndicator { get { return hasFirstIndicator; } }
+      public int FirstIndicator { get { return firstIndicator_; } }
+      public const int SecondIndicatorFieldNumber = 4;
+      private bool hasSecondIndicator;
+      private int secondIndicator_;
+      public bool HasSecondIndicator { get { return hasSecondIndicator; } }
+      public int SecondIndicator { get { return secondIndicator_; } }
+      public const int SecondValueFieldNumber = 5;
+      private bool hasSecondValue;
+      private long secondValue_;
+      public bool HasSecondValue { get { return hasSecondValue; } }
+      public long SecondValue { get { return secondValue_; } }
+      public const int FirstIndicatorParamsFieldNumber = 6;
+      private pbc::PopsicleList<long> firstIndicatorParams_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> FirstIndicatorParamsList { get { return pbc::Lists.AsReadOnly(firstIndicatorParams_); } }
+      public int FirstIndicatorParamsCount { get { return firstIndicatorParams_.Count; } }
+      public long GetFirstIndicatorParams(int index) { return firstIndicatorParams_[index]; }
+      public const int SecondIndicatorParamsFieldNumber = 7;
+      private pbc::PopsicleList<long> secondIndicatorParams_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> SecondIndicatorParamsList { get { return pbc::Lists.AsReadOnly(secondIndicatorParams_); } }
+      public int SecondIndicatorParamsCount { get { return secondIndicatorParams_.Count; } }
+      public long GetSecondIndicatorParams(int index) { return secondIndicatorParams_[index]; }
+      public const int ContinuousPeriodFieldNumber = 8;
+      private bool hasContinuousPeriod;
+      private int continuousPeriod_;
+      public bool HasContinuousPeriod { get { return hasContinuousPeriod; } }
+      public int ContinuousPeriod { get { return continuousPeriod_; } }
+      public const int IntervalsFieldNumber = 10;
+      private pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> intervals_ = new pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval>();
+      public scg::IList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> IntervalsList { get { return intervals_; } }
+      public int IntervalsCount { get { return intervals_.Count; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Interval GetIntervals(int index) { return intervals_[index]; }
+      public const int FirstIndicatorNameFieldNumber = 11;
+      private bool hasFirstIndicatorName;
+      private int firstIndicatorName_;
+      public bool HasFirstIndicatorName { get { return hasFirstIndicatorName; } }
+      public int FirstIndicatorName { get { return firstIndicatorName_; } }
+      public const int PeriodTypeFieldNumber = 12;
+      private bool hasPeriodType;
+      private int periodType_;
+      public bool HasPeriodType { get { return hasPeriodType; } }
+      public int PeriodType { get { return periodType_; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasPosition) return false;
+          if (!hasPeriod) return false;
+          if (!hasFirstIndicator) return false;
+          foreach (global::Garlario.OpenApi.Pb.QotStockScreen.Interval element in IntervalsList) { if (!element.IsInitialized) return false; }
+          return true;
+        }
+      }
+      private int memoizedSerializedSize = -1;
+    }
+
+    public sealed partial class QueryPropertyFeatured : pb::GeneratedMessage<QueryPropertyFeatured, QueryPropertyFeatured.Builder> {
+      private QueryPropertyFeatured MakeReadOnly() { intervals_.MakeReadOnly(); valueSet_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryPropertyFeatured prototype) { return new Builder(prototype); }
+      static QueryPropertyFeatured() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPropertyFeatured, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryPropertyFeatured cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryPropertyFeatured result;
+        private QueryPropertyFeatured PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryPropertyFeatured original = result;
+            result = new QueryPropertyFeatured();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryPropertyFeatured MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured.Descriptor; } }
+        public override QueryPropertyFeatured DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured.DefaultInstance; } }
+        public override QueryPropertyFeatured BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryPropertyFeatured other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasFilterMin) { MergeFilterMin(other.FilterMin); }
+          if (other.HasFilterMax) { MergeFilterMax(other.FilterMax); }
+          if (other.intervals_.Count != 0) { result.intervals_.Add(other.intervals_); }
+          if (other.valueSet_.Count != 0) { result.valueSet_.Add(other.valueSet_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPropertyFeaturedFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPropertyFeaturedFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMin) subBuilder.MergeFrom(FilterMin);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMin = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder();
+              if (result.hasFilterMax) subBuilder.MergeFrom(FilterMax);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FilterMax = subBuilder.BuildPartial();
+              break;
+              }
+              case 34: input.ReadMessageArray(tag, field_name, result.intervals_, global::Garlario.OpenApi.Pb.QotStockScreen.Interval.DefaultInstance, extensionRegistry); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.valueSet_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasFilterMin { get { return result.hasFilterMin; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMin { get { return result.FilterMin; } set { SetFilterMin(value); } }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = value; return this; }
+        public Builder SetFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMin = true; result.filterMin_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMin(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMin && result.filterMin_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMin_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMin_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMin_ = value;
+          }
+          result.hasFilterMin = true;
+          return this;
+        }
+        public Builder ClearFilterMin() { PrepareBuilder(); result.hasFilterMin = false; result.filterMin_ = null; return this; }
+        public bool HasFilterMax { get { return result.hasFilterMax; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Boundary FilterMax { get { return result.FilterMax; } set { SetFilterMax(value); } }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = value; return this; }
+        public Builder SetFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFilterMax = true; result.filterMax_ = builderForValue.Build(); return this; }
+        public Builder MergeFilterMax(global::Garlario.OpenApi.Pb.QotStockScreen.Boundary value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFilterMax && result.filterMax_ != global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.DefaultInstance) {
+            result.filterMax_ = global::Garlario.OpenApi.Pb.QotStockScreen.Boundary.CreateBuilder(result.filterMax_).MergeFrom(value).BuildPartial();
+          } else {
+            result.filterMax_ = value;
+          }
+          result.hasFilterMax = true;
+          return this;
+        }
+        public Builder ClearFilterMax() { PrepareBuilder(); result.hasFilterMax = false; result.filterMax_ = null; return this; }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> IntervalsList { get { return PrepareBuilder().intervals_; } }
+        public int IntervalsCount { get { return result.IntervalsCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Interval GetIntervals(int index) { return result.GetIntervals(index); }
+        public Builder SetIntervals(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Interval value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.intervals_[index] = value; return this; }
+        public Builder SetIntervals(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.intervals_[index] = builderForValue.Build(); return this; }
+        public Builder AddIntervals(global::Garlario.OpenApi.Pb.QotStockScreen.Interval value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.intervals_.Add(value); return this; }
+        public Builder AddIntervals(global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.intervals_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeIntervals(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> values) { PrepareBuilder(); result.intervals_.Add(values); return this; }
+        public Builder ClearIntervals() { PrepareBuilder(); result.intervals_.Clear(); return this; }
+        public pbc::IPopsicleList<long> ValueSetList { get { return PrepareBuilder().valueSet_; } }
+        public int ValueSetCount { get { return result.ValueSetCount; } }
+        public long GetValueSet(int index) { return result.GetValueSet(index); }
+        public Builder SetValueSet(int index, long value) { PrepareBuilder(); result.valueSet_[index] = value; return this; }
+        public Builder AddValueSet(long value) { PrepareBuilder(); result.valueSet_.Add(value); return this; }
+        public Builder AddRangeValueSet(scg::IEnumerable<long> values) { PrepareBuilder(); result.valueSet_.Add(values); return this; }
+        public Builder ClearValueSet() { PrepareBuilder(); result.valueSet_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryPropertyBroker : pb::GeneratedMessage<QueryPropertyBroker, QueryPropertyBroker.Builder> {
+      private QueryPropertyBroker() { }
+      private static readonly QueryPropertyBroker defaultInstance = new QueryPropertyBroker().MakeReadOnly();
+      private static readonly string[] _queryPropertyBrokerFieldNames = new string[] { "intervals", "property" };
+      private static readonly uint[] _queryPropertyBrokerFieldTags = new uint[] { 18, 10 };
+      public static QueryPropertyBroker DefaultInstance { get { return defaultInstance; } }
+      public override QueryPropertyBroker DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryPropertyBroker ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyBroker__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryPropertyBroker, QueryPropertyBroker.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyBroker__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.DefaultInstance; } }
+      public const int IntervalsFieldNumber = 2;
+      private pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> intervals_ = new pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval>();
+      public scg::IList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> IntervalsList { get { return intervals_; } }
+      public int IntervalsCount { get { return intervals_.Count; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Interval GetIntervals(int index) { return intervals_[index]; }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          foreach (global::Garlario.OpenApi.Pb.QotStockScreen.Interval element in IntervalsList) { if (!element.IsInitialized) return false; }
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _queryPropertyBrokerFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[1], Property); }
+        if (intervals_.Count > 0) { output.WriteMessageArray(2, field_names[0], intervals_); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        foreach (global::Garlario.OpenApi.Pb.QotStockScreen.Interval element in IntervalsList) { size += pb::CodedOutputStream.ComputeMessageSize(2, element); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QueryPropertyBroker MakeReadOnly() { intervals_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryPropertyBroker prototype) { return new Builder(prototype); }
+      static QueryPropertyBroker() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPropertyBroker, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryPropertyBroker cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryPropertyBroker result;
+        private QueryPropertyBroker PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryPropertyBroker original = result;
+            result = new QueryPropertyBroker();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryPropertyBroker MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker.Descriptor; } }
+        public override QueryPropertyBroker DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker.DefaultInstance; } }
+        public override QueryPropertyBroker BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryPropertyBroker other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.intervals_.Count != 0) { result.intervals_.Add(other.intervals_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPropertyBrokerFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPropertyBrokerFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: input.ReadMessageArray(tag, field_name, result.intervals_, global::Garlario.OpenApi.Pb.QotStockScreen.Interval.DefaultInstance, extensionRegistry); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> IntervalsList { get { return PrepareBuilder().intervals_; } }
+        public int IntervalsCount { get { return result.IntervalsCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Interval GetIntervals(int index) { return result.GetIntervals(index); }
+        public Builder SetIntervals(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Interval value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.intervals_[index] = value; return this; }
+        public Builder SetIntervals(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.intervals_[index] = builderForValue.Build(); return this; }
+        public Builder AddIntervals(global::Garlario.OpenApi.Pb.QotStockScreen.Interval value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.intervals_.Add(value); return this; }
+        public Builder AddIntervals(global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.intervals_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeIntervals(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> values) { PrepareBuilder(); result.intervals_.Add(values); return this; }
+        public Builder ClearIntervals() { PrepareBuilder(); result.intervals_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryPropertyOption : pb::GeneratedMessage<QueryPropertyOption, QueryPropertyOption.Builder> {
+      private QueryPropertyOption() { }
+      private static readonly QueryPropertyOption defaultInstance = new QueryPropertyOption().MakeReadOnly();
+      private static readonly string[] _queryPropertyOptionFieldNames = new string[] { "intervals", "property" };
+      private static readonly uint[] _queryPropertyOptionFieldTags = new uint[] { 18, 10 };
+      public static QueryPropertyOption DefaultInstance { get { return defaultInstance; } }
+      public override QueryPropertyOption DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryPropertyOption ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyOption__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryPropertyOption, QueryPropertyOption.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryPropertyOption__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.DefaultInstance; } }
+      public const int IntervalsFieldNumber = 2;
+      private pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> intervals_ = new pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval>();
+      public scg::IList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> IntervalsList { get { return intervals_; } }
+      public int IntervalsCount { get { return intervals_.Count; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.Interval GetIntervals(int index) { return intervals_[index]; }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          foreach (global::Garlario.OpenApi.Pb.QotStockScreen.Interval element in IntervalsList) { if (!element.IsInitialized) return false; }
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _queryPropertyOptionFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[1], Property); }
+        if (intervals_.Count > 0) { output.WriteMessageArray(2, field_names[0], intervals_); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        foreach (global::Garlario.OpenApi.Pb.QotStockScreen.Interval element in IntervalsList) { size += pb::CodedOutputStream.ComputeMessageSize(2, element); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QueryPropertyOption MakeReadOnly() { intervals_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryPropertyOption prototype) { return new Builder(prototype); }
+      static QueryPropertyOption() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryPropertyOption, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryPropertyOption cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryPropertyOption result;
+        private QueryPropertyOption PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryPropertyOption original = result;
+            result = new QueryPropertyOption();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryPropertyOption MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption.Descriptor; } }
+        public override QueryPropertyOption DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption.DefaultInstance; } }
+        public override QueryPropertyOption BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryPropertyOption other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.intervals_.Count != 0) { result.intervals_.Add(other.intervals_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryPropertyOptionFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryPropertyOptionFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: input.ReadMessageArray(tag, field_name, result.intervals_, global::Garlario.OpenApi.Pb.QotStockScreen.Interval.DefaultInstance, extensionRegistry); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> IntervalsList { get { return PrepareBuilder().intervals_; } }
+        public int IntervalsCount { get { return result.IntervalsCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Interval GetIntervals(int index) { return result.GetIntervals(index); }
+        public Builder SetIntervals(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Interval value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.intervals_[index] = value; return this; }
+        public Builder SetIntervals(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.intervals_[index] = builderForValue.Build(); return this; }
+        public Builder AddIntervals(global::Garlario.OpenApi.Pb.QotStockScreen.Interval value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.intervals_.Add(value); return this; }
+        public Builder AddIntervals(global::Garlario.OpenApi.Pb.QotStockScreen.Interval.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.intervals_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeIntervals(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.Interval> values) { PrepareBuilder(); result.intervals_.Add(values); return this; }
+        public Builder ClearIntervals() { PrepareBuilder(); result.intervals_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class QueryKlineShape : pb::GeneratedMessage<QueryKlineShape, QueryKlineShape.Builder> {
+      private QueryKlineShape() { }
+      private static readonly QueryKlineShape defaultInstance = new QueryKlineShape().MakeReadOnly();
+      private static readonly string[] _queryKlineShapeFieldNames = new string[] { "property", "valueSet" };
+      private static readonly uint[] _queryKlineShapeFieldTags = new uint[] { 10, 40 };
+      public static QueryKlineShape DefaultInstance { get { return defaultInstance; } }
+      public override QueryKlineShape DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override QueryKlineShape ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryKlineShape__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<QueryKlineShape, QueryKlineShape.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_QueryKlineShape__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.DefaultInstance; } }
+      public const int ValueSetFieldNumber = 5;
+      private pbc::PopsicleList<long> valueSet_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> ValueSetList { get { return pbc::Lists.AsReadOnly(valueSet_); } }
+      public int ValueSetCount { get { return valueSet_.Count; } }
+      public long GetValueSet(int index) { return valueSet_[index]; }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _queryKlineShapeFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[0], Property); }
+        if (valueSet_.Count > 0) { output.WriteInt64Array(5, field_names[1], valueSet_); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        {
+          int dataSize = 0;
+          foreach (long element in ValueSetList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * valueSet_.Count;
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private QueryKlineShape MakeReadOnly() { valueSet_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(QueryKlineShape prototype) { return new Builder(prototype); }
+      static QueryKlineShape() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<QueryKlineShape, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(QueryKlineShape cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private QueryKlineShape result;
+        private QueryKlineShape PrepareBuilder() {
+          if (resultIsReadOnly) {
+            QueryKlineShape original = result;
+            result = new QueryKlineShape();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override QueryKlineShape MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape.Descriptor; } }
+        public override QueryKlineShape DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape.DefaultInstance; } }
+        public override QueryKlineShape BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(QueryKlineShape other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.valueSet_.Count != 0) { result.valueSet_.Add(other.valueSet_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_queryKlineShapeFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _queryKlineShapeFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.valueSet_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public pbc::IPopsicleList<long> ValueSetList { get { return PrepareBuilder().valueSet_; } }
+        public int ValueSetCount { get { return result.ValueSetCount; } }
+        public long GetValueSet(int index) { return result.GetValueSet(index); }
+        public Builder SetValueSet(int index, long value) { PrepareBuilder(); result.valueSet_[index] = value; return this; }
+        public Builder AddValueSet(long value) { PrepareBuilder(); result.valueSet_.Add(value); return this; }
+        public Builder AddRangeValueSet(scg::IEnumerable<long> values) { PrepareBuilder(); result.valueSet_.Add(values); return this; }
+        public Builder ClearValueSet() { PrepareBuilder(); result.valueSet_.Clear(); return this; }
+      }
+    }
+
+    public sealed partial class ScreenQuery : pb::GeneratedMessage<ScreenQuery, ScreenQuery.Builder> {
+      private ScreenQuery() { }
+      private static readonly ScreenQuery defaultInstance = new ScreenQuery().MakeReadOnly();
+      private static readonly string[] _screenQueryFieldNames = new string[] { "brokerHoldingsQuery", "cumulativePropertyQuery", "featuredPropertyQuery", "financialPropertyQuery", "indicatorPatternQuery", "indicatorPositionalQuery", "klineShapeQuery", "optionQuery", "plateQuery", "simpleFieldQuery", "simplePropertyQuery" };
+      private static readonly uint[] _screenQueryFieldTags = new uint[] { 74, 34, 66, 42, 58, 50, 82, 90, 18, 10, 26 };
+      public static ScreenQuery DefaultInstance { get { return defaultInstance; } }
+      public override ScreenQuery DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ScreenQuery ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ScreenQuery__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ScreenQuery, ScreenQuery.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ScreenQuery__FieldAccessorTable; } }
+      public const int SimpleFieldQueryFieldNumber = 1;
+      private bool hasSimpleFieldQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField simpleFieldQuery_;
+      public bool HasSimpleFieldQuery { get { return hasSimpleFieldQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField SimpleFieldQuery { get { return simpleFieldQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.DefaultInstance; } }
+      public const int PlateQueryFieldNumber = 2;
+      private bool hasPlateQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate plateQuery_;
+      public bool HasPlateQuery { get { return hasPlateQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate PlateQuery { get { return plateQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.DefaultInstance; } }
+      public const int SimplePropertyQueryFieldNumber = 3;
+      private bool hasSimplePropertyQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple simplePropertyQuery_;
+      public bool HasSimplePropertyQuery { get { return hasSimplePropertyQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple SimplePropertyQuery { get { return simplePropertyQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple.DefaultInstance; } }
+      public const int CumulativePropertyQueryFieldNumber = 4;
+      private bool hasCumulativePropertyQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative cumulativePropertyQuery_;
+      public bool HasCumulativePropertyQuery { get { return hasCumulativePropertyQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative CumulativePropertyQuery { get { return cumulativePropertyQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative.DefaultInstance; } }
+      public const int FinancialPropertyQueryFieldNumber = 5;
+      private bool hasFinancialPropertyQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial financialPropertyQuery_;
+      public bool HasFinancialPropertyQuery { get { return hasFinancialPropertyQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial FinancialPropertyQuery { get { return financialPropertyQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial.DefaultInstance; } }
+      public const int IndicatorPositionalQueryFieldNumber = 6;
+      private bool hasIndicatorPositionalQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPositional indicatorPositionalQuery_;
+      public bool HasIndicatorPositionalQuery { get { return hasIndicatorPositionalQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPositional IndicatorPositionalQuery { get { return indicatorPositionalQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPositional.DefaultInstance; } }
+      public const int IndicatorPatternQueryFieldNumber = 7;
+      private bool hasIndicatorPatternQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPattern indicatorPatternQuery_;
+      public bool HasIndicatorPatternQuery { get { return hasIndicatorPatternQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPattern IndicatorPatternQuery { get { return indicatorPatternQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPattern.DefaultInstance; } }
+      public const int FeaturedPropertyQueryFieldNumber = 8;
+      private bool hasFeaturedPropertyQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured featuredPropertyQuery_;
+      public bool HasFeaturedPropertyQuery { get { return hasFeaturedPropertyQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured FeaturedPropertyQuery { get { return featuredPropertyQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured.DefaultInstance; } }
+      public const int BrokerHoldingsQueryFieldNumber = 9;
+      private bool hasBrokerHoldingsQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker brokerHoldingsQuery_;
+      public bool HasBrokerHoldingsQuery { get { return hasBrokerHoldingsQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker BrokerHoldingsQuery { get { return brokerHoldingsQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker.DefaultInstance; } }
+      public const int KlineShapeQueryFieldNumber = 10;
+      private bool hasKlineShapeQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape klineShapeQuery_;
+      public bool HasKlineShapeQuery { get { return hasKlineShapeQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape KlineShapeQuery { get { return klineShapeQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape.DefaultInstance; } }
+      public const int OptionQueryFieldNumber = 11;
+      private bool hasOptionQuery;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption optionQuery_;
+      public bool HasOptionQuery { get { return hasOptionQuery; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption OptionQuery { get { return optionQuery_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption.DefaultInstance; } }
+      public override bool IsInitialized {
+        get {
+          if (HasSimpleFieldQuery && !SimpleFieldQuery.IsInitialized) return false;
+          if (HasPlateQuery && !PlateQuery.IsInitialized) return false;
+          if (HasSimplePropertyQuery && !SimplePropertyQuery.IsInitialized) return false;
+          if (HasCumulativePropertyQuery && !CumulativePropertyQuery.IsInitialized) return false;
+          if (HasFinancialPropertyQuery && !FinancialPropertyQuery.IsInitialized) return false;
+          if (HasIndicatorPositionalQuery && !IndicatorPositionalQuery.IsInitialized) return false;
+          if (HasIndicatorPatternQuery && !IndicatorPatternQuery.IsInitialized) return false;
+          if (HasFeaturedPropertyQuery && !FeaturedPropertyQuery.IsInitialized) return false;
+          if (HasBrokerHoldingsQuery && !BrokerHoldingsQuery.IsInitialized) return false;
+          if (HasKlineShapeQuery && !KlineShapeQuery.IsInitialized) return false;
+          if (HasOptionQuery && !OptionQuery.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _screenQueryFieldNames;
+        if (hasSimpleFieldQuery) { output.WriteMessage(1, field_names[9], SimpleFieldQuery); }
+        if (hasPlateQuery) { output.WriteMessage(2, field_names[8], PlateQuery); }
+        if (hasSimplePropertyQuery) { output.WriteMessage(3, field_names[10], SimplePropertyQuery); }
+        if (hasCumulativePropertyQuery) { output.WriteMessage(4, field_names[1], CumulativePropertyQuery); }
+        if (hasFinancialPropertyQuery) { output.WriteMessage(5, field_names[3], FinancialPropertyQuery); }
+        if (hasIndicatorPositionalQuery) { output.WriteMessage(6, field_names[5], IndicatorPositionalQuery); }
+        if (hasIndicatorPatternQuery) { output.WriteMessage(7, field_names[4], IndicatorPatternQuery); }
+        if (hasFeaturedPropertyQuery) { output.WriteMessage(8, field_names[2], FeaturedPropertyQuery); }
+        if (hasBrokerHoldingsQuery) { output.WriteMessage(9, field_names[0], BrokerHoldingsQuery); }
+        if (hasKlineShapeQuery) { output.WriteMessage(10, field_names[6], KlineShapeQuery); }
+        if (hasOptionQuery) { output.WriteMessage(11, field_names[7], OptionQuery); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasSimpleFieldQuery) { size += pb::CodedOutputStream.ComputeMessageSize(1, SimpleFieldQuery); }
+        if (hasPlateQuery) { size += pb::CodedOutputStream.ComputeMessageSize(2, PlateQuery); }
+        if (hasSimplePropertyQuery) { size += pb::CodedOutputStream.ComputeMessageSize(3, SimplePropertyQuery); }
+        if (hasCumulativePropertyQuery) { size += pb::CodedOutputStream.ComputeMessageSize(4, CumulativePropertyQuery); }
+        if (hasFinancialPropertyQuery) { size += pb::CodedOutputStream.ComputeMessageSize(5, FinancialPropertyQuery); }
+        if (hasIndicatorPositionalQuery) { size += pb::CodedOutputStream.ComputeMessageSize(6, IndicatorPositionalQuery); }
+        if (hasIndicatorPatternQuery) { size += pb::CodedOutputStream.ComputeMessageSize(7, IndicatorPatternQuery); }
+        if (hasFeaturedPropertyQuery) { size += pb::CodedOutputStream.ComputeMessageSize(8, FeaturedPropertyQuery); }
+        if (hasBrokerHoldingsQuery) { size += pb::CodedOutputStream.ComputeMessageSize(9, BrokerHoldingsQuery); }
+        if (hasKlineShapeQuery) { size += pb::CodedOutputStream.ComputeMessageSize(10, KlineShapeQuery); }
+        if (hasOptionQuery) { size += pb::CodedOutputStream.ComputeMessageSize(11, OptionQuery); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ScreenQuery MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ScreenQuery prototype) { return new Builder(prototype); }
+      static ScreenQuery() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      public sealed partial class Builder : pb::GeneratedBuilder<ScreenQuery, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ScreenQuery cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ScreenQuery result;
+        private ScreenQuery PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ScreenQuery original = result;
+            result = new ScreenQuery();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ScreenQuery MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery.Descriptor; } }
+        public override ScreenQuery DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery.DefaultInstance; } }
+        public override ScreenQuery BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ScreenQuery other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasSimpleFieldQuery) { MergeSimpleFieldQuery(other.SimpleFieldQuery); }
+          if (other.HasPlateQuery) { MergePlateQuery(other.PlateQuery); }
+          if (other.HasSimplePropertyQuery) { MergeSimplePropertyQuery(other.SimplePropertyQuery); }
+          if (other.HasCumulativePropertyQuery) { MergeCumulativePropertyQuery(other.CumulativePropertyQuery); }
+          if (other.HasFinancialPropertyQuery) { MergeFinancialPropertyQuery(other.FinancialPropertyQuery); }
+          if (other.HasIndicatorPositionalQuery) { MergeIndicatorPositionalQuery(other.IndicatorPositionalQuery); }
+          if (other.HasIndicatorPatternQuery) { MergeIndicatorPatternQuery(other.IndicatorPatternQuery); }
+          if (other.HasFeaturedPropertyQuery) { MergeFeaturedPropertyQuery(other.FeaturedPropertyQuery); }
+          if (other.HasBrokerHoldingsQuery) { MergeBrokerHoldingsQuery(other.BrokerHoldingsQuery); }
+          if (other.HasKlineShapeQuery) { MergeKlineShapeQuery(other.KlineShapeQuery); }
+          if (other.HasOptionQuery) { MergeOptionQuery(other.OptionQuery); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_screenQueryFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _screenQueryFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.CreateBuilder();
+              if (result.hasSimpleFieldQuery) subBuilder.MergeFrom(SimpleFieldQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              SimpleFieldQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.CreateBuilder();
+              if (result.hasPlateQuery) subBuilder.MergeFrom(PlateQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              PlateQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple.CreateBuilder();
+              if (result.hasSimplePropertyQuery) subBuilder.MergeFrom(SimplePropertyQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              SimplePropertyQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 34: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyCumulative.CreateBuilder();
+              if (result.hasCumulativePropertyQuery) subBuilder.MergeFrom(CumulativePropertyQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              CumulativePropertyQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 42: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFinancial.CreateBuilder();
+              if (result.hasFinancialPropertyQuery) subBuilder.MergeFrom(FinancialPropertyQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FinancialPropertyQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 50: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPositional.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPositional.CreateBuilder();
+              if (result.hasIndicatorPositionalQuery) subBuilder.MergeFrom(IndicatorPositionalQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              IndicatorPositionalQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 58: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPattern.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryIndicatorPattern.CreateBuilder();
+              if (result.hasIndicatorPatternQuery) subBuilder.MergeFrom(IndicatorPatternQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              IndicatorPatternQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 66: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyFeatured.CreateBuilder();
+              if (result.hasFeaturedPropertyQuery) subBuilder.MergeFrom(FeaturedPropertyQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FeaturedPropertyQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 74: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyBroker.CreateBuilder();
+              if (result.hasBrokerHoldingsQuery) subBuilder.MergeFrom(BrokerHoldingsQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BrokerHoldingsQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 82: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryKlineShape.CreateBuilder();
+              if (result.hasKlineShapeQuery) subBuilder.MergeFrom(KlineShapeQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              KlineShapeQuery = subBuilder.BuildPartial();
+              break;
+              }
+              case 90: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertyOption.CreateBuilder();
+              if (result.hasOptionQuery) subBuilder.MergeFrom(OptionQuery);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              OptionQuery = subBuilder.BuildPartial();
+              break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasSimpleFieldQuery { get { return result.hasSimpleFieldQuery; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField SimpleFieldQuery { get { return result.SimpleFieldQuery; } set { SetSimpleFieldQuery(value); } }
+        public Builder SetSimpleFieldQuery(global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSimpleFieldQuery = true; result.simpleFieldQuery_ = value; return this; }
+        public Builder SetSimpleFieldQuery(global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasSimpleFieldQuery = true; result.simpleFieldQuery_ = builderForValue.Build(); return this; }
+        public Builder MergeSimpleFieldQuery(global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasSimpleFieldQuery && result.simpleFieldQuery_ != global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.DefaultInstance) {
+            result.simpleFieldQuery_ = global::Garlario.OpenApi.Pb.QotStockScreen.QuerySimpleField.CreateBuilder(result.simpleFieldQuery_).MergeFrom(value).BuildPartial();
+          } else {
+            result.simpleFieldQuery_ = value;
+          }
+          result.hasSimpleFieldQuery = true;
+          return this;
+        }
+        public Builder ClearSimpleFieldQuery() { PrepareBuilder(); result.hasSimpleFieldQuery = false; result.simpleFieldQuery_ = null; return this; }
+        public bool HasPlateQuery { get { return result.hasPlateQuery; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate PlateQuery { get { return result.PlateQuery; } set { SetPlateQuery(value); } }
+        public Builder SetPlateQuery(global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasPlateQuery = true; result.plateQuery_ = value; return this; }
+        public Builder SetPlateQuery(global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasPlateQuery = true; result.plateQuery_ = builderForValue.Build(); return this; }
+        public Builder MergePlateQuery(global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasPlateQuery && result.plateQuery_ != global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.DefaultInstance) {
+            result.plateQuery_ = global::Garlario.OpenApi.Pb.QotStockScreen.QueryPlate.CreateBuilder(result.plateQuery_).MergeFrom(value).BuildPartial();
+          } else {
+            result.plateQuery_ = value;
+          }
+          result.hasPlateQuery = true;
+          return this;
+        }
+        public Builder ClearPlateQuery() { PrepareBuilder(); result.hasPlateQuery = false; result.plateQuery_ = null; return this; }
+        public bool HasSimplePropertyQuery { get { return result.hasSimplePropertyQuery; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.QueryPropertySimple SimplePropertyQuery { get { return result.SimplePropertyQuery; } set { SetSimplePropertyQuery(value); } }
+      }
+    }
+
+    public sealed partial class RetrieveQuery : pb::GeneratedMessage<RetrieveQuery, RetrieveQuery.Builder> {
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasBasicProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, BasicProperty); }
+        if (hasSimpleProperty) { size += pb::CodedOutputStream.ComputeMessageSize(2, SimpleProperty); }
+        if (hasCumulativeProperty) { size += pb::CodedOutputStream.ComputeMessageSize(3, CumulativeProperty); }
+        if (hasFinancialProperty) { size += pb::CodedOutputStream.ComputeMessageSize(4, FinancialProperty); }
+        if (hasIndicatorProperty) { size += pb::CodedOutputStream.ComputeMessageSize(5, IndicatorProperty); }
+        if (hasFeaturedProperty) { size += pb::CodedOutputStream.ComputeMessageSize(6, FeaturedProperty); }
+        if (hasBrokerProperty) { size += pb::CodedOutputStream.ComputeMessageSize(7, BrokerProperty); }
+        if (hasOptionProperty) { size += pb::CodedOutputStream.ComputeMessageSize(8, OptionProperty); }
+        if (hasKlineShapeProperty) { size += pb::CodedOutputStream.ComputeMessageSize(9, KlineShapeProperty); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private RetrieveQuery MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(RetrieveQuery prototype) { return new Builder(prototype); }
+      static RetrieveQuery() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<RetrieveQuery, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(RetrieveQuery cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private RetrieveQuery result;
+        private RetrieveQuery PrepareBuilder() {
+          if (resultIsReadOnly) {
+            RetrieveQuery original = result;
+            result = new RetrieveQuery();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override RetrieveQuery MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery.Descriptor; } }
+        public override RetrieveQuery DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery.DefaultInstance; } }
+        public override RetrieveQuery BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(RetrieveQuery other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasBasicProperty) { MergeBasicProperty(other.BasicProperty); }
+          if (other.HasSimpleProperty) { MergeSimpleProperty(other.SimpleProperty); }
+          if (other.HasCumulativeProperty) { MergeCumulativeProperty(other.CumulativeProperty); }
+          if (other.HasFinancialProperty) { MergeFinancialProperty(other.FinancialProperty); }
+          if (other.HasIndicatorProperty) { MergeIndicatorProperty(other.IndicatorProperty); }
+          if (other.HasFeaturedProperty) { MergeFeaturedProperty(other.FeaturedProperty); }
+          if (other.HasBrokerProperty) { MergeBrokerProperty(other.BrokerProperty); }
+          if (other.HasOptionProperty) { MergeOptionProperty(other.OptionProperty); }
+          if (other.HasKlineShapeProperty) { MergeKlineShapeProperty(other.KlineShapeProperty); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_retrieveQueryFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _retrieveQueryFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.CreateBuilder();
+              if (result.hasBasicProperty) subBuilder.MergeFrom(BasicProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BasicProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.CreateBuilder();
+              if (result.hasSimpleProperty) subBuilder.MergeFrom(SimpleProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              SimpleProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.CreateBuilder();
+              if (result.hasCumulativeProperty) subBuilder.MergeFrom(CumulativeProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              CumulativeProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 34: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.CreateBuilder();
+              if (result.hasFinancialProperty) subBuilder.MergeFrom(FinancialProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FinancialProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 42: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.CreateBuilder();
+              if (result.hasIndicatorProperty) subBuilder.MergeFrom(IndicatorProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              IndicatorProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 50: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.CreateBuilder();
+              if (result.hasFeaturedProperty) subBuilder.MergeFrom(FeaturedProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FeaturedProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 58: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.CreateBuilder();
+              if (result.hasBrokerProperty) subBuilder.MergeFrom(BrokerProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BrokerProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 66: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.CreateBuilder();
+              if (result.hasOptionProperty) subBuilder.MergeFrom(OptionProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              OptionProperty = subBuilder.BuildPartial();
+              break;
+              }
+              case 74: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.CreateBuilder();
+              if (result.hasKlineShapeProperty) subBuilder.MergeFrom(KlineShapeProperty);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              KlineShapeProperty = subBuilder.BuildPartial();
+              break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasBasicProperty { get { return result.hasBasicProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic BasicProperty { get { return result.BasicProperty; } set { SetBasicProperty(value); } }
+        public Builder SetBasicProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasBasicProperty = true; result.basicProperty_ = value; return this; }
+        public Builder SetBasicProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasBasicProperty = true; result.basicProperty_ = builderForValue.Build(); return this; }
+        public Builder MergeBasicProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasBasicProperty && result.basicProperty_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.DefaultInstance) {
+            result.basicProperty_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.CreateBuilder(result.basicProperty_).MergeFrom(value).BuildPartial();
+          } else {
+            result.basicProperty_ = value;
+          }
+          result.hasBasicProperty = true;
+          return this;
+        }
+        public Builder ClearBasicProperty() { PrepareBuilder(); result.hasBasicProperty = false; result.basicProperty_ = null; return this; }
+        public bool HasSimpleProperty { get { return result.hasSimpleProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple SimpleProperty { get { return result.SimpleProperty; } set { SetSimpleProperty(value); } }
+        public Builder SetSimpleProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSimpleProperty = true; result.simpleProperty_ = value; return this; }
+        public Builder SetSimpleProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasSimpleProperty = true; result.simpleProperty_ = builderForValue.Build(); return this; }
+        public Builder MergeSimpleProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasSimpleProperty && result.simpleProperty_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance) {
+            result.simpleProperty_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.CreateBuilder(result.simpleProperty_).MergeFrom(value).BuildPartial();
+          } else {
+            result.simpleProperty_ = value;
+          }
+          result.hasSimpleProperty = true;
+          return this;
+        }
+        public Builder ClearSimpleProperty() { PrepareBuilder(); result.hasSimpleProperty = false; result.simpleProperty_ = null; return this; }
+        public bool HasCumulativeProperty { get { return result.hasCumulativeProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative CumulativeProperty { get { return result.CumulativeProperty; } set { SetCumulativeProperty(value); } }
+        public Builder SetCumulativeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasCumulativeProperty = true; result.cumulativeProperty_ = value; return this; }
+        public Builder SetCumulativeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasCumulativeProperty = true; result.cumulativeProperty_ = builderForValue.Build(); return this; }
+        public Builder MergeCumulativeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasCumulativeProperty && result.cumulativeProperty_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance) {
+            result.cumulativeProperty_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.CreateBuilder(result.cumulativeProperty_).MergeFrom(value).BuildPartial();
+          } else {
+            result.cumulativeProperty_ = value;
+          }
+          result.hasCumulativeProperty = true;
+          return this;
+        }
+        public Builder ClearCumulativeProperty() { PrepareBuilder(); result.hasCumulativeProperty = false; result.cumulativeProperty_ = null; return this; }
+        public bool HasFinancialProperty { get { return result.hasFinancialProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial FinancialProperty { get { return result.FinancialProperty; } set { SetFinancialProperty(value); } }
+        public Builder SetFinancialProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFinancialProperty = true; result.financialProperty_ = value; return this; }
+        public Builder SetFinancialProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFinancialProperty = true; result.financialProperty_ = builderForValue.Build(); return this; }
+        public Builder MergeFinancialProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFinancialProperty && result.financialProperty_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance) {
+            result.financialProperty_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.CreateBuilder(result.financialProperty_).MergeFrom(value).BuildPartial();
+          } else {
+            result.financialProperty_ = value;
+          }
+          result.hasFinancialProperty = true;
+          return this;
+        }
+        public Builder ClearFinancialProperty() { PrepareBuilder(); result.hasFinancialProperty = false; result.financialProperty_ = null; return this; }
+        public bool HasIndicatorProperty { get { return result.hasIndicatorProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator IndicatorProperty { get { return result.IndicatorProperty; } set { SetIndicatorProperty(value); } }
+        public Builder SetIndicatorProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasIndicatorProperty = true; result.indicatorProperty_ = value; return this; }
+        public Builder SetIndicatorProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasIndicatorProperty = true; result.indicatorProperty_ = builderForValue.Build(); return this; }
+      }
+    }
+
+    public sealed partial class ResultPropertyBasic : pb::GeneratedMessage<ResultPropertyBasic, ResultPropertyBasic.Builder> {
+      private ResultPropertyBasic() { }
+      public static ResultPropertyBasic DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyBasic DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyBasic ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyBasic__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyBasic, ResultPropertyBasic.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyBasic__FieldAccessorTable; } }
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.DefaultInstance; } }
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyBasicFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyBasic MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyBasic prototype) { return new Builder(prototype); }
+      static ResultPropertyBasic() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyBasic, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyBasic cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyBasic result;
+        private ResultPropertyBasic PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyBasic original = result;
+            result = new ResultPropertyBasic();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyBasic MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.Descriptor; } }
+        public override ResultPropertyBasic DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.DefaultInstance; } }
+        public override ResultPropertyBasic BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyBasic other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyBasicFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyBasicFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBasic.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertySimple : pb::GeneratedMessage<ResultPropertySimple, ResultPropertySimple.Builder> {
+      private ResultPropertySimple() { }
+      private static readonly ResultPropertySimple defaultInstance = new ResultPropertySimple().MakeReadOnly();
+      private static readonly string[] _resultPropertySimpleFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertySimpleFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertySimple DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertySimple DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertySimple ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertySimple__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertySimple, ResultPropertySimple.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertySimple__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertySimpleFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertySimple MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertySimple prototype) { return new Builder(prototype); }
+      static ResultPropertySimple() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertySimple, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertySimple cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertySimple result;
+        private ResultPropertySimple PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertySimple original = result;
+            result = new ResultPropertySimple();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertySimple MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.Descriptor; } }
+        public override ResultPropertySimple DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.DefaultInstance; } }
+        public override ResultPropertySimple BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertySimple other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertySimpleFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertySimpleFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertySimple.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertyCumulative : pb::GeneratedMessage<ResultPropertyCumulative, ResultPropertyCumulative.Builder> {
+      private ResultPropertyCumulative() { }
+      private static readonly ResultPropertyCumulative defaultInstance = new ResultPropertyCumulative().MakeReadOnly();
+      private static readonly string[] _resultPropertyCumulativeFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyCumulativeFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertyCumulative DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyCumulative DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyCumulative ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyCumulative__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyCumulative, ResultPropertyCumulative.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyCumulative__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyCumulativeFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyCumulative MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyCumulative prototype) { return new Builder(prototype); }
+      static ResultPropertyCumulative() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyCumulative, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyCumulative cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyCumulative result;
+        private ResultPropertyCumulative PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyCumulative original = result;
+            result = new ResultPropertyCumulative();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyCumulative MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.Descriptor; } }
+        public override ResultPropertyCumulative DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.DefaultInstance; } }
+        public override ResultPropertyCumulative BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyCumulative other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyCumulativeFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyCumulativeFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyCumulative.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertyFinancial : pb::GeneratedMessage<ResultPropertyFinancial, ResultPropertyFinancial.Builder> {
+      private ResultPropertyFinancial() { }
+      private static readonly ResultPropertyFinancial defaultInstance = new ResultPropertyFinancial().MakeReadOnly();
+      private static readonly string[] _resultPropertyFinancialFieldNames = new string[] { "aval", "dval", "endTime", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyFinancialFieldTags = new uint[] { 40, 49, 56, 74, 66, 32, 10, 26, 16 };
+      public static ResultPropertyFinancial DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyFinancial DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyFinancial ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyFinancial__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyFinancial, ResultPropertyFinancial.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyFinancial__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EndTimeFieldNumber = 7;
+      private bool hasEndTime;
+      private uint endTime_;
+      public bool HasEndTime { get { return hasEndTime; } }
+      [global::System.CLSCompliant(false)] public uint EndTime { get { return endTime_; } }
+      public const int EnumTypeNameFieldNumber = 8;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 9;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyFinancialFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[6], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[8], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[7], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[5], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEndTime) { output.WriteUInt32(7, field_names[2], EndTime); }
+        if (hasEnumTypeName) { output.WriteString(8, field_names[4], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(9, field_names[3], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEndTime) { size += pb::CodedOutputStream.ComputeUInt32Size(7, EndTime); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(9, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyFinancial MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyFinancial prototype) { return new Builder(prototype); }
+      static ResultPropertyFinancial() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyFinancial, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyFinancial cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyFinancial result;
+        private ResultPropertyFinancial PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyFinancial original = result;
+            result = new ResultPropertyFinancial();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyFinancial MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.Descriptor; } }
+        public override ResultPropertyFinancial DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.DefaultInstance; } }
+        public override ResultPropertyFinancial BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyFinancial other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEndTime) { EndTime = other.EndTime; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyFinancialFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyFinancialFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 56: result.hasEndTime = input.ReadUInt32(ref result.endTime_); break;
+              case 66: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 74: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFinancial.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEndTime { get { return result.hasEndTime; } }
+        [global::System.CLSCompliant(false)] public uint EndTime { get { return result.EndTime; } set { SetEndTime(value); } }
+        [global::System.CLSCompliant(false)] public Builder SetEndTime(uint value) { PrepareBuilder(); result.hasEndTime = true; result.endTime_ = value; return this; }
+        public Builder ClearEndTime() { PrepareBuilder(); result.hasEndTime = false; result.endTime_ = 0; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertyIndicator : pb::GeneratedMessage<ResultPropertyIndicator, ResultPropertyIndicator.Builder> {
+      private ResultPropertyIndicator() { }
+      private static readonly ResultPropertyIndicator defaultInstance = new ResultPropertyIndicator().MakeReadOnly();
+      private static readonly string[] _resultPropertyIndicatorFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyIndicatorFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertyIndicator DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyIndicator DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyIndicator ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyIndicator__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyIndicator, ResultPropertyIndicator.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyIndicator__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyIndicatorFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyIndicator MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyIndicator prototype) { return new Builder(prototype); }
+      static ResultPropertyIndicator() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyIndicator, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyIndicator cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyIndicator result;
+        private ResultPropertyIndicator PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyIndicator original = result;
+            result = new ResultPropertyIndicator();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyIndicator MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.Descriptor; } }
+        public override ResultPropertyIndicator DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.DefaultInstance; } }
+        public override ResultPropertyIndicator BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyIndicator other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyIndicatorFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyIndicatorFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyIndicator.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertyFeatured : pb::GeneratedMessage<ResultPropertyFeatured, ResultPropertyFeatured.Builder> {
+      private ResultPropertyFeatured() { }
+      private static readonly ResultPropertyFeatured defaultInstance = new ResultPropertyFeatured().MakeReadOnly();
+      private static readonly string[] _resultPropertyFeaturedFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyFeaturedFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertyFeatured DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyFeatured DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyFeatured ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyFeatured__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyFeatured, ResultPropertyFeatured.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyFeatured__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyFeaturedFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyFeatured MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyFeatured prototype) { return new Builder(prototype); }
+      static ResultPropertyFeatured() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyFeatured, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyFeatured cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyFeatured result;
+        private ResultPropertyFeatured PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyFeatured original = result;
+            result = new ResultPropertyFeatured();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyFeatured MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.Descriptor; } }
+        public override ResultPropertyFeatured DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.DefaultInstance; } }
+        public override ResultPropertyFeatured BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyFeatured other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyFeaturedFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyFeaturedFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyFeatured.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertyKlineShape : pb::GeneratedMessage<ResultPropertyKlineShape, ResultPropertyKlineShape.Builder> {
+      private ResultPropertyKlineShape() { }
+      private static readonly ResultPropertyKlineShape defaultInstance = new ResultPropertyKlineShape().MakeReadOnly();
+      private static readonly string[] _resultPropertyKlineShapeFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyKlineShapeFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertyKlineShape DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyKlineShape DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyKlineShape ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyKlineShape__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyKlineShape, ResultPropertyKlineShape.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyKlineShape__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyKlineShapeFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyKlineShape MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyKlineShape prototype) { return new Builder(prototype); }
+      static ResultPropertyKlineShape() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyKlineShape, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyKlineShape cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyKlineShape result;
+        private ResultPropertyKlineShape PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyKlineShape original = result;
+            result = new ResultPropertyKlineShape();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyKlineShape MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape.Descriptor; } }
+        public override ResultPropertyKlineShape DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape.DefaultInstance; } }
+        public override ResultPropertyKlineShape BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyKlineShape other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyKlineShapeFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyKlineShapeFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyKlineShape.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class ResultPropertyBroker : pb::GeneratedMessage<ResultPropertyBroker, ResultPropertyBroker.Builder> {
+      private ResultPropertyBroker() { }
+      private static readonly ResultPropertyBroker defaultInstance = new ResultPropertyBroker().MakeReadOnly();
+      private static readonly string[] _resultPropertyBrokerFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyBrokerFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertyBroker DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyBroker DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyBroker ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyBroker__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyBroker, ResultPropertyBroker.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyBroker__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyBrokerFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyBroker MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyBroker prototype) { return new Builder(prototype); }
+      static ResultPropertyBroker() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyBroker, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyBroker cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyBroker result;
+        private ResultPropertyBroker PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyBroker original = result;
+            result = new ResultPropertyBroker();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyBroker MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.Descriptor; } }
+        public override ResultPropertyBroker DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.DefaultInstance; } }
+        public override ResultPropertyBroker BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyBroker other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyBrokerFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyBrokerFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyBroker.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+        public Builder SetAval(int index, long value) { PrepareBuilder(); result.aval_[index] = value; return this; }
+        public Builder AddAval(long value) { PrepareBuilder(); result.aval_.Add(value); return this; }
+        public Builder AddRangeAval(scg::IEnumerable<long> values) { PrepareBuilder(); result.aval_.Add(values); return this; }
+        public Builder ClearAval() { PrepareBuilder(); result.aval_.Clear(); return this; }
+        public bool HasDval { get { return result.hasDval; } }
+        public double Dval { get { return result.Dval; } set { SetDval(value); } }
+        public Builder SetDval(double value) { PrepareBuilder(); result.hasDval = true; result.dval_ = value; return this; }
+        public Builder ClearDval() { PrepareBuilder(); result.hasDval = false; result.dval_ = 0D; return this; }
+        public bool HasEnumTypeName { get { return result.hasEnumTypeName; } }
+        public string EnumTypeName { get { return result.EnumTypeName; } set { SetEnumTypeName(value); } }
+        public Builder SetEnumTypeName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumTypeName = true; result.enumTypeName_ = value; return this; }
+        public Builder ClearEnumTypeName() { PrepareBuilder(); result.hasEnumTypeName = false; result.enumTypeName_ = ""; return this; }
+        public bool HasEnumName { get { return result.hasEnumName; } }
+        public string EnumName { get { return result.EnumName; } set { SetEnumName(value); } }
+        public Builder SetEnumName(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEnumName = true; result.enumName_ = value; return this; }
+        public Builder ClearEnumName() { PrepareBuilder(); result.hasEnumName = false; result.enumName_ = ""; return this; }
+      }
+    }
+
+    public sealed partial class ResultPropertyOption : pb::GeneratedMessage<ResultPropertyOption, ResultPropertyOption.Builder> {
+      private ResultPropertyOption() { }
+      private static readonly ResultPropertyOption defaultInstance = new ResultPropertyOption().MakeReadOnly();
+      private static readonly string[] _resultPropertyOptionFieldNames = new string[] { "aval", "dval", "enumName", "enumTypeName", "ival", "property", "sval", "valueType" };
+      private static readonly uint[] _resultPropertyOptionFieldTags = new uint[] { 40, 49, 66, 58, 32, 10, 26, 16 };
+      public static ResultPropertyOption DefaultInstance { get { return defaultInstance; } }
+      public override ResultPropertyOption DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override ResultPropertyOption ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyOption__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<ResultPropertyOption, ResultPropertyOption.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_ResultPropertyOption__FieldAccessorTable; } }
+      public const int PropertyFieldNumber = 1;
+      private bool hasProperty;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption property_;
+      public bool HasProperty { get { return hasProperty; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption Property { get { return property_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.DefaultInstance; } }
+      public const int ValueTypeFieldNumber = 2;
+      private bool hasValueType;
+      private int valueType_;
+      public bool HasValueType { get { return hasValueType; } }
+      public int ValueType { get { return valueType_; } }
+      public const int SvalFieldNumber = 3;
+      private bool hasSval;
+      private string sval_ = "";
+      public bool HasSval { get { return hasSval; } }
+      public string Sval { get { return sval_; } }
+      public const int IvalFieldNumber = 4;
+      private bool hasIval;
+      private long ival_;
+      public bool HasIval { get { return hasIval; } }
+      public long Ival { get { return ival_; } }
+      public const int AvalFieldNumber = 5;
+      private pbc::PopsicleList<long> aval_ = new pbc::PopsicleList<long>();
+      public scg::IList<long> AvalList { get { return pbc::Lists.AsReadOnly(aval_); } }
+      public int AvalCount { get { return aval_.Count; } }
+      public long GetAval(int index) { return aval_[index]; }
+      public const int DvalFieldNumber = 6;
+      private bool hasDval;
+      private double dval_;
+      public bool HasDval { get { return hasDval; } }
+      public double Dval { get { return dval_; } }
+      public const int EnumTypeNameFieldNumber = 7;
+      private bool hasEnumTypeName;
+      private string enumTypeName_ = "";
+      public bool HasEnumTypeName { get { return hasEnumTypeName; } }
+      public string EnumTypeName { get { return enumTypeName_; } }
+      public const int EnumNameFieldNumber = 8;
+      private bool hasEnumName;
+      private string enumName_ = "";
+      public bool HasEnumName { get { return hasEnumName; } }
+      public string EnumName { get { return enumName_; } }
+      public override bool IsInitialized {
+        get {
+          if (HasProperty && !Property.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _resultPropertyOptionFieldNames;
+        if (hasProperty) { output.WriteMessage(1, field_names[5], Property); }
+        if (hasValueType) { output.WriteInt32(2, field_names[7], ValueType); }
+        if (hasSval) { output.WriteString(3, field_names[6], Sval); }
+        if (hasIval) { output.WriteInt64(4, field_names[4], Ival); }
+        if (aval_.Count > 0) { output.WriteInt64Array(5, field_names[0], aval_); }
+        if (hasDval) { output.WriteDouble(6, field_names[1], Dval); }
+        if (hasEnumTypeName) { output.WriteString(7, field_names[3], EnumTypeName); }
+        if (hasEnumName) { output.WriteString(8, field_names[2], EnumName); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasProperty) { size += pb::CodedOutputStream.ComputeMessageSize(1, Property); }
+        if (hasValueType) { size += pb::CodedOutputStream.ComputeInt32Size(2, ValueType); }
+        if (hasSval) { size += pb::CodedOutputStream.ComputeStringSize(3, Sval); }
+        if (hasIval) { size += pb::CodedOutputStream.ComputeInt64Size(4, Ival); }
+        {
+          int dataSize = 0;
+          foreach (long element in AvalList) { dataSize += pb::CodedOutputStream.ComputeInt64SizeNoTag(element); }
+          size += dataSize;
+          size += 1 * aval_.Count;
+        }
+        if (hasDval) { size += pb::CodedOutputStream.ComputeDoubleSize(6, Dval); }
+        if (hasEnumTypeName) { size += pb::CodedOutputStream.ComputeStringSize(7, EnumTypeName); }
+        if (hasEnumName) { size += pb::CodedOutputStream.ComputeStringSize(8, EnumName); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private ResultPropertyOption MakeReadOnly() { aval_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(ResultPropertyOption prototype) { return new Builder(prototype); }
+      static ResultPropertyOption() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      public sealed partial class Builder : pb::GeneratedBuilder<ResultPropertyOption, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(ResultPropertyOption cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private ResultPropertyOption result;
+        private ResultPropertyOption PrepareBuilder() {
+          if (resultIsReadOnly) {
+            ResultPropertyOption original = result;
+            result = new ResultPropertyOption();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override ResultPropertyOption MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.Descriptor; } }
+        public override ResultPropertyOption DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.DefaultInstance; } }
+        public override ResultPropertyOption BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(ResultPropertyOption other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasProperty) { MergeProperty(other.Property); }
+          if (other.HasValueType) { ValueType = other.ValueType; }
+          if (other.HasSval) { Sval = other.Sval; }
+          if (other.HasIval) { Ival = other.Ival; }
+          if (other.aval_.Count != 0) { result.aval_.Add(other.aval_); }
+          if (other.HasDval) { Dval = other.Dval; }
+          if (other.HasEnumTypeName) { EnumTypeName = other.EnumTypeName; }
+          if (other.HasEnumName) { EnumName = other.EnumName; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_resultPropertyOptionFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _resultPropertyOptionFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.CreateBuilder();
+              if (result.hasProperty) subBuilder.MergeFrom(Property);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Property = subBuilder.BuildPartial();
+              break;
+              }
+              case 16: result.hasValueType = input.ReadInt32(ref result.valueType_); break;
+              case 26: result.hasSval = input.ReadString(ref result.sval_); break;
+              case 32: result.hasIval = input.ReadInt64(ref result.ival_); break;
+              case 42: case 40: input.ReadInt64Array(tag, field_name, result.aval_); break;
+              case 49: result.hasDval = input.ReadDouble(ref result.dval_); break;
+              case 58: result.hasEnumTypeName = input.ReadString(ref result.enumTypeName_); break;
+              case 66: result.hasEnumName = input.ReadString(ref result.enumName_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasProperty { get { return result.hasProperty; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption Property { get { return result.Property; } set { SetProperty(value); } }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasProperty = true; result.property_ = value; return this; }
+        public Builder SetProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasProperty = true; result.property_ = builderForValue.Build(); return this; }
+        public Builder MergeProperty(global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasProperty && result.property_ != global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.DefaultInstance) {
+            result.property_ = global::Garlario.OpenApi.Pb.QotStockScreen.PropertyOption.CreateBuilder(result.property_).MergeFrom(value).BuildPartial();
+          } else {
+            result.property_ = value;
+          }
+          result.hasProperty = true;
+          return this;
+        }
+        public Builder ClearProperty() { PrepareBuilder(); result.hasProperty = false; result.property_ = null; return this; }
+        public bool HasValueType { get { return result.hasValueType; } }
+        public int ValueType { get { return result.ValueType; } set { SetValueType(value); } }
+        public Builder SetValueType(int value) { PrepareBuilder(); result.hasValueType = true; result.valueType_ = value; return this; }
+        public Builder ClearValueType() { PrepareBuilder(); result.hasValueType = false; result.valueType_ = 0; return this; }
+        public bool HasSval { get { return result.hasSval; } }
+        public string Sval { get { return result.Sval; } set { SetSval(value); } }
+        public Builder SetSval(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSval = true; result.sval_ = value; return this; }
+        public Builder ClearSval() { PrepareBuilder(); result.hasSval = false; result.sval_ = ""; return this; }
+        public bool HasIval { get { return result.hasIval; } }
+        public long Ival { get { return result.Ival; } set { SetIval(value); } }
+        public Builder SetIval(long value) { PrepareBuilder(); result.hasIval = true; result.ival_ = value; return this; }
+        public Builder ClearIval() { PrepareBuilder(); result.hasIval = false; result.ival_ = 0L; return this; }
+        public pbc::IPopsicleList<long> AvalList { get { return PrepareBuilder().aval_; } }
+        public int AvalCount { get { return result.AvalCount; } }
+        public long GetAval(int index) { return result.GetAval(index); }
+      }
+    }
+
+    public sealed partial class RspItemResult : pb::GeneratedMessage<RspItemResult, RspItemResult.Builder> {
+      public sealed partial class Builder : pb::GeneratedBuilder<RspItemResult, Builder> {
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_rspItemResultFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _rspItemResultFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.CreateBuilder();
+              if (result.hasBasicPropertyResult) subBuilder.MergeFrom(BasicPropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BasicPropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 18: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.CreateBuilder();
+              if (result.hasSimplePropertyResult) subBuilder.MergeFrom(SimplePropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              SimplePropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 26: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.CreateBuilder();
+              if (result.hasCumulativePropertyResult) subBuilder.MergeFrom(CumulativePropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              CumulativePropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 34: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.CreateBuilder();
+              if (result.hasFinancialPropertyResult) subBuilder.MergeFrom(FinancialPropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FinancialPropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 42: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.CreateBuilder();
+              if (result.hasIndicatorPropertyResult) subBuilder.MergeFrom(IndicatorPropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              IndicatorPropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 50: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.CreateBuilder();
+              if (result.hasFeaturedPropertyResult) subBuilder.MergeFrom(FeaturedPropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FeaturedPropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 58: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.CreateBuilder();
+              if (result.hasBrokerPropertyResult) subBuilder.MergeFrom(BrokerPropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BrokerPropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 66: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.CreateBuilder();
+              if (result.hasOptionPropertyResult) subBuilder.MergeFrom(OptionPropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              OptionPropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+              case 74: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape.CreateBuilder();
+              if (result.hasKlineShapePropertyResult) subBuilder.MergeFrom(KlineShapePropertyResult);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              KlineShapePropertyResult = subBuilder.BuildPartial();
+              break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasBasicPropertyResult { get { return result.hasBasicPropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic BasicPropertyResult { get { return result.BasicPropertyResult; } set { SetBasicPropertyResult(value); } }
+        public Builder SetBasicPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasBasicPropertyResult = true; result.basicPropertyResult_ = value; return this; }
+        public Builder SetBasicPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasBasicPropertyResult = true; result.basicPropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeBasicPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasBasicPropertyResult && result.basicPropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.DefaultInstance) {
+            result.basicPropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBasic.CreateBuilder(result.basicPropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.basicPropertyResult_ = value;
+          }
+          result.hasBasicPropertyResult = true;
+          return this;
+        }
+        public Builder ClearBasicPropertyResult() { PrepareBuilder(); result.hasBasicPropertyResult = false; result.basicPropertyResult_ = null; return this; }
+        public bool HasSimplePropertyResult { get { return result.hasSimplePropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple SimplePropertyResult { get { return result.SimplePropertyResult; } set { SetSimplePropertyResult(value); } }
+        public Builder SetSimplePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSimplePropertyResult = true; result.simplePropertyResult_ = value; return this; }
+        public Builder SetSimplePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasSimplePropertyResult = true; result.simplePropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeSimplePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasSimplePropertyResult && result.simplePropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.DefaultInstance) {
+            result.simplePropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertySimple.CreateBuilder(result.simplePropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.simplePropertyResult_ = value;
+          }
+          result.hasSimplePropertyResult = true;
+          return this;
+        }
+        public Builder ClearSimplePropertyResult() { PrepareBuilder(); result.hasSimplePropertyResult = false; result.simplePropertyResult_ = null; return this; }
+        public bool HasCumulativePropertyResult { get { return result.hasCumulativePropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative CumulativePropertyResult { get { return result.CumulativePropertyResult; } set { SetCumulativePropertyResult(value); } }
+        public Builder SetCumulativePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasCumulativePropertyResult = true; result.cumulativePropertyResult_ = value; return this; }
+        public Builder SetCumulativePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasCumulativePropertyResult = true; result.cumulativePropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeCumulativePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasCumulativePropertyResult && result.cumulativePropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.DefaultInstance) {
+            result.cumulativePropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyCumulative.CreateBuilder(result.cumulativePropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.cumulativePropertyResult_ = value;
+          }
+          result.hasCumulativePropertyResult = true;
+          return this;
+        }
+        public Builder ClearCumulativePropertyResult() { PrepareBuilder(); result.hasCumulativePropertyResult = false; result.cumulativePropertyResult_ = null; return this; }
+        public bool HasFinancialPropertyResult { get { return result.hasFinancialPropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial FinancialPropertyResult { get { return result.FinancialPropertyResult; } set { SetFinancialPropertyResult(value); } }
+        public Builder SetFinancialPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFinancialPropertyResult = true; result.financialPropertyResult_ = value; return this; }
+        public Builder SetFinancialPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFinancialPropertyResult = true; result.financialPropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeFinancialPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFinancialPropertyResult && result.financialPropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.DefaultInstance) {
+            result.financialPropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFinancial.CreateBuilder(result.financialPropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.financialPropertyResult_ = value;
+          }
+          result.hasFinancialPropertyResult = true;
+          return this;
+        }
+        public Builder ClearFinancialPropertyResult() { PrepareBuilder(); result.hasFinancialPropertyResult = false; result.financialPropertyResult_ = null; return this; }
+        public bool HasIndicatorPropertyResult { get { return result.hasIndicatorPropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator IndicatorPropertyResult { get { return result.IndicatorPropertyResult; } set { SetIndicatorPropertyResult(value); } }
+        public Builder SetIndicatorPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasIndicatorPropertyResult = true; result.indicatorPropertyResult_ = value; return this; }
+        public Builder SetIndicatorPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasIndicatorPropertyResult = true; result.indicatorPropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeIndicatorPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasIndicatorPropertyResult && result.indicatorPropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.DefaultInstance) {
+            result.indicatorPropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyIndicator.CreateBuilder(result.indicatorPropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.indicatorPropertyResult_ = value;
+          }
+          result.hasIndicatorPropertyResult = true;
+          return this;
+        }
+        public Builder ClearIndicatorPropertyResult() { PrepareBuilder(); result.hasIndicatorPropertyResult = false; result.indicatorPropertyResult_ = null; return this; }
+        public bool HasFeaturedPropertyResult { get { return result.hasFeaturedPropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured FeaturedPropertyResult { get { return result.FeaturedPropertyResult; } set { SetFeaturedPropertyResult(value); } }
+        public Builder SetFeaturedPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasFeaturedPropertyResult = true; result.featuredPropertyResult_ = value; return this; }
+        public Builder SetFeaturedPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasFeaturedPropertyResult = true; result.featuredPropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeFeaturedPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasFeaturedPropertyResult && result.featuredPropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.DefaultInstance) {
+            result.featuredPropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyFeatured.CreateBuilder(result.featuredPropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.featuredPropertyResult_ = value;
+          }
+          result.hasFeaturedPropertyResult = true;
+          return this;
+        }
+        public Builder ClearFeaturedPropertyResult() { PrepareBuilder(); result.hasFeaturedPropertyResult = false; result.featuredPropertyResult_ = null; return this; }
+        public bool HasBrokerPropertyResult { get { return result.hasBrokerPropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker BrokerPropertyResult { get { return result.BrokerPropertyResult; } set { SetBrokerPropertyResult(value); } }
+        public Builder SetBrokerPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasBrokerPropertyResult = true; result.brokerPropertyResult_ = value; return this; }
+        public Builder SetBrokerPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasBrokerPropertyResult = true; result.brokerPropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeBrokerPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasBrokerPropertyResult && result.brokerPropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.DefaultInstance) {
+            result.brokerPropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyBroker.CreateBuilder(result.brokerPropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.brokerPropertyResult_ = value;
+          }
+          result.hasBrokerPropertyResult = true;
+          return this;
+        }
+        public Builder ClearBrokerPropertyResult() { PrepareBuilder(); result.hasBrokerPropertyResult = false; result.brokerPropertyResult_ = null; return this; }
+        public bool HasOptionPropertyResult { get { return result.hasOptionPropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption OptionPropertyResult { get { return result.OptionPropertyResult; } set { SetOptionPropertyResult(value); } }
+        public Builder SetOptionPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasOptionPropertyResult = true; result.optionPropertyResult_ = value; return this; }
+        public Builder SetOptionPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasOptionPropertyResult = true; result.optionPropertyResult_ = builderForValue.Build(); return this; }
+        public Builder MergeOptionPropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasOptionPropertyResult && result.optionPropertyResult_ != global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.DefaultInstance) {
+            result.optionPropertyResult_ = global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyOption.CreateBuilder(result.optionPropertyResult_).MergeFrom(value).BuildPartial();
+          } else {
+            result.optionPropertyResult_ = value;
+          }
+          result.hasOptionPropertyResult = true;
+          return this;
+        }
+        public Builder ClearOptionPropertyResult() { PrepareBuilder(); result.hasOptionPropertyResult = false; result.optionPropertyResult_ = null; return this; }
+        public bool HasKlineShapePropertyResult { get { return result.hasKlineShapePropertyResult; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape KlineShapePropertyResult { get { return result.KlineShapePropertyResult; } set { SetKlineShapePropertyResult(value); } }
+        public Builder SetKlineShapePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasKlineShapePropertyResult = true; result.klineShapePropertyResult_ = value; return this; }
+        public Builder SetKlineShapePropertyResult(global::Garlario.OpenApi.Pb.QotStockScreen.ResultPropertyKlineShape.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasKlineShapePropertyResult = true; result.klineShapePropertyResult_ = builderForValue.Build(); return this; }
+      }
+    }
+
+    public sealed partial class C2S : pb::GeneratedMessage<C2S, C2S.Builder> {
+      private C2S MakeReadOnly() { filterList_.MakeReadOnly(); retrieveList_.MakeReadOnly(); watchlistStockIds_.MakeReadOnly(); sortList_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(C2S prototype) { return new Builder(prototype); }
+      static C2S() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<C2S, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(C2S cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private C2S result;
+        private C2S PrepareBuilder() {
+          if (resultIsReadOnly) {
+            C2S original = result;
+            result = new C2S();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override C2S MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.C2S.Descriptor; } }
+        public override C2S DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.C2S.DefaultInstance; } }
+        public override C2S BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(C2S other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.C2S.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.filterList_.Count != 0) { result.filterList_.Add(other.filterList_); }
+          if (other.retrieveList_.Count != 0) { result.retrieveList_.Add(other.retrieveList_); }
+          if (other.watchlistStockIds_.Count != 0) { result.watchlistStockIds_.Add(other.watchlistStockIds_); }
+          if (other.HasSort) { MergeSort(other.Sort); }
+          if (other.HasPageFrom) { PageFrom = other.PageFrom; }
+          if (other.HasPageCount) { PageCount = other.PageCount; }
+          if (other.sortList_.Count != 0) { result.sortList_.Add(other.sortList_); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_c2SFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _c2SFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: input.ReadMessageArray(tag, field_name, result.filterList_, global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery.DefaultInstance, extensionRegistry); break;
+              case 18: input.ReadMessageArray(tag, field_name, result.retrieveList_, global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery.DefaultInstance, extensionRegistry); break;
+              case 26: case 24: input.ReadUInt64Array(tag, field_name, result.watchlistStockIds_); break;
+              case 34: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.Sort.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.Sort.CreateBuilder();
+              if (result.hasSort) subBuilder.MergeFrom(Sort);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Sort = subBuilder.BuildPartial();
+              break;
+              }
+              case 40: result.hasPageFrom = input.ReadInt32(ref result.pageFrom_); break;
+              case 48: result.hasPageCount = input.ReadInt32(ref result.pageCount_); break;
+              case 74: input.ReadMessageArray(tag, field_name, result.sortList_, global::Garlario.OpenApi.Pb.QotStockScreen.Sort.DefaultInstance, extensionRegistry); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery> FilterListList { get { return PrepareBuilder().filterList_; } }
+        public int FilterListCount { get { return result.FilterListCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery GetFilterList(int index) { return result.GetFilterList(index); }
+        public Builder SetFilterList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.filterList_[index] = value; return this; }
+        public Builder SetFilterList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.filterList_[index] = builderForValue.Build(); return this; }
+        public Builder AddFilterList(global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.filterList_.Add(value); return this; }
+        public Builder AddFilterList(global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.filterList_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeFilterList(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.ScreenQuery> values) { PrepareBuilder(); result.filterList_.Add(values); return this; }
+        public Builder ClearFilterList() { PrepareBuilder(); result.filterList_.Clear(); return this; }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery> RetrieveListList { get { return PrepareBuilder().retrieveList_; } }
+        public int RetrieveListCount { get { return result.RetrieveListCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery GetRetrieveList(int index) { return result.GetRetrieveList(index); }
+        public Builder SetRetrieveList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.retrieveList_[index] = value; return this; }
+        public Builder SetRetrieveList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.retrieveList_[index] = builderForValue.Build(); return this; }
+        public Builder AddRetrieveList(global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.retrieveList_.Add(value); return this; }
+        public Builder AddRetrieveList(global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.retrieveList_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeRetrieveList(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.RetrieveQuery> values) { PrepareBuilder(); result.retrieveList_.Add(values); return this; }
+        public Builder ClearRetrieveList() { PrepareBuilder(); result.retrieveList_.Clear(); return this; }
+        [global::System.CLSCompliant(false)] public pbc::IPopsicleList<ulong> WatchlistStockIdsList { get { return PrepareBuilder().watchlistStockIds_; } }
+        public int WatchlistStockIdsCount { get { return result.WatchlistStockIdsCount; } }
+        [global::System.CLSCompliant(false)] public ulong GetWatchlistStockIds(int index) { return result.GetWatchlistStockIds(index); }
+        [global::System.CLSCompliant(false)] public Builder SetWatchlistStockIds(int index, ulong value) { PrepareBuilder(); result.watchlistStockIds_[index] = value; return this; }
+        [global::System.CLSCompliant(false)] public Builder AddWatchlistStockIds(ulong value) { PrepareBuilder(); result.watchlistStockIds_.Add(value); return this; }
+        [global::System.CLSCompliant(false)] public Builder AddRangeWatchlistStockIds(scg::IEnumerable<ulong> values) { PrepareBuilder(); result.watchlistStockIds_.Add(values); return this; }
+        public Builder ClearWatchlistStockIds() { PrepareBuilder(); result.watchlistStockIds_.Clear(); return this; }
+        public bool HasSort { get { return result.hasSort; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Sort Sort { get { return result.Sort; } set { SetSort(value); } }
+        public Builder SetSort(global::Garlario.OpenApi.Pb.QotStockScreen.Sort value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasSort = true; result.sort_ = value; return this; }
+        public Builder SetSort(global::Garlario.OpenApi.Pb.QotStockScreen.Sort.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasSort = true; result.sort_ = builderForValue.Build(); return this; }
+        public Builder MergeSort(global::Garlario.OpenApi.Pb.QotStockScreen.Sort value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasSort && result.sort_ != global::Garlario.OpenApi.Pb.QotStockScreen.Sort.DefaultInstance) {
+            result.sort_ = global::Garlario.OpenApi.Pb.QotStockScreen.Sort.CreateBuilder(result.sort_).MergeFrom(value).BuildPartial();
+          } else {
+            result.sort_ = value;
+          }
+          result.hasSort = true;
+          return this;
+        }
+        public Builder ClearSort() { PrepareBuilder(); result.hasSort = false; result.sort_ = null; return this; }
+        public bool HasPageFrom { get { return result.hasPageFrom; } }
+        public int PageFrom { get { return result.PageFrom; } set { SetPageFrom(value); } }
+        public Builder SetPageFrom(int value) { PrepareBuilder(); result.hasPageFrom = true; result.pageFrom_ = value; return this; }
+        public Builder ClearPageFrom() { PrepareBuilder(); result.hasPageFrom = false; result.pageFrom_ = 0; return this; }
+        public bool HasPageCount { get { return result.hasPageCount; } }
+        public int PageCount { get { return result.PageCount; } set { SetPageCount(value); } }
+        public Builder SetPageCount(int value) { PrepareBuilder(); result.hasPageCount = true; result.pageCount_ = value; return this; }
+        public Builder ClearPageCount() { PrepareBuilder(); result.hasPageCount = false; result.pageCount_ = 0; return this; }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.Sort> SortListList { get { return PrepareBuilder().sortList_; } }
+        public int SortListCount { get { return result.SortListCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.Sort GetSortList(int index) { return result.GetSortList(index); }
+        public Builder SetSortList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Sort value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.sortList_[index] = value; return this; }
+        public Builder SetSortList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.Sort.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.sortList_[index] = builderForValue.Build(); return this; }
+        public Builder AddSortList(global::Garlario.OpenApi.Pb.QotStockScreen.Sort value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.sortList_.Add(value); return this; }
+        public Builder AddSortList(global::Garlario.OpenApi.Pb.QotStockScreen.Sort.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.sortList_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeSortList(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.Sort> values) { PrepareBuilder(); result.sortList_.Add(values); return this; }
+        public Builder ClearSortList() { PrepareBuilder(); result.sortList_.Clear(); return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class S2C : pb::GeneratedMessage<S2C, S2C.Builder> {
+      private S2C() { }
+      private static readonly S2C defaultInstance = new S2C().MakeReadOnly();
+      private static readonly string[] _s2CFieldNames = new string[] { "allCount", "dataList", "lastPage" };
+      private static readonly uint[] _s2CFieldTags = new uint[] { 32, 18, 24 };
+      public static S2C DefaultInstance { get { return defaultInstance; } }
+      public override S2C DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override S2C ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_S2C__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<S2C, S2C.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_S2C__FieldAccessorTable; } }
+      public const int DataListFieldNumber = 2;
+      private pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem> dataList_ = new pbc::PopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem>();
+      public scg::IList<global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem> DataListList { get { return dataList_; } }
+      public int DataListCount { get { return dataList_.Count; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem GetDataList(int index) { return dataList_[index]; }
+      public const int LastPageFieldNumber = 3;
+      private bool hasLastPage;
+      private int lastPage_;
+      public bool HasLastPage { get { return hasLastPage; } }
+      public int LastPage { get { return lastPage_; } }
+      public const int AllCountFieldNumber = 4;
+      private bool hasAllCount;
+      private int allCount_;
+      public bool HasAllCount { get { return hasAllCount; } }
+      public int AllCount { get { return allCount_; } }
+      public override bool IsInitialized {
+        get {
+          foreach (global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem element in DataListList) { if (!element.IsInitialized) return false; }
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _s2CFieldNames;
+        if (dataList_.Count > 0) { output.WriteMessageArray(2, field_names[1], dataList_); }
+        if (hasLastPage) { output.WriteInt32(3, field_names[2], LastPage); }
+        if (hasAllCount) { output.WriteInt32(4, field_names[0], AllCount); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        foreach (global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem element in DataListList) { size += pb::CodedOutputStream.ComputeMessageSize(2, element); }
+        if (hasLastPage) { size += pb::CodedOutputStream.ComputeInt32Size(3, LastPage); }
+        if (hasAllCount) { size += pb::CodedOutputStream.ComputeInt32Size(4, AllCount); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private S2C MakeReadOnly() { dataList_.MakeReadOnly(); return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(S2C prototype) { return new Builder(prototype); }
+      static S2C() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<S2C, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(S2C cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private S2C result;
+        private S2C PrepareBuilder() {
+          if (resultIsReadOnly) {
+            S2C original = result;
+            result = new S2C();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override S2C MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.S2C.Descriptor; } }
+        public override S2C DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.S2C.DefaultInstance; } }
+        public override S2C BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(S2C other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.S2C.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.dataList_.Count != 0) { result.dataList_.Add(other.dataList_); }
+          if (other.HasLastPage) { LastPage = other.LastPage; }
+          if (other.HasAllCount) { AllCount = other.AllCount; }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_s2CFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _s2CFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 18: input.ReadMessageArray(tag, field_name, result.dataList_, global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem.DefaultInstance, extensionRegistry); break;
+              case 24: result.hasLastPage = input.ReadInt32(ref result.lastPage_); break;
+              case 32: result.hasAllCount = input.ReadInt32(ref result.allCount_); break;
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public pbc::IPopsicleList<global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem> DataListList { get { return PrepareBuilder().dataList_; } }
+        public int DataListCount { get { return result.DataListCount; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem GetDataList(int index) { return result.GetDataList(index); }
+        public Builder SetDataList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.dataList_[index] = value; return this; }
+        public Builder SetDataList(int index, global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.dataList_[index] = builderForValue.Build(); return this; }
+        public Builder AddDataList(global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.dataList_.Add(value); return this; }
+        public Builder AddDataList(global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.dataList_.Add(builderForValue.Build()); return this; }
+        public Builder AddRangeDataList(scg::IEnumerable<global::Garlario.OpenApi.Pb.QotStockScreen.StockScreenItem> values) { PrepareBuilder(); result.dataList_.Add(values); return this; }
+        public Builder ClearDataList() { PrepareBuilder(); result.dataList_.Clear(); return this; }
+        public bool HasLastPage { get { return result.hasLastPage; } }
+        public int LastPage { get { return result.LastPage; } set { SetLastPage(value); } }
+        public Builder SetLastPage(int value) { PrepareBuilder(); result.hasLastPage = true; result.lastPage_ = value; return this; }
+        public Builder ClearLastPage() { PrepareBuilder(); result.hasLastPage = false; result.lastPage_ = 0; return this; }
+        public bool HasAllCount { get { return result.hasAllCount; } }
+        public int AllCount { get { return result.AllCount; } set { SetAllCount(value); } }
+        public Builder SetAllCount(int value) { PrepareBuilder(); result.hasAllCount = true; result.allCount_ = value; return this; }
+        public Builder ClearAllCount() { PrepareBuilder(); result.hasAllCount = false; result.allCount_ = 0; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Request : pb::GeneratedMessage<Request, Request.Builder> {
+      private Request() { }
+      private static readonly Request defaultInstance = new Request().MakeReadOnly();
+      private static readonly string[] _requestFieldNames = new string[] { "c2s" };
+      private static readonly uint[] _requestFieldTags = new uint[] { 10 };
+      public static Request DefaultInstance { get { return defaultInstance; } }
+      public override Request DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Request ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Request__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Request, Request.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Request__FieldAccessorTable; } }
+      public const int C2SFieldNumber = 1;
+      private bool hasC2S;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.C2S c2S_;
+      public bool HasC2S { get { return hasC2S; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.C2S C2S { get { return c2S_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.C2S.DefaultInstance; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasC2S) return false;
+          if (!C2S.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _requestFieldNames;
+        if (hasC2S) { output.WriteMessage(1, field_names[0], C2S); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasC2S) { size += pb::CodedOutputStream.ComputeMessageSize(1, C2S); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Request MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Request prototype) { return new Builder(prototype); }
+      static Request() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Request, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Request cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Request result;
+        private Request PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Request original = result;
+            result = new Request();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Request MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Request.Descriptor; } }
+        public override Request DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Request.DefaultInstance; } }
+        public override Request BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Request other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.Request.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasC2S) { MergeC2S(other.C2S); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_requestFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _requestFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 10: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.C2S.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.C2S.CreateBuilder();
+              if (result.hasC2S) subBuilder.MergeFrom(C2S);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              C2S = subBuilder.BuildPartial();
+              break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasC2S { get { return result.hasC2S; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.C2S C2S { get { return result.C2S; } set { SetC2S(value); } }
+        public Builder SetC2S(global::Garlario.OpenApi.Pb.QotStockScreen.C2S value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasC2S = true; result.c2S_ = value; return this; }
+        public Builder SetC2S(global::Garlario.OpenApi.Pb.QotStockScreen.C2S.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasC2S = true; result.c2S_ = builderForValue.Build(); return this; }
+        public Builder MergeC2S(global::Garlario.OpenApi.Pb.QotStockScreen.C2S value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasC2S && result.c2S_ != global::Garlario.OpenApi.Pb.QotStockScreen.C2S.DefaultInstance) {
+            result.c2S_ = global::Garlario.OpenApi.Pb.QotStockScreen.C2S.CreateBuilder(result.c2S_).MergeFrom(value).BuildPartial();
+          } else {
+            result.c2S_ = value;
+          }
+          result.hasC2S = true;
+          return this;
+        }
+        public Builder ClearC2S() { PrepareBuilder(); result.hasC2S = false; result.c2S_ = null; return this; }
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed partial class Response : pb::GeneratedMessage<Response, Response.Builder> {
+      private Response() { }
+      private static readonly Response defaultInstance = new Response().MakeReadOnly();
+      private static readonly string[] _responseFieldNames = new string[] { "errCode", "retMsg", "retType", "s2c" };
+      private static readonly uint[] _responseFieldTags = new uint[] { 24, 18, 8, 34 };
+      public static Response DefaultInstance { get { return defaultInstance; } }
+      public override Response DefaultInstanceForType { get { return DefaultInstance; } }
+      protected override Response ThisMessage { get { return this; } }
+      public static pbd::MessageDescriptor Descriptor { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Response__Descriptor; } }
+      protected override pb::FieldAccess.FieldAccessorTable<Response, Response.Builder> InternalFieldAccessors { get { return global::Garlario.OpenApi.Pb.QotStockScreen.internal__static_Qot_StockScreen_Response__FieldAccessorTable; } }
+      public const int RetTypeFieldNumber = 1;
+      private bool hasRetType;
+      private int retType_ = -400;
+      public bool HasRetType { get { return hasRetType; } }
+      public int RetType { get { return retType_; } }
+      public const int RetMsgFieldNumber = 2;
+      private bool hasRetMsg;
+      private string retMsg_ = "";
+      public bool HasRetMsg { get { return hasRetMsg; } }
+      public string RetMsg { get { return retMsg_; } }
+      public const int ErrCodeFieldNumber = 3;
+      private bool hasErrCode;
+      private int errCode_;
+      public bool HasErrCode { get { return hasErrCode; } }
+      public int ErrCode { get { return errCode_; } }
+      public const int S2CFieldNumber = 4;
+      private bool hasS2C;
+      private global::Garlario.OpenApi.Pb.QotStockScreen.S2C s2C_;
+      public bool HasS2C { get { return hasS2C; } }
+      public global::Garlario.OpenApi.Pb.QotStockScreen.S2C S2C { get { return s2C_ ?? global::Garlario.OpenApi.Pb.QotStockScreen.S2C.DefaultInstance; } }
+      public override bool IsInitialized {
+        get {
+          if (!hasRetType) return false;
+          if (HasS2C && !S2C.IsInitialized) return false;
+          return true;
+        }
+      }
+      public override void WriteTo(pb::ICodedOutputStream output) {
+        int size = SerializedSize;
+        string[] field_names = _responseFieldNames;
+        if (hasRetType) { output.WriteInt32(1, field_names[2], RetType); }
+        if (hasRetMsg) { output.WriteString(2, field_names[1], RetMsg); }
+        if (hasErrCode) { output.WriteInt32(3, field_names[0], ErrCode); }
+        if (hasS2C) { output.WriteMessage(4, field_names[3], S2C); }
+        UnknownFields.WriteTo(output);
+      }
+      private int memoizedSerializedSize = -1;
+      public override int SerializedSize {
+        get {
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
+          return CalcSerializedSize();
+        }
+      }
+      private int CalcSerializedSize() {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        size = 0;
+        if (hasRetType) { size += pb::CodedOutputStream.ComputeInt32Size(1, RetType); }
+        if (hasRetMsg) { size += pb::CodedOutputStream.ComputeStringSize(2, RetMsg); }
+        if (hasErrCode) { size += pb::CodedOutputStream.ComputeInt32Size(3, ErrCode); }
+        if (hasS2C) { size += pb::CodedOutputStream.ComputeMessageSize(4, S2C); }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+      private Response MakeReadOnly() { return this; }
+      public static Builder CreateBuilder() { return new Builder(); }
+      public override Builder ToBuilder() { return CreateBuilder(this); }
+      public override Builder CreateBuilderForType() { return new Builder(); }
+      public static Builder CreateBuilder(Response prototype) { return new Builder(prototype); }
+      static Response() { object.ReferenceEquals(global::Garlario.OpenApi.Pb.QotStockScreen.Descriptor, null); }
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      public sealed partial class Builder : pb::GeneratedBuilder<Response, Builder> {
+        protected override Builder ThisBuilder { get { return this; } }
+        public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+        internal Builder(Response cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+        private bool resultIsReadOnly;
+        private Response result;
+        private Response PrepareBuilder() {
+          if (resultIsReadOnly) {
+            Response original = result;
+            result = new Response();
+            resultIsReadOnly = false;
+            MergeFrom(original);
+          }
+          return result;
+        }
+        public override bool IsInitialized { get { return result.IsInitialized; } }
+        protected override Response MessageBeingBuilt { get { return PrepareBuilder(); } }
+        public override Builder Clear() { result = DefaultInstance; resultIsReadOnly = true; return this; }
+        public override Builder Clone() {
+          if (resultIsReadOnly) return new Builder(result);
+          return new Builder().MergeFrom(result);
+        }
+        public override pbd::MessageDescriptor DescriptorForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Response.Descriptor; } }
+        public override Response DefaultInstanceForType { get { return global::Garlario.OpenApi.Pb.QotStockScreen.Response.DefaultInstance; } }
+        public override Response BuildPartial() {
+          if (resultIsReadOnly) return result;
+          resultIsReadOnly = true;
+          return result.MakeReadOnly();
+        }
+        public override Builder MergeFrom(Response other) {
+          if (other == global::Garlario.OpenApi.Pb.QotStockScreen.Response.DefaultInstance) return this;
+          PrepareBuilder();
+          if (other.HasRetType) { RetType = other.RetType; }
+          if (other.HasRetMsg) { RetMsg = other.RetMsg; }
+          if (other.HasErrCode) { ErrCode = other.ErrCode; }
+          if (other.HasS2C) { MergeS2C(other.S2C); }
+          this.MergeUnknownFields(other.UnknownFields);
+          return this;
+        }
+        public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          PrepareBuilder();
+          pb::UnknownFieldSet.Builder unknownFields = null;
+          uint tag;
+          string field_name;
+          while (input.ReadTag(out tag, out field_name)) {
+            if (tag == 0 && field_name != null) {
+              int field_ordinal = global::System.Array.BinarySearch(_responseFieldNames, field_name, global::System.StringComparer.Ordinal);
+              if (field_ordinal >= 0) tag = _responseFieldTags[field_ordinal];
+            }
+            switch (tag) {
+              case 0: throw pb::InvalidProtocolBufferException.InvalidTag();
+              default: {
+                if (pb::WireFormat.IsEndGroupTag(tag)) {
+                  if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+                  return this;
+                }
+                if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+                break;
+              }
+              case 8: result.hasRetType = input.ReadInt32(ref result.retType_); break;
+              case 18: result.hasRetMsg = input.ReadString(ref result.retMsg_); break;
+              case 24: result.hasErrCode = input.ReadInt32(ref result.errCode_); break;
+              case 34: {
+              global::Garlario.OpenApi.Pb.QotStockScreen.S2C.Builder subBuilder = global::Garlario.OpenApi.Pb.QotStockScreen.S2C.CreateBuilder();
+              if (result.hasS2C) subBuilder.MergeFrom(S2C);
+              input.ReadMessage(subBuilder, extensionRegistry);
+              S2C = subBuilder.BuildPartial();
+              break;
+              }
+            }
+          }
+          if (unknownFields != null) this.UnknownFields = unknownFields.Build();
+          return this;
+        }
+        public bool HasRetType { get { return result.hasRetType; } }
+        public int RetType { get { return result.RetType; } set { SetRetType(value); } }
+        public Builder SetRetType(int value) { PrepareBuilder(); result.hasRetType = true; result.retType_ = value; return this; }
+        public Builder ClearRetType() { PrepareBuilder(); result.hasRetType = false; result.retType_ = -400; return this; }
+        public bool HasRetMsg { get { return result.hasRetMsg; } }
+        public string RetMsg { get { return result.RetMsg; } set { SetRetMsg(value); } }
+        public Builder SetRetMsg(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasRetMsg = true; result.retMsg_ = value; return this; }
+        public Builder ClearRetMsg() { PrepareBuilder(); result.hasRetMsg = false; result.retMsg_ = ""; return this; }
+        public bool HasErrCode { get { return result.hasErrCode; } }
+        public int ErrCode { get { return result.ErrCode; } set { SetErrCode(value); } }
+        public Builder SetErrCode(int value) { PrepareBuilder(); result.hasErrCode = true; result.errCode_ = value; return this; }
+        public Builder ClearErrCode() { PrepareBuilder(); result.hasErrCode = false; result.errCode_ = 0; return this; }
+        public bool HasS2C { get { return result.hasS2C; } }
+        public global::Garlario.OpenApi.Pb.QotStockScreen.S2C S2C { get { return result.S2C; } set { SetS2C(value); } }
+        public Builder SetS2C(global::Garlario.OpenApi.Pb.QotStockScreen.S2C value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasS2C = true; result.s2C_ = value; return this; }
+        public Builder SetS2C(global::Garlario.OpenApi.Pb.QotStockScreen.S2C.Builder builderForValue) { pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue"); PrepareBuilder(); result.hasS2C = true; result.s2C_ = builderForValue.Build(); return this; }
+        public Builder MergeS2C(global::Garlario.OpenApi.Pb.QotStockScreen.S2C value) {
+          pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder();
+          if (result.hasS2C && result.s2C_ != global::Garlario.OpenApi.Pb.QotStockScreen.S2C.DefaultInstance) {
+            result.s2C_ = global::Garlario.OpenApi.Pb.QotStockScreen.S2C.CreateBuilder(result.s2C_).MergeFrom(value).BuildPartial();
+          } else {
+            result.s2C_ = value;
+          }
+          result.hasS2C = true;
+          return this;
+        }
+        public Builder ClearS2C() { PrepareBuilder(); result.hasS2C = false; result.s2C_ = null; return this; }
+      }
+    }
+
+    #endregion
+
+  }
+
+}
+#endregion Designer generated code
