@@ -121,6 +121,24 @@ namespace ExcelHost
             return function(cell, args);
         }
 
+        /// <summary>Reads a "quoted" text starting at text[i] ("" stands for one quote); null when unterminated.</summary>
+        internal static string ReadQuoted(string text, ref int i)
+        {
+            var sb = new StringBuilder();
+            i++;
+            while (true)
+            {
+                if (i >= text.Length) return null;
+                if (text[i] == '"')
+                {
+                    if (i + 1 < text.Length && text[i + 1] == '"') { sb.Append('"'); i += 2; continue; }
+                    i++;
+                    return sb.ToString();
+                }
+                sb.Append(text[i++]);
+            }
+        }
+
         static object[] ParseArguments(string text)
         {
             var args = new List<object>();
@@ -130,20 +148,9 @@ namespace ExcelHost
                 while (i < text.Length && text[i] == ' ') i++;
                 if (i < text.Length && text[i] == '"')
                 {
-                    var sb = new StringBuilder();
-                    i++;
-                    while (true)
-                    {
-                        if (i >= text.Length) return null;
-                        if (text[i] == '"')
-                        {
-                            if (i + 1 < text.Length && text[i + 1] == '"') { sb.Append('"'); i += 2; continue; }
-                            i++;
-                            break;
-                        }
-                        sb.Append(text[i++]);
-                    }
-                    args.Add(sb.ToString());
+                    string quoted = ReadQuoted(text, ref i);
+                    if (quoted == null) return null;
+                    args.Add(quoted);
                     while (i < text.Length && text[i] == ' ') i++;
                 }
                 else

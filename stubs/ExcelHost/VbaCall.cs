@@ -71,26 +71,15 @@ namespace ExcelHost
             {
                 while (i < text.Length && char.IsWhiteSpace(text[i])) i++;
                 if (i >= text.Length) return words;
-                var sb = new StringBuilder();
                 if (text[i] == '"')
                 {
-                    i++;
-                    while (true)
-                    {
-                        if (i >= text.Length) return null;
-                        if (text[i] == '"')
-                        {
-                            if (i + 1 < text.Length && text[i + 1] == '"') { sb.Append('"'); i += 2; continue; }
-                            i++;
-                            break;
-                        }
-                        sb.Append(text[i++]);
-                    }
+                    string quoted = Host.ReadQuoted(text, ref i);
+                    if (quoted == null) return null;
+                    words.Add(quoted);
+                    continue;
                 }
-                else
-                {
-                    while (i < text.Length && !char.IsWhiteSpace(text[i])) sb.Append(text[i++]);
-                }
+                var sb = new StringBuilder();
+                while (i < text.Length && !char.IsWhiteSpace(text[i])) sb.Append(text[i++]);
                 words.Add(sb.ToString());
             }
         }
