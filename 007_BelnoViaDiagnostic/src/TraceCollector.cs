@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 
 namespace BelnoVia.Diagnostic {
  /// <summary>
@@ -43,7 +42,7 @@ namespace BelnoVia.Diagnostic {
   }
   public static void Stop(IEnumerable<Dictionary<string, object>> traces, string statusPath) {
    var statuses = new List<object>();
-   foreach (Dictionary<string, object> trace in traces.ToArray()) {
+   foreach (Dictionary<string, object> trace in traces) {
     string result = "not_started";
     if (Data.Flag(trace, "started")) {
      try { result = Logman("stop", Data.Text(trace, "name", ""), "-ets"); }

@@ -1,11 +1,8 @@
 // Stand-in for Excel-DNA (ExcelDna.Integration.CustomUI): the ribbon base class and the two ribbon
 // interfaces. stubs/ExcelHost loads ExcelRibbon subclasses, reads GetCustomUI and calls the
 // callbacks that the XML names.
-using System.Runtime.InteropServices;
-
 namespace ExcelDna.Integration.CustomUI
 {
-    [ComVisible(true)]
     public abstract class ExcelRibbon
     {
         public virtual string GetCustomUI(string RibbonID)

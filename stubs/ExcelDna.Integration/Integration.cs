@@ -24,15 +24,12 @@ namespace ExcelDna.Integration
     {
         public static readonly ExcelMissing Value = new ExcelMissing();
         private ExcelMissing() { }
-        public override string ToString() { return string.Empty; }
     }
 
     /// <summary>A reference to an empty cell.</summary>
     public sealed class ExcelEmpty
     {
-        public static readonly ExcelEmpty Value = new ExcelEmpty();
         private ExcelEmpty() { }
-        public override string ToString() { return string.Empty; }
     }
 
     /// <summary>A reference to one cell of the host's sheet.</summary>

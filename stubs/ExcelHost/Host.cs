@@ -26,8 +26,6 @@ namespace ExcelHost
         public Dictionary<string, Func<string, object[], object>> Functions { get; } =
             new Dictionary<string, Func<string, object[], object>>(StringComparer.OrdinalIgnoreCase);
 
-        public IReadOnlyList<Assembly> Assemblies => assemblies;
-
         public Host(TextWriter output)
         {
             this.output = output;

@@ -41,7 +41,7 @@ namespace ExcelHost
         public bool Command(string verb, string id, string argument)
         {
             if (!controls.TryGetValue(id, out var element)) return false;
-            var control = new Control(id);
+            var control = new Control();
             if (Callback(element, "getEnabled") is string getEnabled && !Convert.ToBoolean(Invoke(getEnabled, control)))
             {
                 host.Print("ribbon " + id, "(disabled)");
@@ -81,7 +81,7 @@ namespace ExcelHost
             {
                 var callback = Callback(element, what);
                 if (callback == null) continue;
-                string value = Convert.ToString(Invoke(callback, new Control(id)), CultureInfo.InvariantCulture);
+                string value = Convert.ToString(Invoke(callback, new Control()), CultureInfo.InvariantCulture);
                 string key = id + "." + char.ToLowerInvariant(what[3]) + what.Substring(4);
                 if (shown.TryGetValue(key, out var old) && old == value) continue;
                 shown[key] = value;
@@ -110,8 +110,6 @@ namespace ExcelHost
 
         sealed class Control : IRibbonControl
         {
-            public Control(string id) { Id = id; }
-            public string Id { get; }
         }
     }
 }

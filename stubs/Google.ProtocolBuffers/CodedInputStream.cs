@@ -188,6 +188,15 @@ namespace Google.ProtocolBuffers {
       }
     }
 
+    /// <summary>Reads a length-delimited value and returns its bytes without the length.</summary>
+    internal byte[] ReadBytes() {
+      int size = ReadLength();
+      byte[] value = new byte[size];
+      Array.Copy(buffer, position, value, 0, size);
+      position += size;
+      return value;
+    }
+
     /// <summary>Reads the value of a field that the message does not know and returns its raw bytes.</summary>
     internal byte[] ReadRawField(uint fieldTag) {
       int start = position;

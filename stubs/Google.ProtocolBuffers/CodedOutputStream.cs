@@ -3,7 +3,6 @@
 // wire format. Repeated fields are written unpacked, one tag per element.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text;
 
 namespace Google.ProtocolBuffers {

@@ -11,43 +11,36 @@ namespace Google.ProtocolBuffers.Descriptors {
   public sealed class FileDescriptor {
     public delegate ExtensionRegistry InternalDescriptorAssigner(FileDescriptor descriptor);
 
-    private FileDescriptor(string name, string package, IList<MessageDescriptor> messageTypes) {
-      Name = name;
-      Package = package;
+    private FileDescriptor(IList<MessageDescriptor> messageTypes) {
       MessageTypes = messageTypes;
     }
 
-    public string Name { get; private set; }
-    public string Package { get; private set; }
     public IList<MessageDescriptor> MessageTypes { get; private set; }
 
-    /// <summary>Parses FileDescriptorProto fields 1 (name), 2 (package) and 4 (message_type),
+    /// <summary>Parses FileDescriptorProto fields 2 (package) and 4 (message_type),
     /// then hands the result to the generated assigner. The dependencies are
     /// not needed for that.</summary>
     public static FileDescriptor InternalBuildGeneratedFileFrom(byte[] descriptorData, FileDescriptor[] dependencies, InternalDescriptorAssigner descriptorAssigner) {
-      string name = "", package = "";
+      string package = "";
       List<byte[]> messages = new List<byte[]>();
       foreach (KeyValuePair<int, byte[]> field in DescriptorReader.LengthDelimitedFields(descriptorData)) {
-        if (field.Key == 1) name = Encoding.UTF8.GetString(field.Value);
-        else if (field.Key == 2) package = Encoding.UTF8.GetString(field.Value);
+        if (field.Key == 2) package = Encoding.UTF8.GetString(field.Value);
         else if (field.Key == 4) messages.Add(field.Value);
       }
       List<MessageDescriptor> types = new List<MessageDescriptor>();
       foreach (byte[] message in messages) types.Add(MessageDescriptor.Parse(message, package));
-      FileDescriptor file = new FileDescriptor(name, package, types.AsReadOnly());
+      FileDescriptor file = new FileDescriptor(types.AsReadOnly());
       descriptorAssigner(file);
       return file;
     }
   }
 
   public sealed class MessageDescriptor {
-    private MessageDescriptor(string name, string fullName, IList<MessageDescriptor> nestedTypes) {
-      Name = name;
+    private MessageDescriptor(string fullName, IList<MessageDescriptor> nestedTypes) {
       FullName = fullName;
       NestedTypes = nestedTypes;
     }
 
-    public string Name { get; private set; }
     public string FullName { get; private set; }
     public IList<MessageDescriptor> NestedTypes { get; private set; }
 
@@ -62,7 +55,7 @@ namespace Google.ProtocolBuffers.Descriptors {
       string fullName = scope.Length == 0 ? name : scope + "." + name;
       List<MessageDescriptor> nestedTypes = new List<MessageDescriptor>();
       foreach (byte[] message in nested) nestedTypes.Add(Parse(message, fullName));
-      return new MessageDescriptor(name, fullName, nestedTypes.AsReadOnly());
+      return new MessageDescriptor(fullName, nestedTypes.AsReadOnly());
     }
   }
 
@@ -70,40 +63,16 @@ namespace Google.ProtocolBuffers.Descriptors {
   /// with their numbers and skipping the others.</summary>
   internal static class DescriptorReader {
     internal static IEnumerable<KeyValuePair<int, byte[]>> LengthDelimitedFields(byte[] data) {
-      int position = 0;
-      while (position < data.Length) {
-        ulong tag = ReadVarint(data, ref position);
-        int number = (int) (tag >> 3);
-        switch ((int) (tag & 7)) {
-          case 0: ReadVarint(data, ref position); break;
-          case 1: position += 8; break;
-          case 5: position += 4; break;
-          case 2:
-            int length = (int) ReadVarint(data, ref position);
-            if (length < 0 || position + length > data.Length) throw InvalidProtocolBufferExceptionTruncated();
-            byte[] value = new byte[length];
-            System.Array.Copy(data, position, value, 0, length);
-            position += length;
-            yield return new KeyValuePair<int, byte[]>(number, value);
-            break;
-          default: throw new InvalidProtocolBufferException("Protocol message tag had invalid wire type.");
+      CodedInputStream input = CodedInputStream.CreateInstance(data);
+      uint tag;
+      string fieldName;
+      while (input.ReadTag(out tag, out fieldName)) {
+        if (WireFormat.GetTagWireType(tag) == WireFormat.WireType.LengthDelimited) {
+          yield return new KeyValuePair<int, byte[]>(WireFormat.GetTagFieldNumber(tag), input.ReadBytes());
+        } else {
+          input.ReadRawField(tag);
         }
       }
-    }
-
-    private static InvalidProtocolBufferException InvalidProtocolBufferExceptionTruncated() {
-      return new InvalidProtocolBufferException("While parsing a protocol message, the input ended unexpectedly in the middle of a field.");
-    }
-
-    private static ulong ReadVarint(byte[] data, ref int position) {
-      ulong result = 0;
-      for (int shift = 0; shift < 70; shift += 7) {
-        if (position >= data.Length) throw InvalidProtocolBufferExceptionTruncated();
-        byte b = data[position++];
-        result |= (ulong) (b & 0x7F) << shift;
-        if ((b & 0x80) == 0) return result;
-      }
-      throw new InvalidProtocolBufferException("CodedInputStream encountered a malformed varint.");
     }
   }
 }

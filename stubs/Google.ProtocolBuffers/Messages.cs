@@ -10,7 +10,6 @@ namespace Google.ProtocolBuffers {
 
   public interface IMessageLite {
     int SerializedSize { get; }
-    bool IsInitialized { get; }
     void WriteTo(ICodedOutputStream output);
     IBuilderLite WeakCreateBuilderForType();
   }
@@ -47,46 +46,18 @@ namespace Google.ProtocolBuffers {
       return CreateBuilderForType();
     }
 
-    // The parse entry points of every message. Generated classes that declare their own hide
-    // these with the same behaviour.
+    // The parse entry points called on messages that declare none of their own. Generated
+    // classes that declare their own hide these with the same behaviour.
     public static TMessage ParseFrom(ByteString data) {
       return new TBuilder().MergeFrom(data).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(ByteString data, ExtensionRegistry extensionRegistry) {
-      return new TBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
 
     public static TMessage ParseFrom(byte[] data) {
       return new TBuilder().MergeFrom(data).BuildParsed();
     }
 
-    public static TMessage ParseFrom(byte[] data, ExtensionRegistry extensionRegistry) {
-      return new TBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(Stream input) {
-      return new TBuilder().MergeFrom(input).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(Stream input, ExtensionRegistry extensionRegistry) {
-      return new TBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(ICodedInputStream input) {
-      return new TBuilder().MergeFrom(input).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry) {
-      return new TBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
-    }
-
     public static TMessage ParseDelimitedFrom(Stream input) {
       return new TBuilder().MergeDelimitedFrom(input).BuildParsed();
-    }
-
-    public static TMessage ParseDelimitedFrom(Stream input, ExtensionRegistry extensionRegistry) {
-      return new TBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
 
     public byte[] ToByteArray() {
@@ -99,11 +70,6 @@ namespace Google.ProtocolBuffers {
 
     public ByteString ToByteString() {
       return ByteString.CopyFrom(ToByteArray());
-    }
-
-    public void WriteTo(Stream output) {
-      byte[] data = ToByteArray();
-      output.Write(data, 0, data.Length);
     }
 
     public void WriteDelimitedTo(Stream output) {

@@ -116,10 +116,6 @@ namespace Google.ProtocolBuffers {
       return new ByteString((byte[]) bytes.Clone());
     }
 
-    public int Length {
-      get { return bytes.Length; }
-    }
-
     public byte[] ToByteArray() {
       return (byte[]) bytes.Clone();
     }

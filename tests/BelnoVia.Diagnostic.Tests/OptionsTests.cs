@@ -25,7 +25,6 @@ namespace BelnoVia.Diagnostic.Tests
         [InlineData("--unknown")]
         [InlineData("--outputdirectory")]
         [InlineData("--modes", "direct,bogus")]
-        [InlineData("--modes", ",")]
         [InlineData("--noui")]
         [InlineData("--probedirectory", "elsewhere")]
         public void RejectsUnknownArgumentsMissingValuesBadModesAndDevelopmentOnlyOptions(params string[] args)

@@ -18,7 +18,7 @@ namespace BelnoVia.Diagnostic.Tests
         readonly List<string> requests = new List<string>();
 
         /// <summary>
-        /// Answers each request from the test's script and records "METHOD path bytes".
+        /// Answers each request from the test's script.
         /// </summary>
         sealed class Server : HttpMessageHandler
         {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using DorsaRio.ExcelDna.RtAddin;
 using Xunit;
 
 // The add-in keeps its cells, statuses and ribbon state in statics, as in one Excel process.
@@ -22,6 +21,13 @@ namespace DorsaRio.ExcelDna.RtAddin.Tests
         private static string[] Lines(StringWriter output)
         {
             return output.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd('\r')).ToArray();
+        }
+
+        /// <summary>Runs the host's loop until the sheet has printed the given number of lines (at most 20 s).</summary>
+        private static void PumpUntil(ExcelHost.Host host, StringWriter output, int lines)
+        {
+            var until = DateTime.UtcNow.AddSeconds(20);
+            while (Lines(output).Length < lines && DateTime.UtcNow < until) host.Pump(TimeSpan.FromMilliseconds(100));
         }
 
         [Fact]
@@ -61,7 +67,7 @@ namespace DorsaRio.ExcelDna.RtAddin.Tests
             host.Enter("=e.RT.STATUS(\"6758\")");
             host.Enter("=e.RT.STATUS(\"\")");
             host.Enter("=e.AUTH.STATUS()");
-            host.Pump(TimeSpan.FromSeconds(1));
+            PumpUntil(host, output, 4);
             host.Close();
 
             Assert.Equal(new[]
@@ -81,7 +87,7 @@ namespace DorsaRio.ExcelDna.RtAddin.Tests
             output = new StringWriter();
             host = Start(output);
             host.Enter("=e.AUTH.STATUS()");
-            host.Pump(TimeSpan.FromSeconds(1));
+            PumpUntil(host, output, 2);
             host.Close();
             Assert.Equal(new[] { "A1 = #N/A", "A1 = " + KabuUserAuthorizationProvider.AuthorizedStatus }, Lines(output));
         }

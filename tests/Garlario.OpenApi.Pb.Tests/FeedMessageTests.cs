@@ -1,6 +1,5 @@
 using System.Linq;
 using Google.ProtocolBuffers;
-using Garlario.OpenApi.Pb;
 using Xunit;
 using static Garlario.OpenApi.Pb.QotCommon;
 

@@ -22,7 +22,6 @@ namespace kabucomRTD.Tests
         public const string ProgId = "kabucomRTD.ClassKabucomEx";
         readonly Process server;
         public readonly ExcelHost.Host Host;
-        public readonly StringWriter Output = new StringWriter();
         public ClassKabucomEx Ex => (ClassKabucomEx)Host.CreateObject(ProgId);
         /// <summary>GetRecvStatus and GetRecvStatusIndex once the index stream is open, before any stock was added.</summary>
         public readonly string[] StatusBeforeStocks;
@@ -38,7 +37,6 @@ namespace kabucomRTD.Tests
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = home,
             });
-            server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
             var errors = new System.Text.StringBuilder();
             server.ErrorDataReceived += (s, e) => { lock (errors) errors.AppendLine(e.Data); };
@@ -66,7 +64,7 @@ namespace kabucomRTD.Tests
             Directory.CreateDirectory(work);
             Option.SetOption("workpath", work);
 
-            Host = new ExcelHost.Host(Output);
+            Host = new ExcelHost.Host(new StringWriter());
             Host.Load(typeof(ClassKabucomEx).Assembly.Location);
             Assert.Equal(true, Call("Init"));
             WaitFor(() => PushClient.GetRecvStatusIndex() >= PushClient.eRecvStatus.StartRecv, "the index stream");

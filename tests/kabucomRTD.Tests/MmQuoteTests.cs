@@ -22,7 +22,6 @@ namespace kabucomRTD.Tests
             {
                 UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = home,
             });
-            server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
             KabuStationFixture.WaitFor(() =>
             {
