@@ -62,6 +62,9 @@ namespace KbcApiDll
                 body += "}";
             }
             body += "]";
+            body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
+            body += ",\"price\":" + price.ToString() + " ";
+            body += ",\"comment\":\"" + comment + "\" ";
             // The reverse-limit block is sent only when triggerPrice_r is non-zero. A zero trigger
             // therefore cannot be sent, and underOver_r, afterHitOrderType_r and afterHitPrice_r
             // are dropped whenever the trigger is 0.
@@ -253,6 +256,9 @@ namespace KbcApiDll
                 body += "}";
             }
             body += "]";
+            body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
+            body += ",\"price\":" + price.ToString() + " ";
+            body += ",\"comment\":\"" + comment + "\" ";
             // The reverse-limit block appears only for a non-zero triggerPrice_r, and its other _r
             // arguments are ignored otherwise.
             if (triggerPrice_r != 0)

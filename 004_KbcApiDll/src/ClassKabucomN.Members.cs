@@ -49,8 +49,7 @@ namespace KbcApiDll
 
         /// <summary>
         /// レジストリにトークンを書く (HKCU\Software\KabucomRTDServer の magic / magicR)。
-        /// The values are encrypted for the current user; empty strings are stored too, which is
-        /// how the tokens are cleared.
+        /// 値は現在のユーザーで暗号化する。空文字列も書くので、トークンの消去にも使う。
         /// </summary>
         private static bool Save(string acg_accesstoken, string acg_refreshtoken)
         {
@@ -71,8 +70,8 @@ namespace KbcApiDll
 
         /// <summary>
         /// 株価配信を開始します。aSymbols はカンマ区切りの銘柄コード ("7203,6758")。
-        /// Quotes are written into the shared memory "dealbot_kbcapi_mmf"; aElementGroup is 0..8
-        /// as PushClient.StartStockInfoStreaming takes it. Returns whether a symbol was added.
+        /// 受信値は共有メモリ "dealbot_kbcapi_mmf" に書かれます。aElementGroup は
+        /// PushClient.StartStockInfoStreaming が受ける 0..8。銘柄を追加できたかを返します。
         /// </summary>
         public bool StartPushStock(string aSymbols, string aAccesstokenACG = "", bool isGetNewest = true, int aElementGroup = 7)
         {
@@ -91,7 +90,7 @@ namespace KbcApiDll
         }
 
         /// <summary>
-        /// 注文通知の配信を開始します。Order states are written into "dealbot_kbcapi_order_mmf".
+        /// 注文通知の配信を開始します。注文状態は共有メモリ "dealbot_kbcapi_order_mmf" に書かれます。
         /// </summary>
         public void StartPushOrder(string aAccesstokenACG)
         {
@@ -119,7 +118,7 @@ namespace KbcApiDll
         }
 
         /// <summary>
-        /// 配信で受けた最新値 ("7203","T","CurrentPrice")。"" when nothing was received.
+        /// 配信で受けた最新値 ("7203","T","CurrentPrice")。未受信なら ""。
         /// </summary>
         public string GetPushStock(string aCode, string aExt, string aIndexName)
         {
@@ -128,7 +127,7 @@ namespace KbcApiDll
         }
 
         /// <summary>
-        /// 共有メモリの受信データを消去します (reader side, after it has read the area).
+        /// 共有メモリの受信データを消去します (読み出し側が読み終えた後に呼ぶ)。
         /// </summary>
         public void ClrPushRecvData()
         {
