@@ -4,7 +4,7 @@
 // ExcelDna.Integration stand-in is linked to this host. Input lines besides formulas:
 //   cell <A1>                  makes the cell the active cell
 //   select <controlId> <index> picks an item of a ribbon dropDown
-//   type <controlId> <text>    types text into a ribbon editBox
+//   type <controlId> <text>    types text into a ribbon editBox (no text: empties it)
 //   click <controlId>          clicks a ribbon button
 using System;
 using System.Collections.Concurrent;
@@ -89,7 +89,7 @@ namespace ExcelHost
                     Application.ActiveCellAddress = parts[1].ToUpperInvariant();
                     return;
                 case "select" when parts.Length == 3:
-                case "type" when parts.Length == 3:
+                case "type" when parts.Length >= 2:
                 case "click" when parts.Length == 2:
                     foreach (var ribbon in ribbons)
                         if (ribbon.Command(parts[0], parts[1], parts.Length == 3 ? parts[2] : null)) return;

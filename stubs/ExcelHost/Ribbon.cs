@@ -61,7 +61,7 @@ namespace ExcelHost
                     Invoke(Callback(element, "onAction"), control, label, index);
                     return true;
                 case "type":
-                    Invoke(Callback(element, "onChange"), control, argument);
+                    Invoke(Callback(element, "onChange"), control, argument ?? "");
                     return true;
                 default:
                     Invoke(Callback(element, "onAction"), control);

@@ -81,6 +81,21 @@ namespace kabucomRTD.Tests
         }
 
         [Fact]
+        public void SymbolsAreLookedUpByKeywordWithTheErrorArgumentByRef()
+        {
+            string found = (string)f.Call("DLookupSymbolStock x トヨタ");
+            Assert.StartsWith("[{\"symbol\":\"7203\",\"symbolName\":\"トヨタ自動車\"", found);
+            Assert.Equal("[]", f.Call("DLookupSymbolStock x 存在しない"));
+        }
+
+        [Fact]
+        public void TheSymbolListHoldsEveryStock()
+        {
+            string list = (string)f.Call("DGetSymbolList x");
+            foreach (var symbol in new[] { "7203", "9984", "6758" }) Assert.Contains("\"symbol\":\"" + symbol + "\"", list);
+        }
+
+        [Fact]
         public void AnOrderPlacedOnTheStandInShowsInTheOrderListAndCancels()
         {
             dynamic placed = DynamicJson.Parse(RestApiClient.OrderStock("9984", "T", 2, 0, 2, 4, 100, 20, 8000));
