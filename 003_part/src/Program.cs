@@ -84,7 +84,9 @@ static class Program {
 			while (DateTime.UtcNow < observed && !excel.HasExited && dialog.Error == null) Thread.Sleep(100);
 			bool ended = excel.HasExited;
 			if (!ended) {
-				excel.CloseMainWindow();
+				// Only a main window is asked to close: Mono's CloseMainWindow ends a process that has
+				// none at once (SIGTERM), before the starting Excel has opened what it was handed.
+				if (excel.MainWindowHandle != IntPtr.Zero) excel.CloseMainWindow();
 				excel.StandardInput.Close();
 				TimeSpan left = deadline - DateTime.UtcNow;
 				if (!excel.WaitForExit((int)Math.Max(5000, left.TotalMilliseconds))) {

@@ -36,6 +36,10 @@ namespace ExcelHost
         {
             assemblies.Add(Assembly.LoadFrom(Path.GetFullPath(path)));
             LoadAddIn(assemblies[assemblies.Count - 1]);
+            // Excel opens an XLL by calling its xlAutoOpen.
+            if (path.EndsWith(".xll", StringComparison.OrdinalIgnoreCase))
+                foreach (var type in assemblies[assemblies.Count - 1].GetTypes())
+                    type.GetMethod("xlAutoOpen", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null);
         }
 
         /// <summary>The type whose [ProgId] or full name is progId, in the loaded assemblies.</summary>

@@ -38,20 +38,22 @@ namespace BelnoVia.Diagnostic.Tests
         }
 
         [Fact]
-        public void ADevelopmentDiagnosisFromTheCommandLineGoesPastTheExcelCheckAndSavesItsFolder()
+        public void ADevelopmentDiagnosisFromTheCommandLineRunsEveryModeAndSavesItsFolder()
         {
             var folder = Scratch.Folder();
             Process.Start("chmod", "777 " + folder).WaitForExit();
             var registry = Path.Combine(folder, "registry");
             var tool = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "BelnoVia.Diagnostic.exe");
-            // Mono's registry stands in for Windows': it names an Excel and a registered product DLL.
-            using (var seed = Start("csharp", "-e 'Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{00024500-0000-0000-C000-000000000046}\\LocalServer32\").SetValue(\"\", \"" + tool + " /automation\"); " +
+            // The probes and the Excel helper the 007 build puts in bin/x86 and bin/x64 beside the tool.
+            var probes = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../007_BelnoViaDiagnostic/bin/Debug/net48/bin"));
+            // Mono's registry stands in for Windows': it names an Excel (the ExcelHost stand-in) and a registered product DLL.
+            using (var seed = Start("csharp", "-e 'Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{00024500-0000-0000-C000-000000000046}\\LocalServer32\").SetValue(\"\", \"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ExcelHost.exe") + " /automation\"); " +
                 "Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{558A83BD-B581-4ACB-8496-0418589E3053}\\InprocServer32\").SetValue(\"\", \"/opt/galleTor/galleTorLib32.dll\");'", registry))
                 seed.WaitForExit();
             var root = Path.Combine(folder, "run");
             string output;
             int code;
-            using (var run = Start("mono", tool + " --developmentreadonly --noui --modes selftest --outputdirectory " + root, registry))
+            using (var run = Start("mono", tool + " --developmentreadonly --noui --probedirectory " + probes + " --outputdirectory " + root, registry))
             {
                 output = run.StandardOutput.ReadToEnd();
                 run.WaitForExit();
@@ -61,6 +63,11 @@ namespace BelnoVia.Diagnostic.Tests
             var session = Data.Read(Path.Combine(root, "sensitive", "session.json"));
             Assert.Equal("x86", session["architecture"]);
             Assert.Equal("/opt/galleTor/galleTorLib32.dll", Data.Text(Data.Read(Path.Combine(root, "sensitive", "current-dll-identity.json")), "path"));
+            var results = Data.Array(session["results"]).Select(item => Data.Object(Data.Object(item)["probe"])).ToArray();
+            Assert.Equal(ProbeRunner.StandardModes, results.Select(item => Data.Text(item, "mode")));
+            // The Excel helper was opened by the excel-com mode's Excel, and its proof kept.
+            var proof = Data.Parse(File.ReadAllLines(Path.Combine(root, "sensitive", "current-excel-com", "excel-native.jsonl")).Single());
+            Assert.Equal(Data.Number(Data.Object(results.Single(item => Data.Text(item, "mode") == "excel-com")["excel"]), "pid"), Data.Number(proof, "pid"));
             // Mono has no Windows event log: each log is recorded as unavailable and the run goes on.
             Assert.All(Data.Array(Data.Serializer().DeserializeObject(File.ReadAllText(Path.Combine(root, "sensitive", "environment", "event-status.json")))),
                 item => Assert.Equal("unavailable", Data.Text(Data.Object(item), "status")));
