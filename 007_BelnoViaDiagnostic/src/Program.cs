@@ -68,7 +68,7 @@ namespace BelnoVia.Diagnostic
             using (var ui = new DiagnosticUi())
             {
                 ui.Begin(true);
-                try { send = Report.Resume(Package.Load(AppDomain.CurrentDomain.BaseDirectory), folder, ui.Update, ui.Cancelled); }
+                try { send = Report.Resume(Package.Load(AppDomain.CurrentDomain.BaseDirectory), folder, ui.Update, ui.Cancelled, automatic: false); }
                 catch (Exception exception) { send = Report.SendFailure(exception); }
             }
             Data.Write(Path.Combine(folder, "send-result.json"), send);

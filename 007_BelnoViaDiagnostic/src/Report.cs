@@ -57,9 +57,10 @@ namespace BelnoVia.Diagnostic
         /// <summary>
         /// Sends the archives of a run, or resumes an interrupted send with the same token. A run
         /// whose receipt is already stored is not sent again. Reaching here means the user agreed
-        /// to the upload, at the consent screen or at the send confirmation.
+        /// to the upload, at the consent screen or at the send confirmation. Only the send after a
+        /// diagnosis is automatic; the user's own send of a saved run passes automatic false.
         /// </summary>
-        public static Dictionary<string, object> Resume(Package package, string root, Action<string> progress, Func<bool> cancelled)
+        public static Dictionary<string, object> Resume(Package package, string root, Action<string> progress, Func<bool> cancelled, bool automatic = true)
         {
             var receiptPath = Path.Combine(root, "receipt.json");
             if (File.Exists(receiptPath))
@@ -81,7 +82,7 @@ namespace BelnoVia.Diagnostic
                 Data.Flag(Data.Object(Data.Get(session, "consent")), "dump"));
             using (var uploader = new Uploader { Progress = progress, Cancelled = cancelled })
             {
-                var reportId = uploader.Send(package.UploadOrigin, Uploader.Token(Path.Combine(root, "upload-token.bin")), manifest, upload, receiptPath);
+                var reportId = uploader.Send(package.UploadOrigin, Uploader.Token(Path.Combine(root, "upload-token.bin")), manifest, upload, receiptPath, automatic);
                 return Data.Map("state", "stored", "receipt", reportId, "detail", "診断結果を送信しました");
             }
         }

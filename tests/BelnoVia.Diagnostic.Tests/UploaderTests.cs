@@ -52,10 +52,10 @@ namespace BelnoVia.Diagnostic.Tests
             return path;
         }
 
-        string Send(Server server, Dictionary<string, object> manifest)
+        string Send(Server server, Dictionary<string, object> manifest, bool automatic = true)
         {
             using (var uploader = new Uploader(server) { Delay = _ => { } })
-                return uploader.Send("https://support.example.test/", Token, manifest, folder, Path.Combine(folder, "receipt.json"));
+                return uploader.Send("https://support.example.test/", Token, manifest, folder, Path.Combine(folder, "receipt.json"), automatic);
         }
 
         [Fact]
@@ -68,6 +68,15 @@ namespace BelnoVia.Diagnostic.Tests
                 "PUT /v1/reports/" + ReportId + "/artifacts/normal/parts/0 " + Uploader.PartBytes, "PUT /v1/reports/" + ReportId + "/artifacts/normal/parts/1 10",
                 "POST /v1/reports/" + ReportId + "/artifacts/normal/complete 0", "POST /v1/reports/" + ReportId + "/complete 0" }, requests);
             Assert.Equal("stored", Data.Text(Data.Read(Path.Combine(folder, "receipt.json")), "state"));
+        }
+
+        [Fact]
+        public void TheUsersOwnSendPostsNoAutomaticInvitation()
+        {
+            var manifest = Uploader.Manifest("run", "x64", new[] { Data.Map("Kind", "normal", "Id", "normal", "Path", Artifact("normal.zip", 10)) }, true, false);
+            // The send of a saved diagnosis that the user starts (Program.Send, Report.Resume).
+            Assert.Equal(ReportId, Send(new Server { Answer = r => Normal(r) }, manifest, automatic: false));
+            Assert.DoesNotContain(requests, r => r.Contains("automatic-invitations"));
         }
 
         [Fact]
