@@ -1,5 +1,5 @@
-// Stand-in for the broker's market data: the stocks and indices of a small data file
-// (market.json), each walking through its price steps, one step a second.
+// Stand-in for the broker's market data: the stocks, indices, futures, options and FX pairs of a
+// small data file (market.json), each walking through its price steps, one step a second.
 // Quotes, boards, chart legs and push values are all computed from the current step.
 using System;
 using System.Collections.Generic;
@@ -40,6 +40,10 @@ namespace KabuStationServer
         public double PreviousClose { get; set; }
         public double LimitUp { get; set; }
         public double LimitDown { get; set; }
+        public string SecurityType { get; set; }   // futures and options
+        public string DerivMonth { get; set; }     // futures and options (yyyyMM)
+        public string PutOrCall { get; set; }      // options
+        public double StrikePrice { get; set; }    // options
         public List<Step> Steps { get; set; } = new List<Step>();
         public Board Board { get; set; }
 
@@ -73,8 +77,8 @@ namespace KabuStationServer
         public double Vwap { get { return Volume == 0 ? 0 : Math.Round(Turnover / Volume, 4); } }
 
         // Level 1..10 of the board: bids below the price, asks above it, one tick apart.
-        public double BidPrice(int level) { return Price - Board.Tick * level; }
-        public double AskPrice(int level) { return Price + Board.Tick * level; }
+        public double BidPrice(int level) { return Math.Round(Price - Board.Tick * level, 4); }
+        public double AskPrice(int level) { return Math.Round(Price + Board.Tick * level, 4); }
         public long BidSize(int level) { return level <= Board.Bid.Length ? Board.Bid[level - 1] : 0; }
         public long AskSize(int level) { return level <= Board.Ask.Length ? Board.Ask[level - 1] : 0; }
         public bool HasBoard { get { return Board != null && !IsIndex; } }
@@ -84,6 +88,9 @@ namespace KabuStationServer
     {
         public List<Instrument> Stocks { get; set; } = new List<Instrument>();
         public List<Instrument> Indices { get; set; } = new List<Instrument>();
+        public List<Instrument> Futures { get; set; } = new List<Instrument>();
+        public List<Instrument> Options { get; set; } = new List<Instrument>();
+        public List<Instrument> Fx { get; set; } = new List<Instrument>();
 
         private readonly object sync = new object();
         private Timer timer;
@@ -103,7 +110,21 @@ namespace KabuStationServer
             return market;
         }
 
-        public IEnumerable<Instrument> All { get { return Stocks.Concat(Indices); } }
+        public IEnumerable<Instrument> All { get { return Stocks.Concat(Indices).Concat(Futures).Concat(Options).Concat(Fx); } }
+
+        /// <summary>The instruments of one kind as the URLs name it: stock, index, future, option or fx.</summary>
+        public List<Instrument> List(string kind)
+        {
+            switch (kind)
+            {
+                case "stock": return Stocks;
+                case "index": return Indices;
+                case "future": return Futures;
+                case "option": return Options;
+                case "fx": return Fx;
+            }
+            return new List<Instrument>();
+        }
 
         public void Start()
         {
@@ -123,13 +144,13 @@ namespace KabuStationServer
             Stepped?.Invoke();
         }
 
-        /// <summary>A stock or index by symbol; a ticket "7203@T" (or "7203@1") names the exchange too.</summary>
-        public Instrument Find(string ticket, bool index = false)
+        /// <summary>An instrument of one kind by symbol (a stock ticket also finds an index); a ticket
+        /// "7203@T" (or "7203@1", "167060019@2") names the exchange too.</summary>
+        public Instrument Find(string ticket, string kind = "stock")
         {
             if (string.IsNullOrWhiteSpace(ticket)) return null;
             var parts = ticket.Trim().Split('@');
-            var list = index ? Indices : Stocks;
-            return list.FirstOrDefault(i => i.Symbol == parts[0]) ?? (index ? null : Indices.FirstOrDefault(i => i.Symbol == parts[0]));
+            return List(kind).FirstOrDefault(i => i.Symbol == parts[0]) ?? (kind == "stock" ? Indices.FirstOrDefault(i => i.Symbol == parts[0]) : null);
         }
 
         public static string Iso(DateTime t) { return t.ToString("yyyy-MM-ddTHH:mm:ss.fffzzz", CultureInfo.InvariantCulture); }

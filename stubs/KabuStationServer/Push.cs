@@ -3,7 +3,9 @@
 // gets one Disconnect (AccessTokenInvalid) and ends. A good stream gets a KeepAlive, then:
 // quotes - the asked elements of each ticket after every market step (the ticket "*" asks for every
 //          stock, or every index on the index stream);
-// orders - each accepted, modified or cancelled order, with a KeepAlive every 10 s in between.
+// orders - each accepted, modified, cancelled or filled order (when order status is asked for) with the
+//          positions the change touched (when position status is asked for), a KeepAlive every 10 s
+//          in between.
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
@@ -57,7 +59,7 @@ namespace KabuStationServer
                 {
                     var response = new QuotesResponse { ResponseType = ResponseTypeEnum.Data };
                     foreach (var ticket in request.QuotesTickets)
-                    foreach (var instrument in ticket.Symbol == "*" ? (index ? market.Indices : market.Stocks).ToArray() : new[] { market.Find(ticket.Symbol, index) })
+                    foreach (var instrument in ticket.Symbol == "*" ? (index ? market.Indices : market.Stocks).ToArray() : new[] { market.Find(ticket.Symbol, index ? "index" : "stock") })
                     {
                         if (instrument == null) continue;
                         Exchange exchange;
@@ -108,13 +110,23 @@ namespace KabuStationServer
                 await stream.WriteAsync(new OrderNotifyResponse { ResponseType = ResponseTypeEnum.Disconnect, DisconnectReason = DisconnectReasonEnum.AccessTokenInvalid });
                 return;
             }
-            await stream.WriteAsync(new OrderNotifyResponse { ResponseType = ResponseTypeEnum.KeepAlive });
-            var queue = new ConcurrentQueue<OrderInfo>();
+            // Changes are taken from here on, before the first KeepAlive goes out.
+            var queue = new ConcurrentQueue<OrderNotifyResponse>();
             var signal = new SemaphoreSlim(0);
-            Action<Order> onChange = o => { if (Wanted(request, o)) { queue.Enqueue(ToInfo(o)); signal.Release(); } };
+            Action<Order, Position[]> onChange = (o, positions) =>
+            {
+                if (!Wanted(request, o)) return;
+                var notice = new OrderNotifyResponse { ResponseType = ResponseTypeEnum.Data };
+                if (request.NotifyOrderStatusChanged) notice.Order = ToInfo(o);
+                if (request.NotifyPositionStatusChanged) notice.PositionInfoList.Add(positions.Select(ToInfo));
+                if (notice.Order == null && notice.PositionInfoList.Count == 0) return;
+                queue.Enqueue(notice);
+                signal.Release();
+            };
             orders.Changed += onChange;
             try
             {
+                await stream.WriteAsync(new OrderNotifyResponse { ResponseType = ResponseTypeEnum.KeepAlive });
                 while (!context.CancellationToken.IsCancellationRequested)
                 {
                     if (!await signal.WaitAsync(TimeSpan.FromSeconds(10), context.CancellationToken))
@@ -122,9 +134,9 @@ namespace KabuStationServer
                         await stream.WriteAsync(new OrderNotifyResponse { ResponseType = ResponseTypeEnum.KeepAlive });
                         continue;
                     }
-                    OrderInfo order;
-                    if (queue.TryDequeue(out order))
-                        await stream.WriteAsync(new OrderNotifyResponse { ResponseType = ResponseTypeEnum.Data, Order = order });
+                    OrderNotifyResponse notice;
+                    if (queue.TryDequeue(out notice))
+                        await stream.WriteAsync(notice);
                 }
             }
             catch (OperationCanceledException) { }
@@ -134,10 +146,9 @@ namespace KabuStationServer
             }
         }
 
-        // Order changes go out when order status is asked for, for the commodity types asked (all when none).
+        // Changes go out for the commodity types asked (all when none).
         private static bool Wanted(OrderNotifyRequest request, Order o)
         {
-            if (!request.NotifyOrderStatusChanged) return false;
             if (request.CommodityTypes.Count == 0) return true;
             var type = o.Commodity == "margin" ? OrderCommodityTypeEnum.MarginEquity
                 : o.Commodity == "stock" || o.Commodity == "petit-stock" ? OrderCommodityTypeEnum.Equity : OrderCommodityTypeEnum.Security;
@@ -152,7 +163,7 @@ namespace KabuStationServer
                 OrderId = o.Id, Branch = "001", Account = "0000001", State = o.State, FrontOrdType = o.FrontOrderType,
                 RecvTime = long.Parse(o.Received.ToString("yyyyMMddHHmmss")), Symbol = o.Symbol,
                 Exchange = o.Exchange == "T" ? 1 : o.Exchange == "M" ? 3 : o.Exchange == "F" ? 5 : o.Exchange == "S" ? 6 : 0,
-                Price = (float)o.Price, RecvQty = (int)o.Quantity, OrderQty = (int)o.Quantity, CumQty = 0,
+                Price = (float)o.Price, RecvQty = (int)o.Quantity, OrderQty = (int)o.Quantity, CumQty = (int)o.CumQuantity,
                 CxlQty = (int)o.CancelQuantity, LeavesQty = (int)Orders.Leaves(o), Side = o.Side, DerivType = o.DeliveryType,
                 MarginTradeType = o.MarginTradeType,
             };
@@ -169,6 +180,17 @@ namespace KabuStationServer
                 });
             }
             return info;
+        }
+
+        private static PositionInfo ToInfo(Position p)
+        {
+            return new PositionInfo
+            {
+                PositionId = p.Id, ExecutionId = p.Id, AccountType = p.AccountType, Symbol = p.Symbol,
+                Exchange = Enum.IsDefined(typeof(Exchange), p.Exchange) ? (Exchange)Enum.Parse(typeof(Exchange), p.Exchange) : Exchange.None,
+                ExecutionDay = int.Parse(p.Opened.ToString("yyyyMMdd")), Price = (float)p.Price, LeavesQty = (int)p.Leaves, HoldQty = (int)p.Hold,
+                BuyValue = (int)(p.Price * p.Leaves), BuySell = p.Side, MarginTradeType = p.MarginTradeType, ExpireDay = Orders.ExpireDay(p),
+            };
         }
     }
 }

@@ -96,7 +96,7 @@ namespace KabuStationServer
             switch (api)
             {
                 case "symbol":
-                    return Symbols(kind, query["symbol"]);
+                    return Symbols(kind, query);
                 case "lookup-symbol":
                     {
                         var keyword = query["keyword"] ?? "";
@@ -109,20 +109,20 @@ namespace KabuStationServer
                         var rows = new JArray();
                         foreach (var ticket in (query["ticket"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                         {
-                            var i = market.Find(ticket, kind == "index");
+                            var i = market.Find(ticket, kind);
                             if (i != null) rows.Add(market.Quote(i, ticket, query["addElementGroup"]));
                         }
                         return Reply(200, rows);
                     }
                 case "orderbook":
                     {
-                        var i = market.Find(query["ticket"]);
+                        var i = market.Find(query["ticket"], kind);
                         if (i == null || !i.HasBoard) return Reply(404, new JObject { ["error"] = "not_found", ["message"] = "unknown ticket " + query["ticket"] });
                         return Reply(200, market.OrderBook(i, query["ticket"]));
                     }
                 case "chart-leg":
                     {
-                        var i = market.Find(query["ticket"], kind == "index");
+                        var i = market.Find(query["ticket"], kind);
                         if (i == null) return Reply(404, new JObject { ["error"] = "not_found", ["message"] = "unknown ticket " + query["ticket"] });
                         long count;
                         long.TryParse(query["count"], out count);
@@ -142,25 +142,40 @@ namespace KabuStationServer
                 case "order-list":
                     return Reply(200, orders.List(kind));
                 case "execution-list":
+                    return Reply(200, orders.Executions(kind));
                 case "position-list":
-                    return Reply(200, new JArray());
+                    return Reply(200, orders.Positions(kind, query["symbol"], query["accountType"]));
             }
             return Reply(404, new JObject { ["error"] = "not_found" });
         }
 
-        private Tuple<int, JToken> Symbols(string kind, string symbol)
+        /// <summary>Symbol info of one kind; symbol, securityType and month (futures, options) pick, count caps
+        /// the rows and limitFlag=true adds a future's or option's price limits.</summary>
+        private Tuple<int, JToken> Symbols(string kind, System.Collections.Specialized.NameValueCollection query)
         {
-            var list = kind == "stock" ? market.Stocks : kind == "index" ? market.Indices : new List<Instrument>();
-            var found = list.Where(s => string.IsNullOrEmpty(symbol) || s.Symbol == symbol.Split('@')[0]).Select(s => SymbolInfo(s)).ToList();
+            var symbol = query["symbol"];
+            var found = market.List(kind).Where(s => (string.IsNullOrEmpty(symbol) || s.Symbol == symbol.Split('@')[0])
+                && (string.IsNullOrEmpty(query["securityType"]) || s.SecurityType == query["securityType"])
+                && (string.IsNullOrEmpty(query["month"]) || s.DerivMonth == query["month"]))
+                .Select(s => SymbolInfo(s, query["limitFlag"] == "true")).ToList();
+            int count;
+            if (int.TryParse(query["count"], out count) && count > 0) found = found.Take(count).ToList();
             if (string.IsNullOrEmpty(symbol)) return Reply(200, new JArray(found));
             if (found.Count == 0) return Reply(404, new JObject { ["error"] = "not_found", ["message"] = "unknown symbol " + symbol });
             return Reply(200, found[0]);
         }
 
-        private static JObject SymbolInfo(Instrument s)
+        private static JObject SymbolInfo(Instrument s, bool limits)
         {
             var info = new JObject { ["symbol"] = s.Symbol, ["symbolName"] = s.Name, ["symbolShortName"] = s.ShortName ?? s.Name, ["exchange"] = s.Exchange };
             if (s.IsIndex) return info;
+            if (s.DerivMonth != null)
+            {
+                info["securityType"] = s.SecurityType; info["derivMonth"] = s.DerivMonth; info["tradeUnit"] = s.TradeUnit;
+                if (s.PutOrCall != null) { info["putOrCall"] = s.PutOrCall; info["strikePrice"] = s.StrikePrice; }
+                if (limits) { info["limitUp"] = s.LimitUp; info["limitDown"] = s.LimitDown; }
+                return info;
+            }
             info["primaryExchange"] = s.Exchange;
             info["tradeUnit"] = s.TradeUnit;
             info["exchanges"] = new JArray(new JObject

@@ -152,4 +152,21 @@ namespace kabucomRTD.Tests
             Assert.Equal(0.0, placed.result);
         }
     }
+
+    [Collection("KabuStation")]
+    public class ExecutionPriceTests
+    {
+        readonly KabuStationFixture f;
+        public ExecutionPriceTests(KabuStationFixture fixture) { f = fixture; }
+
+        [Fact]
+        public void TheExecutionPriceOfAFilledOrderIsItsFillPrice()
+        {
+            // A buy limit on 7203 at 2510 fills at that price once the stepping price comes down to it.
+            dynamic placed = DynamicJson.Parse(RestApiClient.OrderStock("7203", "T", 2, 0, 2, 4, 100, 20, 2510));
+            string id = placed.orderId;
+            KabuStationFixture.WaitFor(() => (double)f.Call("Get約定値 " + id) != 0, "the execution price");
+            Assert.Equal(2510.0, f.Call("Get約定値 " + id));
+        }
+    }
 }
