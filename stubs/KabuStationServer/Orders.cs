@@ -1,10 +1,11 @@
 // Stand-in for the broker's order book: orders are accepted into memory with new ids, listed by
 // commodity, modified and cancelled. Stock, margin, future and option orders execute against the
-// market: a market order (frontOrderType 10-19) fills at once at the current price, any other at its
-// own price once a market step reaches it (buy at or below, sell at or above). A fill is one
-// execution of the whole quantity; it opens a position, or takes a stock sale from the symbol's stock
-// positions, or reduces the positions a close order names (a close naming a position it does not
-// hold is refused). Every change, with the positions it touched, is handed to the order push stream.
+// market: a market order (frontOrderType 10-19, or 120 for futures and options) fills at once at the
+// current price, any other at its own price once a market step reaches it (buy at or below, sell at
+// or above). A fill is one execution of the whole quantity; it opens a position, or takes a stock
+// sale from the symbol's stock positions, or reduces the positions a close order names (a close
+// naming a position it does not hold is refused). Every change, with the positions it touched, is
+// handed to the order push stream.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -192,7 +193,7 @@ namespace KabuStationServer
             {
                 if (o.State == 5 || Kind(o.Commodity) == null) return;
                 double now = market.Find(o.Symbol, Kind(o.Commodity)).Price, price;
-                if (o.FrontOrderType >= 10 && o.FrontOrderType < 20) price = now;
+                if ((o.FrontOrderType >= 10 && o.FrontOrderType < 20) || o.FrontOrderType == 120) price = now;
                 else if (stepped && (o.Side == 2 ? now <= o.Price : now >= o.Price)) price = o.Price;
                 else return;
                 o.CumQuantity = o.Quantity;

@@ -67,7 +67,7 @@ namespace KbcApi.Tests
 
                 kabucom.StartPushOrder(token);
                 Assert.True(Within(15, () => kabucom.GetPushRecvStatus_order() == (long)PushClient.eRecvStatus_order.Recived), "order stream did not start");
-                string id = (string)JObject.Parse(kabucom.RestAPI_OrderStock(token, Broker.ApiKey, "6758", "T", 2, 0, 2, 4, 100, 20, 3400))["orderId"];
+                string id = (string)JObject.Parse(kabucom.RestAPI_OrderStock(token, Broker.ApiKey, "6758", "T", 2, 0, 2, 4, 100, 20, 3300))["orderId"];
                 Assert.True(Within(15, () => Shared("dealbot_kbcapi_order_mmf").Contains("{\"" + id + "\":{\"State\" : \"[指値]受付-処理済\"}}")), "order state not written");
             }
             finally
