@@ -79,6 +79,12 @@ namespace KabuStationServer
         // The list a commodity's positions are held in (a petit-stock buy is a stock position).
         private static string Held(string commodity) { return commodity == "petit-stock" ? "stock" : commodity; }
 
+        // A position of the commodity's list by id, or null.
+        private Position FindPosition(string commodity, string id)
+        {
+            return positions.FirstOrDefault(x => x.Id == id && x.Commodity == Held(commodity));
+        }
+
         /// <summary>Accepts a new order; returns the status and the reply.</summary>
         public Tuple<int, JObject> Place(string commodity, JObject body)
         {
@@ -96,13 +102,13 @@ namespace KabuStationServer
             {
                 var refused = closes.Where(c =>
                 {
-                    var p = positions.FirstOrDefault(x => x.Id == c.Item1 && x.Commodity == Held(commodity));
+                    var p = FindPosition(commodity, c.Item1);
                     return p == null || c.Item2 <= 0 || p.Leaves - p.Hold < c.Item2;
                 }).Select(c => c.Item2 + " of " + c.Item1).ToList();
                 if (refused.Count > 0) return Reject("cannot close " + string.Join(", ", refused));
                 foreach (var c in closes)
                 {
-                    var p = positions.First(x => x.Id == c.Item1 && x.Commodity == Held(commodity));
+                    var p = FindPosition(commodity, c.Item1);
                     p.Hold += c.Item2;
                     named.Add(p);
                 }
@@ -146,7 +152,7 @@ namespace KabuStationServer
                 AddDetail(order, 6);
                 foreach (var c in order.Closes)
                 {
-                    var p = positions.First(x => x.Id == c.Item1 && x.Commodity == Held(order.Commodity));
+                    var p = FindPosition(order.Commodity, c.Item1);
                     p.Hold -= c.Item2;
                     released.Add(p);
                 }
@@ -209,7 +215,7 @@ namespace KabuStationServer
                 {
                     foreach (var c in o.Closes)
                     {
-                        var p = positions.First(x => x.Id == c.Item1 && x.Commodity == Held(o.Commodity));
+                        var p = FindPosition(o.Commodity, c.Item1);
                         p.Leaves -= c.Item2;
                         p.Hold -= c.Item2;
                         touched.Add(p);
