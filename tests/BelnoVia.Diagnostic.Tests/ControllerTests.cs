@@ -47,8 +47,8 @@ namespace BelnoVia.Diagnostic.Tests
             // The probes and the Excel helper the 007 build puts in bin/x86 and bin/x64 beside the tool.
             var probes = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../007_BelnoViaDiagnostic/bin/Debug/net48/bin"));
             // Mono's registry stands in for Windows': it names an Excel (the ExcelHost stand-in) and a registered product DLL.
-            using (var seed = Start("csharp", "-e 'Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{00024500-0000-0000-C000-000000000046}\\LocalServer32\").SetValue(\"\", \"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ExcelHost.exe") + " /automation\"); " +
-                "Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{558A83BD-B581-4ACB-8496-0418589E3053}\\InprocServer32\").SetValue(\"\", \"/opt/galleTor/galleTorLib32.dll\");'", registry))
+            using (var seed = Start("csharp", "-e 'using (var k = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{00024500-0000-0000-C000-000000000046}\\LocalServer32\")) k.SetValue(\"\", \"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ExcelHost.exe") + " /automation\"); " +
+                "using (var k = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@\"CLSID\\{558A83BD-B581-4ACB-8496-0418589E3053}\\InprocServer32\")) k.SetValue(\"\", \"/opt/galleTor/galleTorLib32.dll\");'", registry))
                 seed.WaitForExit();
             var root = Path.Combine(folder, "run");
             string output;
