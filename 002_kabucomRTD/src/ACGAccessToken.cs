@@ -253,10 +253,10 @@ namespace kabucomRTD
                                 else
                                 {
                                     Console.WriteLine(@"アドレスバーが見つかりませんでした。");
+                                    sURL = "";//failure
                                 }
                                 // The matched window is closed after reading, even when no address
-                                // bar was found. The loop then keeps polling because sURL is still
-                                // null.
+                                // bar was found. The loop then ends with "" as a failure.
                                 mainWindow.AsWindow().Close();
                                 break;
                             }
@@ -488,7 +488,7 @@ namespace kabucomRTD
                     Dictionary<string, string> form = new Dictionary<string, string>() {
                         {"grant_type", "authorization_code"},//決め打ち
                         {"code", $"{ code}" },
-                        {"redirect_uri", "http://127.0.0.1:123456/kabucom" },//決め打ち
+                        {"redirect_uri", Uri.UnescapeDataString(url) },//決め打ち
                         {"code_verifier",$"{base64Key}" }
                     };
                     message.Content = new FormUrlEncodedContent(form);
