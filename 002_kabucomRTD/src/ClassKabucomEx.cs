@@ -18,9 +18,11 @@ namespace kabucomRTD
         private ClassLog log = ClassLog.GetInstance();
 
         Dictionary<string, StockMasterData> stock_masterdata = new Dictionary<string, StockMasterData>();
+        private readonly object stock_masterdata_lock = new object();
         List<string> stock_sybollist = new List<string>();
 
         Dictionary<string, IndexMasterData> index_masterdata = new Dictionary<string, IndexMasterData>();
+        private readonly object index_masterdata_lock = new object();
         List<string> index_sybollist = new List<string>();
 
         private bool OrderLock = true;
@@ -486,66 +488,69 @@ namespace kabucomRTD
                 System.Threading.Thread.Sleep(10);
             }
 
-            if (stock_masterdata == null || !stock_masterdata.ContainsKey(info_code)) return "";
-
-            // A limitDown of 0 is taken to mean the entry has no price-limit fields yet, so any
-            // requested field returns an empty string.
-            if (stock_masterdata[info_code].limitDown == 0) // メンバが入っていない時
+            lock (stock_masterdata_lock)
             {
-                return "";
-            }
+                if (stock_masterdata == null || !stock_masterdata.ContainsKey(info_code)) return "";
 
-            // The field name is matched case-insensitively; an unknown name or an unknown code
-            // returns an empty string.
-            switch (aIndexName.ToLower())
-            {
-                case "symbolname": return stock_masterdata[info_code].symbolName;
-                case "symbolshortname": return stock_masterdata[info_code].symbolShortName;
-                case "primaryexchange": return stock_masterdata[info_code].primaryExchange;
-                case "tradeunit": return stock_masterdata[info_code].tradeUnit;
-                case "division":
-                    switch (stock_masterdata[info_code].division)
-                    {
-                        case "1": return "1部";
-                        case "2": return "2部";
-                        case "5": return "監理ポスト";
-                        case "6": return "整理ポスト";
-                        case "7": return "JASDAQその他";
-                        case "A": return "JASDAQスタンダード";
-                        case "B": return "JASDAQグロース";
-                        case "M": return "マザーズ";
-                        case "N": return "マザーズ外国部";
-                        case "D": return "アンビシャス";
-                        case "E": return "Q-Board";
-                        case "F": return "セントレックス";
-                        case "H": return "カントリーファンド";
-                        case "Z": return "第一部外国";
-                        case "Y": return "第二部外国";
-                        case "W": return "JASDAQスタンダード(外国部)";
-                        case "V": return "JASDAQグロース(外国部)";
-                        case "O": return "ETF";
-                        case "P": return "REIT";
-                        case "Q": return "ベンチャーファンド";
-                        case "R": return "優先出資証券";
-                    }
+                // A limitDown of 0 is taken to mean the entry has no price-limit fields yet, so any
+                // requested field returns an empty string.
+                if (stock_masterdata[info_code].limitDown == 0) // メンバが入っていない時
+                {
                     return "";
-                case "ticksizegroup":
-                    switch (stock_masterdata[info_code].tickSizeGroup)
-                    {
-                        case "10000": return "株式";
-                        case "10003": return "株式(呼値小数点対応フェーズ3)";
-                    }
-                    return "";
-                case "generalmarginbuy": return stock_masterdata[info_code].generalMarginBuy;
-                case "generalmarginsell": return stock_masterdata[info_code].generalMarginSell;
-                case "systemmarginbuy": return stock_masterdata[info_code].systemMarginBuy;
-                case "systemmarginsell": return stock_masterdata[info_code].systemMarginSell;
-                // These two Japanese-named keys return the same values as limitup and limitdown.
-                case "stop高": return stock_masterdata[info_code].limitUp;
-                case "stop安": return stock_masterdata[info_code].limitDown;
-                case "limitup": return stock_masterdata[info_code].limitUp;
-                case "limitdown": return stock_masterdata[info_code].limitDown;
-                default: break;
+                }
+
+                // The field name is matched case-insensitively; an unknown name or an unknown code
+                // returns an empty string.
+                switch (aIndexName.ToLower())
+                {
+                    case "symbolname": return stock_masterdata[info_code].symbolName;
+                    case "symbolshortname": return stock_masterdata[info_code].symbolShortName;
+                    case "primaryexchange": return stock_masterdata[info_code].primaryExchange;
+                    case "tradeunit": return stock_masterdata[info_code].tradeUnit;
+                    case "division":
+                        switch (stock_masterdata[info_code].division)
+                        {
+                            case "1": return "1部";
+                            case "2": return "2部";
+                            case "5": return "監理ポスト";
+                            case "6": return "整理ポスト";
+                            case "7": return "JASDAQその他";
+                            case "A": return "JASDAQスタンダード";
+                            case "B": return "JASDAQグロース";
+                            case "M": return "マザーズ";
+                            case "N": return "マザーズ外国部";
+                            case "D": return "アンビシャス";
+                            case "E": return "Q-Board";
+                            case "F": return "セントレックス";
+                            case "H": return "カントリーファンド";
+                            case "Z": return "第一部外国";
+                            case "Y": return "第二部外国";
+                            case "W": return "JASDAQスタンダード(外国部)";
+                            case "V": return "JASDAQグロース(外国部)";
+                            case "O": return "ETF";
+                            case "P": return "REIT";
+                            case "Q": return "ベンチャーファンド";
+                            case "R": return "優先出資証券";
+                        }
+                        return "";
+                    case "ticksizegroup":
+                        switch (stock_masterdata[info_code].tickSizeGroup)
+                        {
+                            case "10000": return "株式";
+                            case "10003": return "株式(呼値小数点対応フェーズ3)";
+                        }
+                        return "";
+                    case "generalmarginbuy": return stock_masterdata[info_code].generalMarginBuy;
+                    case "generalmarginsell": return stock_masterdata[info_code].generalMarginSell;
+                    case "systemmarginbuy": return stock_masterdata[info_code].systemMarginBuy;
+                    case "systemmarginsell": return stock_masterdata[info_code].systemMarginSell;
+                    // These two Japanese-named keys return the same values as limitup and limitdown.
+                    case "stop高": return stock_masterdata[info_code].limitUp;
+                    case "stop安": return stock_masterdata[info_code].limitDown;
+                    case "limitup": return stock_masterdata[info_code].limitUp;
+                    case "limitdown": return stock_masterdata[info_code].limitDown;
+                    default: break;
+                }
             }
             return "";
         }
@@ -554,13 +559,16 @@ namespace kabucomRTD
         {
             var info_code = aCode;
             // Returns an empty string until the index master has loaded at least once.
-            if (!index_masterdata.ContainsKey(info_code) || index_masterdata[info_code] == null) return "";
-
-            switch (aIndexName.ToLower())
+            lock (index_masterdata_lock)
             {
-                case "symbolname": return index_masterdata[info_code].symbolName;
-                // The index master holds only a name, so both name fields return symbolName.
-                case "symbolshortname": return index_masterdata[info_code].symbolName;
+                if (!index_masterdata.ContainsKey(info_code) || index_masterdata[info_code] == null) return "";
+
+                switch (aIndexName.ToLower())
+                {
+                    case "symbolname": return index_masterdata[info_code].symbolName;
+                    // The index master holds only a name, so both name fields return symbolName.
+                    case "symbolshortname": return index_masterdata[info_code].symbolName;
+                }
             }
             return "";
         }
@@ -720,7 +728,7 @@ namespace kabucomRTD
                                         }
                                     }
                                     var infoname = symbol;
-                                    index_masterdata[infoname] = imd;
+                                    lock (index_masterdata_lock) index_masterdata[infoname] = imd;
                                     index_sybollist.Add(symbol + "@" + exchange);
                                     // A length of 1 means only "[" has been written, so no comma
                                     // goes before the first object.
@@ -856,7 +864,7 @@ namespace kabucomRTD
                                                         }
 
                                                         var infoname = MakeIndexStockInfo(symbol, exchange);
-                                                        stock_masterdata[infoname] = smdex;
+                                                        lock (stock_masterdata_lock) stock_masterdata[infoname] = smdex;
                                                         // SOR entries are kept in stock_masterdata for
                                                         // lookups but left out of the symbol list and the
                                                         // JSON text.
