@@ -167,6 +167,11 @@ namespace kabucomRTD
                     .BuildPartial();
                 Request request = Request.CreateBuilder().SetC2S(c2s).BuildPartial();
                 uint serialNo = qot.Sub(request);
+                if (serialNo == 0)
+                {
+                    stateText = $"moomoo購読失敗({subKey})";
+                    return;
+                }
                 // The key is recorded only after Sub returns, and within the lock, so repeated
                 // calls for the same security send a single subscription request.
                 subscribed.Add(subKey);
