@@ -209,15 +209,10 @@ namespace kabucomRTD
                                                             // A value that does not parse leaves aNEW at 0, so
                                                             // the change can come out negative.
                                                             long.TryParse(aElm.Value, out aNEW);
-                                                            long.TryParse(index_rtdata[aSymCurc].data[20], out now);
-                                                            // When there is no previous volume, or it parses to
-                                                            // 0, the first value is taken as the baseline. The
-                                                            // change is then 0 and the total is not inflated by
-                                                            // the whole day's volume.
-                                                            if (now == 0)
-                                                            {
-                                                                now = aNEW;
-                                                            }
+                                                            // When there is no previous volume, the first value
+                                                            // is taken as the baseline. The change is then 0 and
+                                                            // the total is not inflated by the whole day's volume.
+                                                            if (!long.TryParse(index_rtdata[aSymCurc].data[20], out now)) now = aNEW;
                                                             long chgVol = aNEW - now;
                                                             long total = 0;
                                                             long.TryParse(index_rtdata[aSymCurc].data[103], out total);

@@ -487,8 +487,7 @@ namespace kabucomRTD
                                                 Int64 Atmp = 0;
                                                 Int64 Btmp = 0;
                                                 Int64.TryParse(element.Value, out Btmp);
-                                                Int64.TryParse(stock_rtdata[key].data[20], out Atmp);
-                                                if (Atmp == 0) Atmp = Btmp;//初回
+                                                if (!Int64.TryParse(stock_rtdata[key].data[20], out Atmp)) Atmp = Btmp;//初回
 
 
                                                 // The delta is the increase since the last dayvolume
