@@ -41,15 +41,22 @@ namespace KbcApiDll
             if (m_ccg_accessToken != "")
             {
                 // Environment.TickCount is a signed 32-bit millisecond count that wraps after
-                // about 24.9 days, and it is compared directly with the stored deadline.
-                if (System.Environment.TickCount <= m_timeout_tick)
+                // about 24.9 days, so it is compared with the stored deadline by wrapped difference.
+                if (unchecked(System.Environment.TickCount - (int)m_timeout_tick) <= 0)
                 {
                     m_mutex.ReleaseMutex();
                     return m_ccg_accessToken;
                 }
                 // An expired token is revoked before a new one is fetched, so this thread holds
                 // the mutex across two network calls in a row.
-                RequestDisable(m_ccg_accessToken);
+                try
+                {
+                    RequestDisable(m_ccg_accessToken);
+                }
+                catch (System.Exception e)
+                {
+                    log.Fatal("[CCGAccessToken]例外発生(" + e.ToString() + ")");
+                }
                 m_ccg_accessToken = "";
             }
             try
@@ -86,8 +93,8 @@ namespace KbcApiDll
                 // returned.
                 log.Fatal("[CCGAccessToken]例外発生(" + e.ToString() + ")");
             }
-            // The mutex is released only on this path and the early return above. An exception
-            // thrown from RequestDisable skips both of them.
+            // The mutex is released only on this path and the early return above. Exceptions
+            // thrown from RequestDisable are caught and logged before either is reached.
             m_mutex.ReleaseMutex();
             return m_ccg_accessToken;
         }
@@ -100,7 +107,14 @@ namespace KbcApiDll
             m_mutex.WaitOne();
             if (m_ccg_accessToken != "")
             {
-               RequestDisable(m_ccg_accessToken);
+               try
+               {
+                   RequestDisable(m_ccg_accessToken);
+               }
+               catch (System.Exception e)
+               {
+                   log.Fatal("[CCGAccessToken]例外発生(" + e.ToString() + ")");
+               }
             }
             // The cached token is cleared even when revocation fails, so a later Get always
             // requests a new token.
