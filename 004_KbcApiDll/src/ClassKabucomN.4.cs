@@ -102,7 +102,7 @@ namespace KbcApiDll
             // inserted between quotes exactly as passed, so their text goes into the body
             // unchanged.
             string jsonstr = "{";
-            jsonstr += "\"symbol\":\"" + symbol + "\" ";
+            jsonstr += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             jsonstr += ",\"exchange\":\"" + exchange + "\" ";
             jsonstr += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
             // This method only opens positions, so tradeType is always 1. RestAPI_OrderMarginClose
@@ -117,7 +117,7 @@ namespace KbcApiDll
             jsonstr += ",\"quantity\":" + quantity.ToString() + " ";
             jsonstr += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             jsonstr += ",\"price\":" + price.ToString() + " ";
-            jsonstr += ",\"comment\":\"" + comment + "\" ";
+            jsonstr += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             // A triggerSec_r of 0 means there is no stop order, and the whole reverseLimitOrder
             // object is left out. Its other _r values are then ignored even if they are nonzero.
             if(0 != triggerSec_r)
@@ -164,7 +164,7 @@ namespace KbcApiDll
                 jsonstrCount += ",\"quantity\":" + quantity.ToString() + " ";
                 jsonstrCount += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
                 jsonstrCount += ",\"price\":" + price.ToString() + " ";
-                jsonstrCount += ",\"comment\":\"" + comment + "\" ";
+                jsonstrCount += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
                 if (0 != triggerSec_r)
                 {
                     jsonstrCount += ",\"reverseLimitOrder\":{";
@@ -326,7 +326,7 @@ namespace KbcApiDll
             exchange = RestApiClient.NormalizeStockOrderExchange(exchange);
 
             string jsonstr = "{";
-            jsonstr += "\"symbol\":\"" + symbol + "\" ";
+            jsonstr += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             jsonstr += ",\"exchange\":\"" + exchange + "\" ";
             jsonstr += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
             // Closing always sends tradeType 2 to the same margin endpoint that opening uses.
@@ -364,7 +364,7 @@ namespace KbcApiDll
             {
                 jsonstr += ",\"price\":" + price.ToString() + " ";
             }
-            jsonstr += ",\"comment\":\"" + comment + "\" ";
+            jsonstr += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             if (0 != triggerSec_r)
             {
                 jsonstr += ",\"reverseLimitOrder\":{";
@@ -395,7 +395,7 @@ namespace KbcApiDll
             if (ClassLog.DiagnosticEnabled == true)
             {
                 string jsonstrCount = "{";
-                jsonstrCount += "\"symbol\":\"" + symbol + "\" ";
+                jsonstrCount += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
                 jsonstrCount += ",\"exchange\":\"" + exchange + "\" ";
                 jsonstrCount += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
                 jsonstrCount += ",\"tradeType\":2 "; // 返済は固定
@@ -426,7 +426,7 @@ namespace KbcApiDll
                 {
                     jsonstrCount += ",\"price\":" + price.ToString() + " ";
                 }
-                jsonstrCount += ",\"comment\":\"" + comment + "\" ";
+                jsonstrCount += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
                 if (0 != triggerSec_r)
                 {
                     jsonstrCount += ",\"reverseLimitOrder\":{";
@@ -509,7 +509,7 @@ namespace KbcApiDll
 
             // 登録情報を格納する
             string jsonstr = "{";
-            jsonstr += "\"symbol\":\"" + symbol + "\" ";
+            jsonstr += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             jsonstr += ",\"exchange\":\"" + exchange + "\" ";
             jsonstr += ",\"quantity\":" + quantity.ToString() + " ";
             jsonstr += ",\"marginAccountType\":" + marginAccountType.ToString() + " ";
@@ -567,7 +567,7 @@ namespace KbcApiDll
 
             // 登録情報を格納する
             string jsonstr = "{";
-            jsonstr += "\"symbol\":\"" + symbol + "\" ";
+            jsonstr += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             jsonstr += ",\"exchange\":\"" + exchange + "\" ";
             jsonstr += ",\"quantity\":" + quantity.ToString() + " ";
             jsonstr += ",\"marginAccountType\":" + marginAccountType.ToString() + " ";
@@ -701,7 +701,7 @@ namespace KbcApiDll
             //}
 
             string jsonstr = "{";
-            jsonstr += "\"symbol\":\"" + symbol + "\" ";
+            jsonstr += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             jsonstr += ",\"exchange\":\"" + exchange + "\" ";
             jsonstr += ",\"tradeType\":1 "; // 新規は固定
             jsonstr += ",\"buySell\":" + buySell.ToString() + " ";
@@ -711,7 +711,7 @@ namespace KbcApiDll
             jsonstr += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             jsonstr += ",\"timeInForce\":" + timeInForce.ToString() + " ";
             jsonstr += ",\"price\":" + price.ToString() + " ";
-            jsonstr += ",\"comment\":\"" + comment + "\" ";
+            jsonstr += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             // Futures decide on the stop order from triggerPrice_r, not from a trigger-security
             // value, so a trigger price of exactly 0 cannot be sent.
             if (0 != triggerPrice_r)

@@ -28,7 +28,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"symbol\":\"" + symbol + "\" ";
+            body += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             body += ",\"exchange\":\"" + exchange + "\" ";
             // tradeType is fixed at 2 on the close calls and at 1 on the entry call, so callers
             // cannot choose it.
@@ -41,7 +41,7 @@ namespace KbcApiDll
             body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             body += ",\"timeInForce\":" + timeInForce.ToString() + " ";
             body += ",\"price\":" + price.ToString() + " ";
-            body += ",\"comment\":\"" + comment + "\" ";
+            body += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             body += ",\"closePositions\":[";
             // The first entry is written without a leading comma and every later entry with one,
             // so the array stays valid. For example, two entries give [{..},{..}] and one entry
@@ -64,7 +64,7 @@ namespace KbcApiDll
             body += "]";
             body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             body += ",\"price\":" + price.ToString() + " ";
-            body += ",\"comment\":\"" + comment + "\" ";
+            body += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             // The reverse-limit block is sent only when triggerPrice_r is non-zero. A zero trigger
             // therefore cannot be sent, and underOver_r, afterHitOrderType_r and afterHitPrice_r
             // are dropped whenever the trigger is 0.
@@ -134,7 +134,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"symbol\":\""+ symbol + "\" ";
+            body += "\"symbol\":\""+ JsonEscapeOrderText(symbol) + "\" ";
             body += ",\"exchange\":\"" + exchange + "\" ";
             body += ",\"tradeType\":1 ";
             body += ",\"buySell\":" + buySell.ToString() + " ";
@@ -143,7 +143,7 @@ namespace KbcApiDll
             body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             body += ",\"timeInForce\":" + timeInForce.ToString() + " ";
             body += ",\"price\":" + price.ToString() + " ";
-            body += ",\"comment\":\"" + comment + "\" ";
+            body += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             // Same rule as the other order calls: a zero triggerPrice_r omits the whole
             // reverse-limit block.
             if (triggerPrice_r != 0)
@@ -189,6 +189,18 @@ namespace KbcApiDll
             }
         }
         //------------------------------------------------------------------------------------------
+        internal static string JsonEscapeOrderText(string s)
+        {
+            if (s == null) return "";
+            var sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+                else if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
+        }
         public void RestAPI_OrderOptionClose_ClrClosePosition()
         {
           if (ClassLog.DiagnosticEnabled) log.Info("", "RestAPI_OrderOptionClose_ClrClosePosition", "C:\\src\\KbcApiDll\\ClassKabucomN.cs", 6279);
@@ -228,7 +240,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"symbol\":\"" + symbol + "\" ";
+            body += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
             body += ",\"exchange\":\"" + exchange + "\" ";
             body += ",\"tradeType\":2 ";
             body += ",\"buySell\":" + buySell.ToString() + " ";
@@ -237,7 +249,7 @@ namespace KbcApiDll
             body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             body += ",\"timeInForce\":" + timeInForce.ToString() + " ";
             body += ",\"price\":" + price.ToString() + " ";
-            body += ",\"comment\":\"" + comment + "\" ";
+            body += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             body += ",\"closePositions\":[";
             // The first element is written without a comma and later ones with a leading comma.
             // Three added positions therefore give [{..},{..},{..}].
@@ -258,7 +270,7 @@ namespace KbcApiDll
             body += "]";
             body += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
             body += ",\"price\":" + price.ToString() + " ";
-            body += ",\"comment\":\"" + comment + "\" ";
+            body += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
             // The reverse-limit block appears only for a non-zero triggerPrice_r, and its other _r
             // arguments are ignored otherwise.
             if (triggerPrice_r != 0)
@@ -314,7 +326,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"orderId\":\"" + orderId + "\" ";
+            body += "\"orderId\":\"" + JsonEscapeOrderText(orderId) + "\" ";
             // Zero means "leave unchanged": the field is left out of the body. A price, type or
             // quantity of 0 therefore cannot be requested through this method. For example, price
             // 0 with quantity 5 sends only orderId and quantity.
@@ -358,7 +370,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"orderId\":\"" + orderId + "\" ";
+            body += "\"orderId\":\"" + JsonEscapeOrderText(orderId) + "\" ";
             // Zero omits the field here too, so only the non-zero arguments are sent alongside
             // orderId.
             if (price != 0)
@@ -401,7 +413,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"orderId\":\"" + orderId + "\" ";
+            body += "\"orderId\":\"" + JsonEscapeOrderText(orderId) + "\" ";
             // A zero price or quantity is left out of the body rather than sent as 0.
             if (price != 0)
                 body += ",\"price\":" + price.ToString() + " ";
@@ -441,7 +453,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{";
-            body += "\"orderId\":\"" + orderId + "\" ";
+            body += "\"orderId\":\"" + JsonEscapeOrderText(orderId) + "\" ";
             // Because 0 marks an absent field, a zero price cannot be sent through this method.
             if (price != 0)
                 body += ",\"price\":" + price.ToString() + " ";
@@ -479,7 +491,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{" +
-            "\"orderId\":\""+ orderId + "\" "+
+            "\"orderId\":\""+ JsonEscapeOrderText(orderId) + "\" "+
             "}";
             var content = new System.Net.Http.StringContent(body, System.Text.Encoding.UTF8, "application/json");
             http.Content = content;
@@ -515,7 +527,7 @@ namespace KbcApiDll
             http.Headers.Add("x-api-key", apikey);
             //body
             string body = "{" +
-            "\"orderId\":\""+ orderId + "\" "+
+            "\"orderId\":\""+ JsonEscapeOrderText(orderId) + "\" "+
             "}";
             var content = new System.Net.Http.StringContent(body, System.Text.Encoding.UTF8, "application/json");
             http.Content = content;

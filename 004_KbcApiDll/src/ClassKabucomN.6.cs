@@ -42,10 +42,9 @@ namespace KbcApiDll
             message.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessTocken);
             message.Headers.Add("x-api-key", apikey);
 
-            // The body is built by string concatenation, so orderId is inserted without JSON
-            // escaping. A quote or backslash in orderId would break the JSON.
+            // The body is built by string concatenation, with orderId JSON-escaped.
             string json_contents = @"{" +
-                    @"""orderId"":""" + orderId + @""" " +
+                    @"""orderId"":""" + JsonEscapeOrderText(orderId) + @""" " +
             @"}";
 
             StringContent contents = new StringContent(json_contents, Encoding.UTF8, @"application/json");
@@ -97,7 +96,7 @@ namespace KbcApiDll
             message.Headers.Add("x-api-key", apikey);
 
             string json_contents = @"{" +
-                    @"""orderId"":""" + orderId + @""" " +
+                    @"""orderId"":""" + JsonEscapeOrderText(orderId) + @""" " +
             @"}";
 
             StringContent contents = new StringContent(json_contents, Encoding.UTF8, @"application/json");
@@ -139,7 +138,7 @@ namespace KbcApiDll
             message.Headers.Add("x-api-key", apikey);
 
             string json_contents = @"{" +
-                    @"""orderId"":""" + orderId + @""" " +
+                    @"""orderId"":""" + JsonEscapeOrderText(orderId) + @""" " +
             @"}";
 
             StringContent contents = new StringContent(json_contents, Encoding.UTF8, @"application/json");

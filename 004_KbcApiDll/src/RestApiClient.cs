@@ -473,14 +473,14 @@ namespace KbcApiDll
 
             //睡Jな方法だが、確実に適正なフォーマットで送信できる
             string content = "{";
-            content += "\"symbol\":\"" + symbol + "\" ";
+            content += "\"symbol\":\"" + ClassKabucomN.JsonEscapeOrderText(symbol) + "\" ";
             content += ",\"buySell\":" + buySell + " ";
             content += ",\"deliveryType\":" + deliveryType + " ";
             content += ",\"accountType\":" + accountType + " ";
             // The double is written with the current culture's formatting, so the decimal
             // separator depends on the machine's locale settings.
             content += ",\"quantity\":" + quantity + " ";
-            content += ",\"comment\":\"" + comment + "\" ";
+            content += ",\"comment\":\"" + ClassKabucomN.JsonEscapeOrderText(comment) + "\" ";
             // pointUseAmount and orderExecType are sent as JSON strings, while buySell and the
             // other codes are sent as numbers.
             content += ",\"pointUseAmount\":\"" + pointUseAmount + "\" ";
@@ -535,7 +535,7 @@ namespace KbcApiDll
 
             //睡Jな方法だが、確実に適正なフォーマットで送信できる
             string content = "{";
-            content += "\"symbol\":\"" + symbol + "\" ";
+            content += "\"symbol\":\"" + ClassKabucomN.JsonEscapeOrderText(symbol) + "\" ";
             // The exchange is normalized before it is written, and the same normalized value also
             // appears in the diagnostic copy below.
             exchange = NormalizeStockOrderExchange(exchange);
@@ -548,7 +548,7 @@ namespace KbcApiDll
             content += ",\"quantity\":" + quantity + " ";
             content += ",\"frontOrderType\":" + frontOrderType + " ";
             content += ",\"price\":" + price + " ";
-            content += ",\"comment\":\"" + comment + "\" ";
+            content += ",\"comment\":\"" + ClassKabucomN.JsonEscapeOrderText(comment) + "\" ";
             // The reverse-limit block is added only when triggerSec_r is non-zero; its other _r
             // values are ignored otherwise.
             if (triggerSec_r != 0)
@@ -593,7 +593,7 @@ namespace KbcApiDll
                 sss1 += ",\"quantity\":" + quantity + " ";
                 sss1 += ",\"frontOrderType\":" + frontOrderType + " ";
                 sss1 += ",\"price\":" + price + " ";
-                sss1 += ",\"comment\":\"" + comment + "\" ";
+                sss1 += ",\"comment\":\"" + ClassKabucomN.JsonEscapeOrderText(comment) + "\" ";
                 if (triggerSec_r != 0)
                 {
                     sss1 += ",\"reverseLimitOrder\":{";

@@ -26,9 +26,12 @@ namespace KbcApi.Tests
         [Fact]
         public void NewOrderIsModifiedThenCancelledOnce()
         {
-            string id = OrderId(kabucom.RestAPI_OrderStock(token, Broker.ApiKey, "7203", "T", 2, 0, 2, 4, 100, 20, 2500));
+            // A comment with quotes and a backslash goes out as its JSON string and comes back whole.
+            const string comment = "\"急ぎ\" C:\\orders";
+            string id = OrderId(kabucom.RestAPI_OrderStock(token, Broker.ApiKey, "7203", "T", 2, 0, 2, 4, 100, 20, 2500, comment));
             OrderId(kabucom.RestAPI_ModifyOrderStock(token, Broker.ApiKey, id, 2490));
             Assert.Equal(2490, (double)Listed(kabucom.RestAPI_OrderListStock(token), id)["price"]);
+            Assert.Equal(comment, (string)Listed(kabucom.RestAPI_OrderListStock(token), id)["comment"]);
 
             Assert.Equal(id, OrderId(kabucom.RestAPI_CancelOrderStock(token, Broker.ApiKey, id)));
             Assert.Equal(5, (int)Listed(kabucom.RestAPI_OrderListStock(token), id)["orderState"]);
