@@ -1035,7 +1035,7 @@ namespace KbcApiDll
                     {
                         return "";
                     }
-                    bool isfinish = true;
+                    bool isfinish = false;
                     foreach (Process proc in edgeProcesses)
                     {
                         if (proc.MainWindowHandle != IntPtr.Zero)
@@ -1102,8 +1102,8 @@ namespace KbcApiDll
                             }
                         }
                     }
-                    // When isfinish stays true without a matching window, the loop ends with url
-                    // still null, and the caller turns null into "".
+                    // When a matching window has no address bar, isfinish is true and the loop
+                    // ends with url still null, and the caller turns null into "".
                     if (isfinish)
                     {
                         break;
