@@ -288,9 +288,16 @@ namespace KbcApiDll
                 m_result = "キャンセル";
                 cancelTokensource.Cancel();
                 // This blocks the UI thread until the delegate observes the token and returns. An
-                // exception from the delegate surfaces here as an AggregateException. GetResult
+                // exception from the delegate surfaces here as an AggregateException, except a
+                // cancellation exception, which is absorbed. GetResult
                 // then yields "キャンセル", not the delegate's value.
-                m_Task.Wait();
+                try
+                {
+                    m_Task.Wait();
+                }
+                catch (AggregateException ex) when (ex.InnerException is OperationCanceledException)
+                {
+                }
                 Close();
             }
         }

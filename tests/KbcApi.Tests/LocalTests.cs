@@ -53,6 +53,19 @@ namespace KbcApi.Tests
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(30)), "the dialog did not close");
             Assert.Equal("done", result);
+
+            // The cancel button closes the dialog even when the function honours the token by throwing.
+            thread = new Thread(() =>
+            {
+                var progress = new Progress();
+                progress.SetFunction((p, cancel) => { cancel.WaitHandle.WaitOne(); cancel.ThrowIfCancellationRequested(); return "late"; });
+                progress.Shown += (sender, e) => progress.BeginInvoke(new Action(() => ((System.Windows.Forms.Button)progress.Controls["button1"]).PerformClick()));
+                try { progress.ShowDialog(); result = progress.GetResult(); } catch (Exception e) { result = e.ToString(); }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(30)), "the dialog did not close");
+            Assert.Equal("キャンセル", result);
         }
     }
 }
