@@ -39,7 +39,7 @@ namespace BelnoVia.Diagnostic
                 // Every path and hash is recorded before anything on disk changes. A failure
                 // during this loop leaves no folder or backup behind.
                 prepared.Add(Data.Map("target", target, "candidate", candidate, "candidate_sha256", candidateHash,
-                    "original_sha256", TargetHash(target), "backup", Path.Combine(directory, name + ".original"),
+                    "original_sha256", TargetHash(target), "backup", Path.Combine(directory, prepared.Count + "_" + name + ".original"),
                     "staged", target + ".diagnostic-" + Guid.NewGuid().ToString("N"), "state", "prepared"));
             }
             // The folder is created only after every entry has passed validation.

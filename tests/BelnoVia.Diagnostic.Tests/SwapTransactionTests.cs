@@ -48,6 +48,16 @@ namespace BelnoVia.Diagnostic.Tests
             Assert.Equal("original build", File.ReadAllText(target));
             Assert.Equal("restored", Data.Text(Data.Read(journal), "state"));
             Assert.Equal("", swap.LastRecordingError);
+
+            // Two targets of one name in different folders keep separate backups.
+            var other = Path.Combine(folder, "installed2", "galleTorLib64.dll");
+            Directory.CreateDirectory(Path.GetDirectoryName(other));
+            File.WriteAllText(other, "second original");
+            var both = swap.Prepare(Path.Combine(folder, "transaction2"), new[] { Data.Map("Target", target, "Candidate", candidate, "Sha256", Data.Hash(candidate)), Data.Map("Target", other, "Candidate", candidate, "Sha256", Data.Hash(candidate)) }, "signer");
+            swap.Install(both);
+            swap.Restore(both);
+            Assert.Equal("original build", File.ReadAllText(target));
+            Assert.Equal("second original", File.ReadAllText(other));
         }
 
         [Fact]
