@@ -53,7 +53,7 @@ namespace DorsaRio.ExcelDna.RtAddin
             var ticket = SymbolTicket.ToTicket(symbol, OptionalText(market));
             if (string.IsNullOrWhiteSpace(ticket))
             {
-                return "エラー:TICKET_INVALID";
+                return RtObservableHub.TicketInvalidError;
             }
 
             // The field is normalized before the allow-list check. The check and the observable
@@ -65,7 +65,7 @@ namespace DorsaRio.ExcelDna.RtAddin
                 // Only rejected fields are logged, and with the already-normalized name, so the
                 // log shows what the policy actually saw.
                 RtFileLogger.Warn("field.unsupported", "ticket=" + ticket + " field=" + normalizedField);
-                return "エラー:FIELD_UNSUPPORTED";
+                return RtFieldPolicy.UnsupportedFieldError;
             }
 
             // The timeout becomes text through OptionalText. An omitted argument gives an empty

@@ -126,22 +126,22 @@ namespace DorsaRio.ExcelDna.RtAddin
         private static string GetFieldDescription(string code)
         {
             int index;
-            if (TryGetIndexedFieldDescription(code, "AskSize", out index))
+            if (TryParseFieldIndex(code, "AskSize", out index))
             {
                 return "売数量" + index.ToString(CultureInfo.InvariantCulture);
             }
 
-            if (TryGetIndexedFieldDescription(code, "BidSize", out index))
+            if (TryParseFieldIndex(code, "BidSize", out index))
             {
                 return "買数量" + index.ToString(CultureInfo.InvariantCulture);
             }
 
-            if (TryGetIndexedFieldDescription(code, "Ask", out index))
+            if (TryParseFieldIndex(code, "Ask", out index))
             {
                 return "売気配" + index.ToString(CultureInfo.InvariantCulture);
             }
 
-            if (TryGetIndexedFieldDescription(code, "Bid", out index))
+            if (TryParseFieldIndex(code, "Bid", out index))
             {
                 return "買気配" + index.ToString(CultureInfo.InvariantCulture);
             }
@@ -286,7 +286,7 @@ namespace DorsaRio.ExcelDna.RtAddin
         /// "Bid 1" also fail. Index is left at whatever the parse produced even on false, so
         /// callers must check the return value.
         /// </summary>
-        private static bool TryGetIndexedFieldDescription(string code, string prefix, out int index)
+        private static bool TryParseFieldIndex(string code, string prefix, out int index)
         {
             index = 0;
             if (!code.StartsWith(prefix, StringComparison.Ordinal))
@@ -332,9 +332,9 @@ namespace DorsaRio.ExcelDna.RtAddin
         /// re-read it on each invalidation, which makes it the single source of truth for the
         /// controls.
         /// </summary>
-        private static string selectedFunction = "e.RT";
+        private static string selectedFunction = DefaultFunction;
         private static string lastSymbol = string.Empty;
-        private static string lastField = "Price";
+        private static string lastField = DefaultField;
         private static string lastStatus = string.Empty;
         /// <summary>
         /// 0 = idle, 1 = sign-in running. It is flipped with Interlocked because the reset happens
