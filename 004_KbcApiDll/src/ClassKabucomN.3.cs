@@ -21,11 +21,11 @@ namespace KbcApiDll
 
 			//リクエストラインURI
 			var path = "chart-leg/stock";
-			// first starts false, so the separator before ticket is always "?". Every later
+			// hasQuery starts false, so the separator before ticket is always "?". Every later
 			// parameter gets "&". Example: ticket=A, legType=D, count=5 gives
 			// chart-leg/stock?ticket=A&legType=D&count=5.
-			bool first = false;
-			if (first == false)
+			bool hasQuery = false;
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -33,12 +33,12 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			// ticket, legType and from are appended without URL encoding. Values containing &, =
 			// or spaces change the query the server sees.
 			path = path + "ticket=" + ticket;
-			if (first == false)
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -46,7 +46,7 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "legType=" + legType;
 			
@@ -55,7 +55,7 @@ namespace KbcApiDll
 			// into "from=" with an empty value.
 			if (from != "")
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -63,12 +63,12 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "from=" + from;
 			}
 			if (count != 0)
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -76,7 +76,7 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "count=" + count.ToString();
 			}
 
@@ -127,8 +127,8 @@ namespace KbcApiDll
 
 			//リクエストラインURI
 			var path = "chart-leg/future";
-			bool first = false;
-			if (first == false)
+			bool hasQuery = false;
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -136,10 +136,10 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "ticket=" + ticket;
-			if (first == false)
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -147,12 +147,12 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "legType=" + legType;
 			if (from != "")
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -160,12 +160,12 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "from=" + from;
 			}
 			if (count != 0)
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -173,7 +173,7 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "count=" + count.ToString();
 			}
 
@@ -213,8 +213,8 @@ namespace KbcApiDll
 
 			//リクエストラインURI
 			var path = "chart-leg/option";
-			bool first = false;
-			if (first == false)
+			bool hasQuery = false;
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -222,10 +222,10 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "ticket=" + ticket;
-			if (first == false)
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -233,12 +233,12 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "legType=" + legType;
 			if (from != "")
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -246,12 +246,12 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "from=" + from;
 			}
 			if (count != 0)
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -259,7 +259,7 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "count=" + count.ToString();
 			}
 
@@ -298,8 +298,8 @@ namespace KbcApiDll
 
 			//リクエストラインURI
 			var path = "chart-leg/index";
-			bool first = false;
-			if (first == false)
+			bool hasQuery = false;
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -307,10 +307,10 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "ticket=" + ticket;
-			if (first == false)
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -318,12 +318,12 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "legType=" + legType;
 			if (from != "")
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -331,12 +331,12 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "from=" + from;
 			}
 			if (count != 0)
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -344,7 +344,7 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "count=" + count.ToString();
 			}
 
@@ -383,8 +383,8 @@ namespace KbcApiDll
 
 			//リクエストラインURI
 			var path = "chart-leg/fx";
-			bool first = false;
-			if (first == false)
+			bool hasQuery = false;
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -392,10 +392,10 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "ticket=" + ticket;
-			if (first == false)
+			if (hasQuery == false)
 			{
 				path += "?";
 			}
@@ -403,12 +403,12 @@ namespace KbcApiDll
 			{
 				path += "&";
 			}
-			first = true;
+			hasQuery = true;
 
 			path = path + "legType=" + legType;
 			if (from != "")
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -416,12 +416,12 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "from=" + from;
 			}
 			if (count != 0)
 			{
-				if (first == false)
+				if (hasQuery == false)
 				{
 					path += "?";
 				}
@@ -429,7 +429,7 @@ namespace KbcApiDll
 				{
 					path += "&";
 				}
-				first = true;
+				hasQuery = true;
 				path = path + "count=" + count.ToString();
 			}
 
@@ -467,13 +467,11 @@ namespace KbcApiDll
 		{
 			if (ClassLog.DiagnosticEnabled) log.Info("");
 
-			// Codes "0", "2", "5" and "8" are compared as literals. All the others are compared
-			// against named constants.
-			if (aCode == "0") { return "正常終了コード"; }
+			if (aCode == 正常終了コード) { return "正常終了コード"; }
 			if (aCode == 異常終了コード) { return "異常終了コード"; }
-			if (aCode == "2") { return "口座番号未存在エラー"; }
-			if (aCode == "5") { return "注文有効期限不正エラー"; }
-			if (aCode == "8") { return "返済建玉情報不正エラー"; }
+			if (aCode == 口座番号未存在エラー) { return "口座番号未存在エラー"; }
+			if (aCode == 注文有効期限不正エラー) { return "注文有効期限不正エラー"; }
+			if (aCode == 返済建玉情報不正エラー) { return "返済建玉情報不正エラー"; }
 			if (aCode == 銘柄情報不正エラー) { return "銘柄情報不正エラー"; }
 			if (aCode == 先物夕場取引日付エラー) { return "先物夕場取引日付エラー"; }
 			if (aCode == 取引数量単位エラー) { return "取引数量単位エラー"; }

@@ -152,44 +152,44 @@ namespace KbcApiDll
             // was sent.
             if (ClassLog.DiagnosticEnabled == true)
             {
-                string jsonstrCount = "{";
-                jsonstrCount += "\"symbol\":\"" + "xxxx" + "\" ";
-                jsonstrCount += ",\"exchange\":\"" + exchange + "\" ";
-                jsonstrCount += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
-                jsonstrCount += ",\"tradeType\":1 "; // 新規は固定
-                jsonstrCount += ",\"buySell\":" + buySell.ToString() + " ";
-                jsonstrCount += ",\"accountType\":" + accountType.ToString() + " ";
-                jsonstrCount += ",\"deliveryType\":" + deliveryType.ToString() + " ";
-                jsonstrCount += ",\"expireDate\":\"" + expireDate.ToString() + "\" ";
-                jsonstrCount += ",\"quantity\":" + quantity.ToString() + " ";
-                jsonstrCount += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
-                jsonstrCount += ",\"price\":" + price.ToString() + " ";
-                jsonstrCount += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
+                string jsonstrForLog = "{";
+                jsonstrForLog += "\"symbol\":\"" + "xxxx" + "\" ";
+                jsonstrForLog += ",\"exchange\":\"" + exchange + "\" ";
+                jsonstrForLog += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
+                jsonstrForLog += ",\"tradeType\":1 "; // 新規は固定
+                jsonstrForLog += ",\"buySell\":" + buySell.ToString() + " ";
+                jsonstrForLog += ",\"accountType\":" + accountType.ToString() + " ";
+                jsonstrForLog += ",\"deliveryType\":" + deliveryType.ToString() + " ";
+                jsonstrForLog += ",\"expireDate\":\"" + expireDate.ToString() + "\" ";
+                jsonstrForLog += ",\"quantity\":" + quantity.ToString() + " ";
+                jsonstrForLog += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
+                jsonstrForLog += ",\"price\":" + price.ToString() + " ";
+                jsonstrForLog += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
                 if (0 != triggerSec_r)
                 {
-                    jsonstrCount += ",\"reverseLimitOrder\":{";
-                    jsonstrCount += "\"triggerSec\":" + triggerSec_r.ToString() + " ";
-                    jsonstrCount += ",\"triggerPrice\":" + triggerPrice_r.ToString() + " ";
-                    jsonstrCount += ",\"underOver\":" + underOver_r.ToString() + " ";
-                    jsonstrCount += ",\"afterHitOrderType\":" + afterHitOrderType_r.ToString() + " ";
-                    jsonstrCount += ",\"afterHitPrice\":" + afterHitPrice_r.ToString() + " ";
-                    jsonstrCount += "}";
+                    jsonstrForLog += ",\"reverseLimitOrder\":{";
+                    jsonstrForLog += "\"triggerSec\":" + triggerSec_r.ToString() + " ";
+                    jsonstrForLog += ",\"triggerPrice\":" + triggerPrice_r.ToString() + " ";
+                    jsonstrForLog += ",\"underOver\":" + underOver_r.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitOrderType\":" + afterHitOrderType_r.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitPrice\":" + afterHitPrice_r.ToString() + " ";
+                    jsonstrForLog += "}";
                 }
                 if (0 != beforeHitPrice_w)
                 {
-                    jsonstrCount += ",\"doubleLimitOrder\":{";
-                    jsonstrCount += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
-                    jsonstrCount += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
-                    jsonstrCount += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";
-                    jsonstrCount += ",\"underOver\":" + underOver_w.ToString() + " ";
-                    jsonstrCount += ",\"afterHitOrderType\":" + afterHitOrderType_w.ToString() + " ";
-                    jsonstrCount += ",\"afterHitPrice\":" + afterHitPrice_w.ToString() + " ";
-                    jsonstrCount += "}";
+                    jsonstrForLog += ",\"doubleLimitOrder\":{";
+                    jsonstrForLog += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
+                    jsonstrForLog += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
+                    jsonstrForLog += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";
+                    jsonstrForLog += ",\"underOver\":" + underOver_w.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitOrderType\":" + afterHitOrderType_w.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitPrice\":" + afterHitPrice_w.ToString() + " ";
+                    jsonstrForLog += "}";
                 }
-                jsonstrCount += "}";
+                jsonstrForLog += "}";
                 if (ClassLog.DiagnosticEnabled == true)
                 {                    
-                    log.Info(jsonstrCount, new System.Diagnostics.StackFrame().GetMethod().Name);
+                    log.Info(jsonstrForLog, new System.Diagnostics.StackFrame().GetMethod().Name);
                 }
             }
 
@@ -394,64 +394,64 @@ namespace KbcApiDll
             // in step with the real body above.
             if (ClassLog.DiagnosticEnabled == true)
             {
-                string jsonstrCount = "{";
-                jsonstrCount += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
-                jsonstrCount += ",\"exchange\":\"" + exchange + "\" ";
-                jsonstrCount += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
-                jsonstrCount += ",\"tradeType\":2 "; // 返済は固定
-                jsonstrCount += ",\"buySell\":" + buySell.ToString() + " ";
-                jsonstrCount += ",\"accountType\":" + accountType.ToString() + " ";
-                jsonstrCount += ",\"deliveryType\":" + deliveryType.ToString() + " ";
-                jsonstrCount += ",\"expireDate\":" + expireDate.ToString() + " ";
-                jsonstrCount += ",\"quantity\":" + quantity.ToString() + " ";
-                jsonstrCount += ",\"closePositions\":[";
+                string jsonstrForLog = "{";
+                jsonstrForLog += "\"symbol\":\"" + JsonEscapeOrderText(symbol) + "\" ";
+                jsonstrForLog += ",\"exchange\":\"" + exchange + "\" ";
+                jsonstrForLog += ",\"marginTradeType\":" + marginTradeType.ToString() + " ";
+                jsonstrForLog += ",\"tradeType\":2 "; // 返済は固定
+                jsonstrForLog += ",\"buySell\":" + buySell.ToString() + " ";
+                jsonstrForLog += ",\"accountType\":" + accountType.ToString() + " ";
+                jsonstrForLog += ",\"deliveryType\":" + deliveryType.ToString() + " ";
+                jsonstrForLog += ",\"expireDate\":" + expireDate.ToString() + " ";
+                jsonstrForLog += ",\"quantity\":" + quantity.ToString() + " ";
+                jsonstrForLog += ",\"closePositions\":[";
                 {
                     ClosePosition p = m_closepositions.First();
-                    jsonstrCount += "{";
-                    jsonstrCount += "\"positionID\":\"" + p.positionID + "\" ";
-                    jsonstrCount += ",\"quantity\":" + p.quantity.ToString() + " ";
-                    jsonstrCount += "}";
+                    jsonstrForLog += "{";
+                    jsonstrForLog += "\"positionID\":\"" + p.positionID + "\" ";
+                    jsonstrForLog += ",\"quantity\":" + p.quantity.ToString() + " ";
+                    jsonstrForLog += "}";
                 }
                 foreach (ClosePosition p in m_closepositions.Skip(1))
                 {
-                    jsonstrCount += ",{";
-                    jsonstrCount += "\"positionID\":\"" + p.positionID + "\" ";
-                    jsonstrCount += ",\"quantity\":" + p.quantity.ToString() + " ";
-                    jsonstrCount += "}";
+                    jsonstrForLog += ",{";
+                    jsonstrForLog += "\"positionID\":\"" + p.positionID + "\" ";
+                    jsonstrForLog += ",\"quantity\":" + p.quantity.ToString() + " ";
+                    jsonstrForLog += "}";
 
                 }
-                jsonstrCount += "]";
-                jsonstrCount += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
+                jsonstrForLog += "]";
+                jsonstrForLog += ",\"frontOrderType\":" + frontOrderType.ToString() + " ";
                 if (frontOrderType_指値 <= frontOrderType && frontOrderType <= 27)
                 {
-                    jsonstrCount += ",\"price\":" + price.ToString() + " ";
+                    jsonstrForLog += ",\"price\":" + price.ToString() + " ";
                 }
-                jsonstrCount += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
+                jsonstrForLog += ",\"comment\":\"" + JsonEscapeOrderText(comment) + "\" ";
                 if (0 != triggerSec_r)
                 {
-                    jsonstrCount += ",\"reverseLimitOrder\":{";
-                    jsonstrCount += "\"triggerSec\":" + triggerSec_r.ToString() + " ";
-                    jsonstrCount += ",\"triggerPrice\":" + triggerPrice_r.ToString() + " ";
-                    jsonstrCount += ",\"underOver\":" + underOver_r.ToString() + " ";
-                    jsonstrCount += ",\"afterHitOrderType\":" + afterHitOrderType_r.ToString() + " ";
-                    jsonstrCount += ",\"afterHitPrice\":" + afterHitPrice_r.ToString() + " ";
-                    jsonstrCount += "}";
+                    jsonstrForLog += ",\"reverseLimitOrder\":{";
+                    jsonstrForLog += "\"triggerSec\":" + triggerSec_r.ToString() + " ";
+                    jsonstrForLog += ",\"triggerPrice\":" + triggerPrice_r.ToString() + " ";
+                    jsonstrForLog += ",\"underOver\":" + underOver_r.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitOrderType\":" + afterHitOrderType_r.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitPrice\":" + afterHitPrice_r.ToString() + " ";
+                    jsonstrForLog += "}";
                 }
                 if (0 != beforeHitPrice_w)
                 {
-                    jsonstrCount += ",\"doubleLimitOrder\":{";
-                    jsonstrCount += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
-                    jsonstrCount += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
-                    jsonstrCount += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";
-                    jsonstrCount += ",\"underOver\":" + underOver_w.ToString() + " ";
-                    jsonstrCount += ",\"afterHitOrderType\":" + afterHitOrderType_w.ToString() + " ";
-                    jsonstrCount += ",\"afterHitPrice\":" + afterHitPrice_w.ToString() + " ";
-                    jsonstrCount += "}";
+                    jsonstrForLog += ",\"doubleLimitOrder\":{";
+                    jsonstrForLog += "\"beforeHitPrice\":" + beforeHitPrice_w.ToString() + " ";
+                    jsonstrForLog += ",\"triggerSec\":" + triggerSec_w.ToString() + " ";
+                    jsonstrForLog += ",\"triggerPrice\":" + triggerPrice_w.ToString() + " ";
+                    jsonstrForLog += ",\"underOver\":" + underOver_w.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitOrderType\":" + afterHitOrderType_w.ToString() + " ";
+                    jsonstrForLog += ",\"afterHitPrice\":" + afterHitPrice_w.ToString() + " ";
+                    jsonstrForLog += "}";
                 }
-                jsonstrCount += "}";
+                jsonstrForLog += "}";
                 if (ClassLog.DiagnosticEnabled == true)
                 {
-                    log.Info(jsonstrCount, new System.Diagnostics.StackFrame().GetMethod().Name);
+                    log.Info(jsonstrForLog, new System.Diagnostics.StackFrame().GetMethod().Name);
                 }
             }
 
@@ -623,25 +623,25 @@ namespace KbcApiDll
             AesProvider.GenerateIV();
             AesProvider.GenerateKey();
             // Base64エンコード必要
-            string res1 =System.Convert.ToBase64String(AesProvider.IV);
-            string res2 = Convert.ToBase64String(AesProvider.Key);
+            string ivText =System.Convert.ToBase64String(AesProvider.IV);
+            string keyText = Convert.ToBase64String(AesProvider.Key);
             // The IV comes first, then the key. The 16-byte IV encodes to 24 Base64 characters
             // ending in "==", and the 32-byte key encodes to 44 characters ending in "=", so the
             // joined text is always 68 characters long.
-            string res3 = res1 + res2;
+            string requestId = ivText + keyText;
             // The id is placed unescaped in the query string, so the Base64 characters '/', '+'
             // and '=' are swapped for plain letters. After this the id holds only letters and
             // digits, and the 68-character length is unchanged.
-            res3 = res3.Replace("/", "A");
-            res3 = res3.Replace("+", "B");
-            res3 = res3.Replace("=", "C");
+            requestId = requestId.Replace("/", "A");
+            requestId = requestId.Replace("+", "B");
+            requestId = requestId.Replace("=", "C");
             // The cap keeps the id at no more than 256 characters. With the fixed 68-character
             // length shown above, the cut does not take effect.
-            if (256 <= res3.Length) { 
-                res3 = res3.Substring(0, 256);
+            if (256 <= requestId.Length) { 
+                requestId = requestId.Substring(0, 256);
             }
             // precedence [IV:128 bit Key:256 bit]
-            return res3;
+            return requestId;
         }
 
         /// <summary>

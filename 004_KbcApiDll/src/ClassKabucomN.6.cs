@@ -213,19 +213,19 @@ namespace KbcApiDll
             // These paths start with "/", while the cancel paths are appended to RESTAPI_URL
             // without one. The result therefore depends on whether RESTAPI_URL ends in a slash.
             string Request = @"/order-list/marginchange";
-            // i_q records whether a query string has begun, so the first parameter is prefixed
+            // hasQuery records whether a query string has begun, so the first parameter is prefixed
             // with "?" and any later one with "&". For example, From=20240101 and To=20240107 give
             // ?systemDayFrom=20240101&systemDayTo=20240107.
-            bool i_q = false;
+            bool hasQuery = false;
             // Zero means unspecified, so the parameter is omitted and the server applies its
             // default range. The value is sent as a plain integer with no format check.
             if (systemDayFrom != 0)
             {
-                     Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString() ;
+                     Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString() ;
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -263,14 +263,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/order-list/future";
-            bool i_q = false;
+            bool hasQuery = false;
             if (systemDayFrom != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -308,14 +308,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/order-list/option";
-            bool i_q = false;
+            bool hasQuery = false;
             if (systemDayFrom != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -353,14 +353,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/execution-list/stock";
-            bool i_q = false;
+            bool hasQuery = false;
             if (systemDayFrom != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -398,14 +398,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/execution-list/margin";
-            bool i_q = false;
+            bool hasQuery = false;
             if (systemDayFrom != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -443,14 +443,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/execution-list/future";
-            bool i_q = false;
+            bool hasQuery = false;
             if (systemDayFrom != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -488,14 +488,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/execution-list/option";
-            bool i_q = false;
+            bool hasQuery = false;
             if (systemDayFrom != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayFrom=" + systemDayFrom.ToString();
             }
             if (systemDayTo != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"systemDayTo=" + systemDayTo.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -533,19 +533,19 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/position-list/stock";
-            bool i_q = false;
+            bool hasQuery = false;
             // An empty symbol means all symbols, so the symbol query parameter is left out. The
             // symbol is appended without URL encoding, so any reserved characters in it pass into
             // the URL as they are.
             if (symbol != "")
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"symbol=" + symbol;
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"symbol=" + symbol;
             }
             // Zero is the sentinel for no account filter, so accountType=0 can never be sent
             // explicitly.
             if (accountType != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"accountType=" + accountType.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"accountType=" + accountType.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -604,14 +604,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/position-list/margin";
-            bool i_q = false;
+            bool hasQuery = false;
             if (symbol != "")
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"symbol=" + symbol;
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"symbol=" + symbol;
             }
             if (accountType != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"accountType=" + accountType.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"accountType=" + accountType.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);
@@ -625,12 +625,12 @@ namespace KbcApiDll
             // Symbol and account fields are masked before the body is logged. The value returned
             // below is read again from the response and is left unmasked.
             if (ClassLog.DiagnosticEnabled) {
-                string temp_str = t.Result.Content.ReadAsStringAsync().Result;
-                // Masking is applied only to the logged copy in temp_str; the caller always
+                string maskedBody = t.Result.Content.ReadAsStringAsync().Result;
+                // Masking is applied only to the logged copy in maskedBody; the caller always
                 // receives the unmasked body.
-                temp_str = MaskSymbol(temp_str);
-                temp_str = MaskAccount(temp_str);
-                if (ClassLog.DiagnosticEnabled) { this.log.Info(temp_str, "RestAPI_PositionListMargin"); }
+                maskedBody = MaskSymbol(maskedBody);
+                maskedBody = MaskAccount(maskedBody);
+                if (ClassLog.DiagnosticEnabled) { this.log.Info(maskedBody, "RestAPI_PositionListMargin"); }
             }
 
             if (t.Result.StatusCode == System.Net.HttpStatusCode.OK)
@@ -658,14 +658,14 @@ namespace KbcApiDll
             HttpRequestMessage message = new HttpRequestMessage();
             message.Method = HttpMethod.Get;
             string Request = @"/position-list/future";
-            bool i_q = false;
+            bool hasQuery = false;
             if (symbol != "")
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"symbol=" + symbol;
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"symbol=" + symbol;
             }
             if (accountType != 0)
             {
-                Request += (i_q == false ? @"?" : @"&"); i_q = true; Request = Request + @"accountType=" + accountType.ToString();
+                Request += (hasQuery == false ? @"?" : @"&"); hasQuery = true; Request = Request + @"accountType=" + accountType.ToString();
             }
 
             message.RequestUri = new Uri(@RESTAPI_URL + Request);

@@ -549,13 +549,12 @@ namespace KbcApiDll
             if (pushclient != null)
             {
                 var status = pushclient.GetRecvStatus();
-                // The status is cast to int and then widened to Int64 for the COM caller; 0 is
-                // kept for "not started".
+                // The status is cast to int and then widened to Int64 for the COM caller.
                 return (int)status;
             }
             else
             {
-                return 0;//gRPC通信未開始
+                return (int)PushClient.eRecvStatus.None;//gRPC通信未開始
             }
         }
         public Int64 GetPushRecvStatus_order()
@@ -571,7 +570,7 @@ namespace KbcApiDll
             }
             else
             {
-                return 0;//gRPC通信未開始
+                return (int)PushClient.eRecvStatus_order.None;//gRPC通信未開始
             }
         }
 
@@ -652,38 +651,38 @@ namespace KbcApiDll
                 x.GenerateIV();
                 x.GenerateKey();
                 string iv = Convert.ToBase64String(x.IV);
-                string key = Convert.ToBase64String(x.Key);
+                string codeVerifier = Convert.ToBase64String(x.Key);
                 // The verifier is the 128-character GeneratePassword string, not the AES key
                 // above. The same string is sent later as code_verifier, so it must not change
                 // between here and the token request.
-                key = Membership.GeneratePassword(128, 0);
-                key = key.Replace("!", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(無くなるかも?170820現在)
-                key = key.Replace("@", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(無くなるかも?180206現在)
-                key = key.Replace("#", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("$", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("%", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("^", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("&", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("*", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(137563-14980)
-                key = key.Replace("(", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206全角半角^で、通信エラーになったので記録)
-                key = key.Replace(")", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("+", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(卍137563-29106)
-                key = key.Replace("=", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("[", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206発生の[:unknown URL encoding part]の[対策)
-                key = key.Replace("{", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("]", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206発生の[:unknown URL encoding part]の]対策)
-                key = key.Replace("}", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace(";", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206以前にti-にした時代かと、缶;にして:unknown URL encoding partエラーを起こしかけたので記録)
-                key = key.Replace(":", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("<", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace(">", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("|", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("/", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
-                key = key.Replace("?", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = Membership.GeneratePassword(128, 0);
+                codeVerifier = codeVerifier.Replace("!", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(無くなるかも?170820現在)
+                codeVerifier = codeVerifier.Replace("@", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(無くなるかも?180206現在)
+                codeVerifier = codeVerifier.Replace("#", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("$", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("%", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("^", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("&", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("*", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(137563-14980)
+                codeVerifier = codeVerifier.Replace("(", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206全角半角^で、通信エラーになったので記録)
+                codeVerifier = codeVerifier.Replace(")", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("+", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(卍137563-29106)
+                codeVerifier = codeVerifier.Replace("=", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("[", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206発生の[:unknown URL encoding part]の[対策)
+                codeVerifier = codeVerifier.Replace("{", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("]", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206発生の[:unknown URL encoding part]の]対策)
+                codeVerifier = codeVerifier.Replace("}", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace(";", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく(180206以前にti-にした時代かと、缶;にして:unknown URL encoding partエラーを起こしかけたので記録)
+                codeVerifier = codeVerifier.Replace(":", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("<", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace(">", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("|", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("/", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
+                codeVerifier = codeVerifier.Replace("?", "_");//今後、kabucomがこれを通信エラーにするかもしれないので置き換えておく
                 // The challenge is SHA-256 over the ASCII bytes of the verifier, then base64url,
                 // which matches code_challenge_method=S256 in the URL. All remaining characters
                 // are ASCII, so no byte is lost.
-                var key_bytes = System.Text.Encoding.ASCII.GetBytes(key);
+                var key_bytes = System.Text.Encoding.ASCII.GetBytes(codeVerifier);
                 System.Security.Cryptography.SHA256CryptoServiceProvider sha256 = new System.Security.Cryptography.SHA256CryptoServiceProvider();
                 string code_challenge = base64urlencode(sha256.ComputeHash(key_bytes));
 
@@ -730,7 +729,7 @@ namespace KbcApiDll
                     // Edge windows whose title contains "127" are closed first so that a leftover
                     // callback page is not read as this sign-in's result. A failure here is only
                     // logged and the flow continues.
-                    CloseEdgeWindowsWithUrl("127");
+                    CloseEdgeWindowsWithTitle("127");
                 }
                 catch
                 {
@@ -840,7 +839,7 @@ namespace KbcApiDll
                     { "grant_type", "authorization_code" },
                     { "code", authorization_code },
                     { "redirect_uri", redirect_uri },
-                    { "code_verifier", key },
+                    { "code_verifier", codeVerifier },
                 };
                 request.Content = new FormUrlEncodedContent(PostData);
                 var responseTask = http_client.SendAsync(request);
@@ -963,7 +962,7 @@ namespace KbcApiDll
         /// いま起動しているEdgeでタイトルにsTitleを含むウィンドウを閉じる
         /// </summary>
         /// <param name="sTitle"></param>
-        static void CloseEdgeWindowsWithUrl(string sTitle = "127")
+        static void CloseEdgeWindowsWithTitle(string sTitle = "127")
         {
             try
             {

@@ -377,8 +377,8 @@ namespace KbcApiDll
             private static void CopyMemory(System.IntPtr dst, IntPtr src, int size)
             {
                 byte[] work = new byte[size];
-                System.Runtime.InteropServices.Marshal.Copy((System.IntPtr)src, work, 0, size);
-                System.Runtime.InteropServices.Marshal.Copy(work, 0, (System.IntPtr)dst, size);
+                System.Runtime.InteropServices.Marshal.Copy(src, work, 0, size);
+                System.Runtime.InteropServices.Marshal.Copy(work, 0, dst, size);
             }
         }
 

@@ -258,11 +258,11 @@ namespace KbcApiDll
             try
             {
                 // Date値を生成
-                int aktuell;
+                int today;
                 DateTime date;
                 date = DateTime.Now;
                 date = date.ToLocalTime();
-                aktuell = int.Parse(date.ToString("yyyyMMdd"));
+                today = int.Parse(date.ToString("yyyyMMdd"));
 
                 // m_GetBussinessDay_htがなければ作る
                 if (m_GetBussinessDay_ht == null)
@@ -271,12 +271,12 @@ namespace KbcApiDll
                 }
 
                 // アクセス日の更新、またはtableが0個の場合、Hash値を作り直す
-                if ((m_GetBussinessDay_AccessDay < aktuell) || (m_GetBussinessDay_ht.Count == 0))
+                if ((m_GetBussinessDay_AccessDay < today) || (m_GetBussinessDay_ht.Count == 0))
                 {
                     // The access day is advanced before the request is made, so a failed fetch is
                     // not retried on the same day by the date check alone; only an empty table
                     // forces another fetch.
-                    m_GetBussinessDay_AccessDay = aktuell;
+                    m_GetBussinessDay_AccessDay = today;
 
                     // One call covers a year back and a year ahead, so any offset in -365..365
                     // that the service returns can be served from the table until the date
@@ -293,15 +293,15 @@ namespace KbcApiDll
                     {
                         string sContent = req_sendAsync.Result.Content.ReadAsStringAsync().Result;
 
-                        dynamic bbbJSON = DynamicJson.Parse(sContent);
-                        foreach (var aParameter in bbbJSON)
+                        dynamic businessDays = DynamicJson.Parse(sContent);
+                        foreach (var entry in businessDays)
                         {
                             // Each entry maps the relative offset t to the business day, parsed
                             // from its day string into a long; a later entry with the same t
                             // overwrites the earlier one.
-                            long xk = (long)aParameter.t;
-                            long xc = long.Parse(aParameter.day);
-                            m_GetBussinessDay_ht[xk] = xc;
+                            long offset = (long)entry.t;
+                            long businessDay = long.Parse(entry.day);
+                            m_GetBussinessDay_ht[offset] = businessDay;
                         }
                     }
                     else
@@ -583,40 +583,40 @@ namespace KbcApiDll
             // change to the request body must be repeated here to keep the log accurate.
             if (ClassLog.DiagnosticEnabled)
             {
-                string sss1 = "{";
-                sss1 += "\"symbol\":\"" + "xxxx" + "\" ";
-                sss1 += ",\"exchange\":\"" + exchange + "\" ";
-                sss1 += ",\"buySell\":" + buySell + " ";
-                sss1 += ",\"expireDate\":\"" + expireDate + "\" ";
-                sss1 += ",\"deliveryType\":" + deliveryType + " ";
-                sss1 += ",\"accountType\":" + accountType + " ";
-                sss1 += ",\"quantity\":" + quantity + " ";
-                sss1 += ",\"frontOrderType\":" + frontOrderType + " ";
-                sss1 += ",\"price\":" + price + " ";
-                sss1 += ",\"comment\":\"" + ClassKabucomN.JsonEscapeOrderText(comment) + "\" ";
+                string contentForLog = "{";
+                contentForLog += "\"symbol\":\"" + "xxxx" + "\" ";
+                contentForLog += ",\"exchange\":\"" + exchange + "\" ";
+                contentForLog += ",\"buySell\":" + buySell + " ";
+                contentForLog += ",\"expireDate\":\"" + expireDate + "\" ";
+                contentForLog += ",\"deliveryType\":" + deliveryType + " ";
+                contentForLog += ",\"accountType\":" + accountType + " ";
+                contentForLog += ",\"quantity\":" + quantity + " ";
+                contentForLog += ",\"frontOrderType\":" + frontOrderType + " ";
+                contentForLog += ",\"price\":" + price + " ";
+                contentForLog += ",\"comment\":\"" + ClassKabucomN.JsonEscapeOrderText(comment) + "\" ";
                 if (triggerSec_r != 0)
                 {
-                    sss1 += ",\"reverseLimitOrder\":{";
-                    sss1 += "\"triggerSec\":" + triggerSec_r + " ";
-                    sss1 += ",\"triggerPrice\":" + triggerPrice_r + " ";
-                    sss1 += ",\"underOver\":" + underOver_r + " ";
-                    sss1 += ",\"afterHitOrderType\":" + afterHitOrderType_r + " ";
-                    sss1 += ",\"afterHitPrice\":" + afterHitPrice_r + " ";
-                    sss1 += "}";
+                    contentForLog += ",\"reverseLimitOrder\":{";
+                    contentForLog += "\"triggerSec\":" + triggerSec_r + " ";
+                    contentForLog += ",\"triggerPrice\":" + triggerPrice_r + " ";
+                    contentForLog += ",\"underOver\":" + underOver_r + " ";
+                    contentForLog += ",\"afterHitOrderType\":" + afterHitOrderType_r + " ";
+                    contentForLog += ",\"afterHitPrice\":" + afterHitPrice_r + " ";
+                    contentForLog += "}";
                 }
                 if (beforeHitPrice_w != 0)
                 {
-                    sss1 += ",\"doubleLimitOrder\":{";
-                    sss1 += "\"beforeHitPrice\":" + beforeHitPrice_w + " ";
-                    sss1 += ",\"triggerSec\":" + triggerSec_w + " ";
-                    sss1 += ",\"triggerPrice\":" + triggerPrice_w + " ";
-                    sss1 += ",\"underOver\":" + underOver_w + " ";
-                    sss1 += ",\"afterHitOrderType\":" + afterHitOrderType_w + " ";
-                    sss1 += ",\"afterHitPrice\":" + afterHitPrice_w + " ";
-                    sss1 += "}";
+                    contentForLog += ",\"doubleLimitOrder\":{";
+                    contentForLog += "\"beforeHitPrice\":" + beforeHitPrice_w + " ";
+                    contentForLog += ",\"triggerSec\":" + triggerSec_w + " ";
+                    contentForLog += ",\"triggerPrice\":" + triggerPrice_w + " ";
+                    contentForLog += ",\"underOver\":" + underOver_w + " ";
+                    contentForLog += ",\"afterHitOrderType\":" + afterHitOrderType_w + " ";
+                    contentForLog += ",\"afterHitPrice\":" + afterHitPrice_w + " ";
+                    contentForLog += "}";
                 }
-                sss1 += "}";
-                if(ClassLog.DiagnosticEnabled) log.Info($"{sss1}", "Order現物");
+                contentForLog += "}";
+                if(ClassLog.DiagnosticEnabled) log.Info($"{contentForLog}", "Order現物");
             }
 
 
