@@ -73,14 +73,14 @@ namespace kabucomRTD
                     {
                         return ("", "");
                     }
-                    string s = AesEncrypter.Decrypt(ba);
+                    string accessToken = AesEncrypter.Decrypt(ba);
                     ba = (byte[])key.GetValue("magicR");
                     if (ba == null)
                     {
                         return ("", "");
                     }
-                    string sR = AesEncrypter.Decrypt(ba);
-                    return (s, sR);
+                    string refreshToken = AesEncrypter.Decrypt(ba);
+                    return (accessToken, refreshToken);
                 }
             }
             catch
@@ -105,9 +105,9 @@ namespace kabucomRTD
                     byte[] ba;
                     // Empty strings are encrypted and stored too, which is how the other methods
                     // clear the saved tokens.
-                    ba = (byte[])AesEncrypter.Encrypt(acg_accesstoken);
+                    ba = AesEncrypter.Encrypt(acg_accesstoken);
                     key.SetValue("magic", ba);
-                    ba = (byte[])AesEncrypter.Encrypt(acg_refreshtoken);
+                    ba = AesEncrypter.Encrypt(acg_refreshtoken);
                     key.SetValue("magicR", ba);
                 }
             }
@@ -178,7 +178,7 @@ namespace kabucomRTD
         /// Closes every msedge main window whose title contains sTitle. Errors are written only to
         /// the console.
         /// </summary>
-        private static void CloseEdgeWindowsWithUrl(string sTitle = "127")
+        private static void CloseEdgeWindowsWithTitle(string sTitle = "127")
         {
             try
             {
@@ -323,44 +323,44 @@ namespace kabucomRTD
                 // 初期化ベクター、base64形式に変換
                 string base64IV = Convert.ToBase64String(aes.IV);
                 // 暗号化キー、base64形式に変換
-                string base64Key = Convert.ToBase64String(aes.Key);
+                string codeVerifier = Convert.ToBase64String(aes.Key);
                 // The PKCE code_verifier is this generated 128-character string, not the AES key
                 // above. It is sent later as code_verifier, and its SHA-256 hash becomes
                 // code_challenge, so both must come from this same final string.
-                base64Key = kabucomRTD.PasswordGenerator.GeneratePassword(128, 0);
+                codeVerifier = kabucomRTD.PasswordGenerator.GeneratePassword(128, 0);
                 // Each listed symbol becomes '_' so the verifier carries no characters that are
                 // special in a query string or form body. The '_' replacements happen before
                 // hashing, so the challenge matches the verifier that is sent.
-                base64Key = base64Key.Replace(@"!", @"_");
-                base64Key = base64Key.Replace(@"@", @"_");
-                base64Key = base64Key.Replace(@"#", @"_");
-                base64Key = base64Key.Replace(@"$", @"_");
-                base64Key = base64Key.Replace(@"%", @"_");
-                base64Key = base64Key.Replace(@"^", @"_");
-                base64Key = base64Key.Replace(@"&", @"_");
-                base64Key = base64Key.Replace(@"*", @"_");
-                base64Key = base64Key.Replace(@"(", @"_");
-                base64Key = base64Key.Replace(@")", @"_");
-                base64Key = base64Key.Replace(@"+", @"_");
-                base64Key = base64Key.Replace(@"=", @"_");
-                base64Key = base64Key.Replace(@"[", @"_");
-                base64Key = base64Key.Replace(@"{", @"_");
-                base64Key = base64Key.Replace(@"]", @"_");
-                base64Key = base64Key.Replace(@"}", @"_");
-                base64Key = base64Key.Replace(@";", @"_");
-                base64Key = base64Key.Replace(@":", @"_");
-                base64Key = base64Key.Replace(@"<", @"_");
-                base64Key = base64Key.Replace(@">", @"_");
-                base64Key = base64Key.Replace(@"|", @"_");
-                base64Key = base64Key.Replace(@"/", @"_");
-                base64Key = base64Key.Replace(@"?", @"_");
-                var buffer = System.Text.Encoding.ASCII.GetBytes(base64Key);
+                codeVerifier = codeVerifier.Replace(@"!", @"_");
+                codeVerifier = codeVerifier.Replace(@"@", @"_");
+                codeVerifier = codeVerifier.Replace(@"#", @"_");
+                codeVerifier = codeVerifier.Replace(@"$", @"_");
+                codeVerifier = codeVerifier.Replace(@"%", @"_");
+                codeVerifier = codeVerifier.Replace(@"^", @"_");
+                codeVerifier = codeVerifier.Replace(@"&", @"_");
+                codeVerifier = codeVerifier.Replace(@"*", @"_");
+                codeVerifier = codeVerifier.Replace(@"(", @"_");
+                codeVerifier = codeVerifier.Replace(@")", @"_");
+                codeVerifier = codeVerifier.Replace(@"+", @"_");
+                codeVerifier = codeVerifier.Replace(@"=", @"_");
+                codeVerifier = codeVerifier.Replace(@"[", @"_");
+                codeVerifier = codeVerifier.Replace(@"{", @"_");
+                codeVerifier = codeVerifier.Replace(@"]", @"_");
+                codeVerifier = codeVerifier.Replace(@"}", @"_");
+                codeVerifier = codeVerifier.Replace(@";", @"_");
+                codeVerifier = codeVerifier.Replace(@":", @"_");
+                codeVerifier = codeVerifier.Replace(@"<", @"_");
+                codeVerifier = codeVerifier.Replace(@">", @"_");
+                codeVerifier = codeVerifier.Replace(@"|", @"_");
+                codeVerifier = codeVerifier.Replace(@"/", @"_");
+                codeVerifier = codeVerifier.Replace(@"?", @"_");
+                var buffer = System.Text.Encoding.ASCII.GetBytes(codeVerifier);
                 using (var sha256 = SHA256.Create())
                 {
                     // S256 challenge is the unpadded base64url SHA-256 digest: 32 digest bytes
                     // give 44 base64 chars ending in one '=', so 43 chars are sent.
                     String code_challenge = base64urlencode(sha256.ComputeHash(buffer));
-                    string url = @"http%3a%2f%2f127%2e0%2e0%2e1%3a80%2fpath";
+                    string encodedRedirectUri = @"http%3a%2f%2f127%2e0%2e0%2e1%3a80%2fpath";
                     // state goes through the same symbol mapping as the verifier so it passes
                     // through the query string unchanged and can be compared on return.
                     var state= kabucomRTD.PasswordGenerator.GeneratePassword(128, 0);
@@ -387,18 +387,18 @@ namespace kabucomRTD
                     state = state.Replace(@"|", @"_");
                     state = state.Replace(@"/", @"_");
                     state = state.Replace(@"?", @"_");
-                    var url1 = 認可コードグラント_認可リクエスト_URL + $"?response_type=code&client_id={client_id}&redirect_uri={url}&scope={aScope}&state={state}&code_challenge_method=S256&code_challenge={code_challenge}";
+                    var authorizeUrl = 認可コードグラント_認可リクエスト_URL + $"?response_type=code&client_id={client_id}&redirect_uri={encodedRedirectUri}&scope={aScope}&state={state}&code_challenge_method=S256&code_challenge={code_challenge}";
                     string sResult;
                     try
                     {
-                        OpenUrlWithEdgeInNewWindow(url1);
+                        OpenUrlWithEdgeInNewWindow(authorizeUrl);
                         log.Error(@"アクセストークン取得_Edge...(1)");
                         Thread.Sleep(100);
                         log.Error(@"アクセストークン取得_Edge...(2)");
                         // Any Edge window whose title contains "127" is closed before monitoring
                         // starts, so a leftover redirect window is not read as this login's
                         // result. The 100 ms sleeps give Edge time to open its window first.
-                        CloseEdgeWindowsWithUrl();
+                        CloseEdgeWindowsWithTitle();
                         log.Error(@"アクセストークン取得_Edge...(3)");
                         Thread.Sleep(100);
                         log.Error(@"アクセストークン取得_Edge...(4)");
@@ -488,8 +488,8 @@ namespace kabucomRTD
                     Dictionary<string, string> form = new Dictionary<string, string>() {
                         {"grant_type", "authorization_code"},//決め打ち
                         {"code", $"{ code}" },
-                        {"redirect_uri", Uri.UnescapeDataString(url) },//決め打ち
-                        {"code_verifier",$"{base64Key}" }
+                        {"redirect_uri", Uri.UnescapeDataString(encodedRedirectUri) },//決め打ち
+                        {"code_verifier",$"{codeVerifier}" }
                     };
                     message.Content = new FormUrlEncodedContent(form);
                     var task = http_client.SendAsync(message);

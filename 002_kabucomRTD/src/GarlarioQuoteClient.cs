@@ -248,8 +248,8 @@ namespace kabucomRTD
             qot = new MMAPI_Qot();
             qot.SetClientInfo("izaRSS", 1);
             qot.SetQotCallback(qotCallback);
-            // The gateway is expected on the local host at port 11111.
-            if (!qot.InitConnect("127.0.0.1", 11111, false))
+            // The gateway is expected where GarlarioOpenDManager starts and checks it.
+            if (!qot.InitConnect(GarlarioOpenDManager.Host, GarlarioOpenDManager.Port, false))
             {
                 // The failed client is disposed and cleared so the next call builds a fresh one
                 // rather than reusing it.

@@ -51,20 +51,20 @@ namespace kabucomRTD
                     {
                         break;
                     }
-                    QuotesRequest qdr = new QuotesRequest();
+                    QuotesRequest quotesRequest = new QuotesRequest();
                     Grpc.Core.Metadata headers = new Grpc.Core.Metadata();
                     // The header is rebuilt on every reconnect, so a token renewed between passes
                     // is picked up without restarting the method.
                     headers.Add(new Grpc.Core.Metadata.Entry("authorization", CCGAccessToken.Get()));
-                    qdr.Command = QuotesRequestCommandEnum.Create;
-                    QuotesTicket qdt = new QuotesTicket();
+                    quotesRequest.Command = QuotesRequestCommandEnum.Create;
+                    QuotesTicket quotesTicket = new QuotesTicket();
                     // The ticket asks for symbol "*" with Exchange and ElementGroup left at
                     // Unknown. The returned elements carry their own Symbol, which keys the cache
                     // below.
-                    qdt.Symbol = "*";
-                    qdt.Exchange = ExchangeEnum.Unknown;
-                    qdt.ElementGroup = ElementGroupEnum.Unknown;
-                    qdr.QuotesTickets.Add(qdt);
+                    quotesTicket.Symbol = "*";
+                    quotesTicket.Exchange = ExchangeEnum.Unknown;
+                    quotesTicket.ElementGroup = ElementGroupEnum.Unknown;
+                    quotesRequest.QuotesTickets.Add(quotesTicket);
 
                     // Terminate nulls m_client, so after a shutdown the next reconnect pass stops
                     // here instead of opening a stream.
@@ -76,7 +76,7 @@ namespace kabucomRTD
                     // Passing cancelToken to the call lets a cancellation interrupt a pending
                     // MoveNext with an RpcException whose status is Cancelled. The catch blocks
                     // below handle that case.
-                    using (var indexstreamingCall = m_client.IndexInfoStream(qdr, headers, null, cancelToken))
+                    using (var indexstreamingCall = m_client.IndexInfoStream(quotesRequest, headers, null, cancelToken))
                     {
                         var streamReader = indexstreamingCall.ResponseStream;
 
@@ -104,24 +104,24 @@ namespace kabucomRTD
                                     log.Info("", "StartIndexInfoStreaming");
                                     break;
                                 }
-                                QuotesResponse rep = streamReader.Current;
+                                QuotesResponse response = streamReader.Current;
 
-                                if (rep.ResponseType == ResponseTypeEnum.KeepAlive)
+                                if (response.ResponseType == ResponseTypeEnum.KeepAlive)
                                 {
                                     log.Info("報告(StartIndexInfoStreaming ResponseTypeEnum.KeepAlive)", "StartIndexInfoStreaming");
                                 }
-                                else if (rep.ResponseType == ResponseTypeEnum.UnknownType)
+                                else if (response.ResponseType == ResponseTypeEnum.UnknownType)
                                 {
                                     log.Error("エラー(StartIndexInfoStreaming ResponseTypeEnum.UnknownType)", "StartIndexInfoStreaming");
                                 }
-                                else if (rep.ResponseType == ResponseTypeEnum.Disconnect)
+                                else if (response.ResponseType == ResponseTypeEnum.Disconnect)
                                 {
                                     // Every disconnect reason ends this connection. The reasons
                                     // differ only in what is done to the ACG token first.
-                                    log.Warn("StartIndexInfoStreaming 切断通知受信[切断理由:" + rep.DisconnectReason + "]", "StartIndexInfoStreaming");
+                                    log.Warn("StartIndexInfoStreaming 切断通知受信[切断理由:" + response.DisconnectReason + "]", "StartIndexInfoStreaming");
 
                                     //ストリーミングでOAuth2.0エラーが発生した場合
-                                    if (rep.DisconnectReason == DisconnectReasonEnum.Oauth2Error)
+                                    if (response.DisconnectReason == DisconnectReasonEnum.Oauth2Error)
                                     {
                                         //リフレッシュトークンがなかったらリフレッシュできないので、アクセストークンだけ消す
                                         if (m_reflashTokenACG == "")
@@ -160,7 +160,7 @@ namespace kabucomRTD
                                         // index_rtdata never see a message half applied.
                                         lock (index_rtdata_lockObject)
                                         {
-                                            foreach (QuotesElementData aElm in rep.ElementDataList)
+                                            foreach (QuotesElementData aElm in response.ElementDataList)
                                             {
                                                 // Leaving here on cancellation keeps the elements
                                                 // already applied. The outer loops then see the
@@ -169,13 +169,13 @@ namespace kabucomRTD
                                                 {
                                                     break;
                                                 }
-                                                string aSymCurc = aElm.Symbol;
+                                                string symbol = aElm.Symbol;
                                                 // A cache row is created the first time a symbol
                                                 // appears, so every case below can write into it
                                                 // directly.
-                                                if (!index_rtdata.ContainsKey(aSymCurc))
+                                                if (!index_rtdata.ContainsKey(symbol))
                                                 {
-                                                    index_rtdata[aSymCurc] = new RTData();
+                                                    index_rtdata[symbol] = new RTData();
                                                 }
                                                 // Element ids are matched in lower case on their
                                                 // enum name. Renaming an enum member in the proto
@@ -186,16 +186,16 @@ namespace kabucomRTD
                                                     // element numbers from the feed. They do not always
                                                     // equal the data index being written.
                                                     case "symbol":                      //[0]銘柄コード＋符号＋銘柄コード
-                                                        index_rtdata[aSymCurc].data[1] = aElm.Value;
+                                                        index_rtdata[symbol].data[1] = aElm.Value;
                                                         break;
                                                     case "symbolshortname":             //[1]銘柄名称
-                                                        index_rtdata[aSymCurc].data[2] = aElm.Value;
+                                                        index_rtdata[symbol].data[2] = aElm.Value;
                                                         break;
                                                     case "exchange":                    //[2]取引所
-                                                        index_rtdata[aSymCurc].data[3] = aElm.Value;
+                                                        index_rtdata[symbol].data[3] = aElm.Value;
                                                         break;
                                                     case "price":                       //[3]現在株価（指標の場合は現在値）
-                                                        index_rtdata[aSymCurc].data[4] = aElm.Value;
+                                                        index_rtdata[symbol].data[4] = aElm.Value;
                                                         break;
                                                     // data[20] holds the last raw day volume and
                                                     // data[103] holds a running total built from the
@@ -204,301 +204,301 @@ namespace kabucomRTD
                                                     // chgVol is 500 and the total grows by 500.
                                                     case "dayvolume":                   //[10]当日出来高
                                                         {
-                                                            long now = 0;
-                                                            long aNEW = 0;
-                                                            // A value that does not parse leaves aNEW at 0, so
+                                                            long previousDayVolume = 0;
+                                                            long dayVolume = 0;
+                                                            // A value that does not parse leaves dayVolume at 0, so
                                                             // the change can come out negative.
-                                                            long.TryParse(aElm.Value, out aNEW);
+                                                            long.TryParse(aElm.Value, out dayVolume);
                                                             // When there is no previous volume, the first value
                                                             // is taken as the baseline. The change is then 0 and
                                                             // the total is not inflated by the whole day's volume.
-                                                            if (!long.TryParse(index_rtdata[aSymCurc].data[20], out now)) now = aNEW;
-                                                            long chgVol = aNEW - now;
+                                                            if (!long.TryParse(index_rtdata[symbol].data[20], out previousDayVolume)) previousDayVolume = dayVolume;
+                                                            long chgVol = dayVolume - previousDayVolume;
                                                             long total = 0;
-                                                            long.TryParse(index_rtdata[aSymCurc].data[103], out total);
+                                                            long.TryParse(index_rtdata[symbol].data[103], out total);
                                                             total += chgVol;
                                                             // The raw value is stored after the change is
                                                             // computed, so the next update diffs against this
                                                             // one.
-                                                            index_rtdata[aSymCurc].data[20] = aElm.Value;
-                                                            index_rtdata[aSymCurc].data[103] = total.ToString();
+                                                            index_rtdata[symbol].data[20] = aElm.Value;
+                                                            index_rtdata[symbol].data[103] = total.ToString();
                                                         }
                                                         break;
                                                     case "pricetime":                   //[4]現在株価時刻
-                                                        index_rtdata[aSymCurc].data[5] = aElm.Value;
+                                                        index_rtdata[symbol].data[5] = aElm.Value;
                                                         break;
                                                     case "daypricecompare":             //[5]当日比較
-                                                        index_rtdata[aSymCurc].data[6] = aElm.Value;
+                                                        index_rtdata[symbol].data[6] = aElm.Value;
                                                         break;
                                                     case "daypricestatus":              //[6]当日値段種別
-                                                        index_rtdata[aSymCurc].data[7] = aElm.Value;
+                                                        index_rtdata[symbol].data[7] = aElm.Value;
                                                         break;
                                                     case "actualprice":                 //[7]現値（リアルタイム現在値）
-                                                        index_rtdata[aSymCurc].data[8] = aElm.Value;
+                                                        index_rtdata[symbol].data[8] = aElm.Value;
                                                         break;
                                                     case "actualpricetime":             //[8]現値時刻
-                                                        index_rtdata[aSymCurc].data[9] = aElm.Value;
+                                                        index_rtdata[symbol].data[9] = aElm.Value;
                                                         break;
                                                     case "close":                       //[9]終値
-                                                        index_rtdata[aSymCurc].data[10] = aElm.Value;
+                                                        index_rtdata[symbol].data[10] = aElm.Value;
                                                         break;
                                                     case "closetime":                   //[10]終値時刻
-                                                        index_rtdata[aSymCurc].data[11] = aElm.Value;
+                                                        index_rtdata[symbol].data[11] = aElm.Value;
                                                         break;
                                                     case "change":                      //[11]前日比
-                                                        index_rtdata[aSymCurc].data[12] = aElm.Value;
+                                                        index_rtdata[symbol].data[12] = aElm.Value;
                                                         break;
                                                     case "percentchange":               //[12]騰落率
-                                                        index_rtdata[aSymCurc].data[13] = aElm.Value;
+                                                        index_rtdata[symbol].data[13] = aElm.Value;
                                                         break;
                                                     case "open":                        //[13]始値
-                                                        index_rtdata[aSymCurc].data[14] = aElm.Value;
+                                                        index_rtdata[symbol].data[14] = aElm.Value;
                                                         break;
                                                     case "opentime":                    //[14]始値時刻
-                                                        index_rtdata[aSymCurc].data[15] = aElm.Value;
+                                                        index_rtdata[symbol].data[15] = aElm.Value;
                                                         break;
                                                     case "high":                        //[15]高値
-                                                        index_rtdata[aSymCurc].data[16] = aElm.Value;
+                                                        index_rtdata[symbol].data[16] = aElm.Value;
                                                         break;
                                                     case "hightime":                    //[16]高値時刻
-                                                        index_rtdata[aSymCurc].data[17] = aElm.Value;
+                                                        index_rtdata[symbol].data[17] = aElm.Value;
                                                         break;
                                                     case "low":                         //[17]安値
-                                                        index_rtdata[aSymCurc].data[18] = aElm.Value;
+                                                        index_rtdata[symbol].data[18] = aElm.Value;
                                                         break;
                                                     case "lowtime":                     //[18]安値時刻
-                                                        index_rtdata[aSymCurc].data[19] = aElm.Value;
+                                                        index_rtdata[symbol].data[19] = aElm.Value;
                                                         break;
                                                     // A day-volume time update also resets the running
                                                     // total in data[103] to zero. After that, only later
                                                     // changes in day volume add to it.
                                                     case "dayvolumetime":               //[19]当日出来高時刻
-                                                        index_rtdata[aSymCurc].data[21] = aElm.Value;
+                                                        index_rtdata[symbol].data[21] = aElm.Value;
 
                                                         //毎日リセットの累積出来高を0にする
-                                                        index_rtdata[aSymCurc].data[103] = "0";
+                                                        index_rtdata[symbol].data[103] = "0";
                                                         break;
                                                     case "vwap":                        //[20]VWAP
-                                                        index_rtdata[aSymCurc].data[22] = aElm.Value;
+                                                        index_rtdata[symbol].data[22] = aElm.Value;
                                                         break;
                                                     case "asksize":                     //[28]売数量
-                                                        index_rtdata[aSymCurc].data[28] = aElm.Value;
+                                                        index_rtdata[symbol].data[28] = aElm.Value;
                                                         break;
                                                     case "ask":                         //[29]売気配値
-                                                        index_rtdata[aSymCurc].data[29] = aElm.Value;
+                                                        index_rtdata[symbol].data[29] = aElm.Value;
                                                         break;
                                                     case "asktime":                     //[30]売気配値時刻
-                                                        index_rtdata[aSymCurc].data[30] = aElm.Value;
+                                                        index_rtdata[symbol].data[30] = aElm.Value;
                                                         break;
                                                     case "askquoteflag":                //[31]売気配フラグ
-                                                        index_rtdata[aSymCurc].data[31] = aElm.Value;
+                                                        index_rtdata[symbol].data[31] = aElm.Value;
                                                         break;
                                                     case "askmarketsize":               //[32]サウザンド売気配数量
-                                                        index_rtdata[aSymCurc].data[32] = aElm.Value;
+                                                        index_rtdata[symbol].data[32] = aElm.Value;
                                                         break;
                                                     case "asksize1":                    //[33]売気配数量1本前
-                                                        index_rtdata[aSymCurc].data[33] = aElm.Value;
+                                                        index_rtdata[symbol].data[33] = aElm.Value;
                                                         break;
                                                     case "asksize2":                    //[34]売気配数量2本前
-                                                        index_rtdata[aSymCurc].data[34] = aElm.Value;
+                                                        index_rtdata[symbol].data[34] = aElm.Value;
                                                         break;
                                                     case "asksize3":                    //[35]売気配数量3本前
-                                                        index_rtdata[aSymCurc].data[35] = aElm.Value;
+                                                        index_rtdata[symbol].data[35] = aElm.Value;
                                                         break;
                                                     case "asksize4":                    //[36]売気配数量4本前
-                                                        index_rtdata[aSymCurc].data[36] = aElm.Value;
+                                                        index_rtdata[symbol].data[36] = aElm.Value;
                                                         break;
                                                     case "asksize5":                    //[37]売気配数量5本前
-                                                        index_rtdata[aSymCurc].data[37] = aElm.Value;
+                                                        index_rtdata[symbol].data[37] = aElm.Value;
                                                         break;
                                                     case "asksize6":                    //[38]売気配数量6本前
-                                                        index_rtdata[aSymCurc].data[38] = aElm.Value;
+                                                        index_rtdata[symbol].data[38] = aElm.Value;
                                                         break;
                                                     case "asksize7":                    //[39]売気配数量7本前
-                                                        index_rtdata[aSymCurc].data[39] = aElm.Value;
+                                                        index_rtdata[symbol].data[39] = aElm.Value;
                                                         break;
                                                     case "asksize8":                    //[40]売気配数量8本前
-                                                        index_rtdata[aSymCurc].data[40] = aElm.Value;
+                                                        index_rtdata[symbol].data[40] = aElm.Value;
                                                         break;
                                                     case "asksize9":                    //[41]売気配数量9本前
-                                                        index_rtdata[aSymCurc].data[41] = aElm.Value;
+                                                        index_rtdata[symbol].data[41] = aElm.Value;
                                                         break;
                                                     case "asksize10":                   //[42]売気配数量10本前
-                                                        index_rtdata[aSymCurc].data[42] = aElm.Value;
+                                                        index_rtdata[symbol].data[42] = aElm.Value;
                                                         break;
                                                     case "ask1":                        //[43]売気配値1本前
-                                                        index_rtdata[aSymCurc].data[43] = aElm.Value;
+                                                        index_rtdata[symbol].data[43] = aElm.Value;
                                                         break;
                                                     case "ask2":                        //[44]売気配値2本前
-                                                        index_rtdata[aSymCurc].data[44] = aElm.Value;
+                                                        index_rtdata[symbol].data[44] = aElm.Value;
                                                         break;
                                                     case "ask3":                        //[45]売気配値3本前
-                                                        index_rtdata[aSymCurc].data[45] = aElm.Value;
+                                                        index_rtdata[symbol].data[45] = aElm.Value;
                                                         break;
                                                     case "ask4":                        //[46]売気配値4本前
-                                                        index_rtdata[aSymCurc].data[46] = aElm.Value;
+                                                        index_rtdata[symbol].data[46] = aElm.Value;
                                                         break;
                                                     case "ask5":                        //[47]売気配値5本前
-                                                        index_rtdata[aSymCurc].data[47] = aElm.Value;
+                                                        index_rtdata[symbol].data[47] = aElm.Value;
                                                         break;
                                                     case "ask6":                        //[48]売気配値6本前
-                                                        index_rtdata[aSymCurc].data[48] = aElm.Value;
+                                                        index_rtdata[symbol].data[48] = aElm.Value;
                                                         break;
                                                     case "ask7":                        //[49]売気配値7本前
-                                                        index_rtdata[aSymCurc].data[49] = aElm.Value;
+                                                        index_rtdata[symbol].data[49] = aElm.Value;
                                                         break;
                                                     case "ask8":                        //[50]売気配値8本前
-                                                        index_rtdata[aSymCurc].data[50] = aElm.Value;
+                                                        index_rtdata[symbol].data[50] = aElm.Value;
                                                         break;
                                                     case "ask9":                        //[51]売気配値9本前
-                                                        index_rtdata[aSymCurc].data[51] = aElm.Value;
+                                                        index_rtdata[symbol].data[51] = aElm.Value;
                                                         break;
                                                     case "ask10":                       //[52]売気配値10本前
-                                                        index_rtdata[aSymCurc].data[52] = aElm.Value;
+                                                        index_rtdata[symbol].data[52] = aElm.Value;
                                                         break;
                                                     case "bidsize":                     //[53]買数量
-                                                        index_rtdata[aSymCurc].data[53] = aElm.Value;
+                                                        index_rtdata[symbol].data[53] = aElm.Value;
                                                         break;
                                                     case "bid":                         //[54]買気配値
-                                                        index_rtdata[aSymCurc].data[54] = aElm.Value;
+                                                        index_rtdata[symbol].data[54] = aElm.Value;
                                                         break;
                                                     case "bidtime":                     //[55]買気配値時刻
-                                                        index_rtdata[aSymCurc].data[55] = aElm.Value;
+                                                        index_rtdata[symbol].data[55] = aElm.Value;
                                                         break;
                                                     case "bidquoteflag":                //[56]買気配フラグ
-                                                        index_rtdata[aSymCurc].data[56] = aElm.Value;
+                                                        index_rtdata[symbol].data[56] = aElm.Value;
                                                         break;
                                                     case "bidmarketsize":               //[57]サウザンド買気配数量
-                                                        index_rtdata[aSymCurc].data[57] = aElm.Value;
+                                                        index_rtdata[symbol].data[57] = aElm.Value;
                                                         break;
                                                     case "bidsize1":                    //[58]買気配数量1本前
-                                                        index_rtdata[aSymCurc].data[58] = aElm.Value;
+                                                        index_rtdata[symbol].data[58] = aElm.Value;
                                                         break;
                                                     case "bidsize2":                    //[59]買気配数量2本前
-                                                        index_rtdata[aSymCurc].data[59] = aElm.Value;
+                                                        index_rtdata[symbol].data[59] = aElm.Value;
                                                         break;
                                                     case "bidsize3":                    //[60]買気配数量3本前
-                                                        index_rtdata[aSymCurc].data[60] = aElm.Value;
+                                                        index_rtdata[symbol].data[60] = aElm.Value;
                                                         break;
                                                     case "bidsize4":                    //[61]買気配数量4本前
-                                                        index_rtdata[aSymCurc].data[61] = aElm.Value;
+                                                        index_rtdata[symbol].data[61] = aElm.Value;
                                                         break;
                                                     case "bidsize5":                    //[62]買気配数量5本前
-                                                        index_rtdata[aSymCurc].data[62] = aElm.Value;
+                                                        index_rtdata[symbol].data[62] = aElm.Value;
                                                         break;
                                                     case "bidsize6":                    //[63]買気配数量6本前
-                                                        index_rtdata[aSymCurc].data[63] = aElm.Value;
+                                                        index_rtdata[symbol].data[63] = aElm.Value;
                                                         break;
                                                     case "bidsize7":                    //[64]買気配数量7本前
-                                                        index_rtdata[aSymCurc].data[64] = aElm.Value;
+                                                        index_rtdata[symbol].data[64] = aElm.Value;
                                                         break;
                                                     case "bidsize8":                    //[65]買気配数量8本前
-                                                        index_rtdata[aSymCurc].data[65] = aElm.Value;
+                                                        index_rtdata[symbol].data[65] = aElm.Value;
                                                         break;
                                                     case "bidsize9":                    //[66]買気配数量9本前
-                                                        index_rtdata[aSymCurc].data[66] = aElm.Value;
+                                                        index_rtdata[symbol].data[66] = aElm.Value;
                                                         break;
                                                     case "bidsize10":                   //[67]買気配数量10本前
-                                                        index_rtdata[aSymCurc].data[67] = aElm.Value;
+                                                        index_rtdata[symbol].data[67] = aElm.Value;
                                                         break;
                                                     case "bid1":                        //[68]買気配値1本前
-                                                        index_rtdata[aSymCurc].data[68] = aElm.Value;
+                                                        index_rtdata[symbol].data[68] = aElm.Value;
                                                         break;
                                                     case "bid2":                        //[69]買気配値2本前
-                                                        index_rtdata[aSymCurc].data[69] = aElm.Value;
+                                                        index_rtdata[symbol].data[69] = aElm.Value;
                                                         break;
                                                     case "bid3":                        //[70]買気配値3本前
-                                                        index_rtdata[aSymCurc].data[70] = aElm.Value;
+                                                        index_rtdata[symbol].data[70] = aElm.Value;
                                                         break;
                                                     case "bid4":                        //[71]買気配値4本前
-                                                        index_rtdata[aSymCurc].data[71] = aElm.Value;
+                                                        index_rtdata[symbol].data[71] = aElm.Value;
                                                         break;
                                                     case "bid5":                        //[72]買気配値5本前
-                                                        index_rtdata[aSymCurc].data[72] = aElm.Value;
+                                                        index_rtdata[symbol].data[72] = aElm.Value;
                                                         break;
                                                     case "bid6":                        //[73]買気配値6本前
-                                                        index_rtdata[aSymCurc].data[73] = aElm.Value;
+                                                        index_rtdata[symbol].data[73] = aElm.Value;
                                                         break;
                                                     case "bid7":                        //[74]買気配値7本前
-                                                        index_rtdata[aSymCurc].data[74] = aElm.Value;
+                                                        index_rtdata[symbol].data[74] = aElm.Value;
                                                         break;
                                                     case "bid8":                        //[75]買気配値8本前
-                                                        index_rtdata[aSymCurc].data[75] = aElm.Value;
+                                                        index_rtdata[symbol].data[75] = aElm.Value;
                                                         break;
                                                     case "bid9":                        //[76]買気配値9本前
-                                                        index_rtdata[aSymCurc].data[76] = aElm.Value;
+                                                        index_rtdata[symbol].data[76] = aElm.Value;
                                                         break;
                                                     case "bid10":                       //[77]買気配値10本前
-                                                        index_rtdata[aSymCurc].data[77] = aElm.Value;
+                                                        index_rtdata[symbol].data[77] = aElm.Value;
                                                         break;
                                                     case "over":                        //[78]OVER気配数量
-                                                        index_rtdata[aSymCurc].data[78] = aElm.Value;
+                                                        index_rtdata[symbol].data[78] = aElm.Value;
                                                         break;
                                                     case "under":                       //[79]UNDER気配数量
-                                                        index_rtdata[aSymCurc].data[79] = aElm.Value;
+                                                        index_rtdata[symbol].data[79] = aElm.Value;
                                                         break;
                                                     // The cases from here on write to indexes from 80
                                                     // upward, separate from the element numbers in the
                                                     // comments.
                                                     case "executionvolume":             //[53]累積出来高
-                                                        index_rtdata[aSymCurc].data[80] = aElm.Value;
+                                                        index_rtdata[symbol].data[80] = aElm.Value;
                                                         break;
                                                     case "turnover":                    //[54]売買代金
-                                                        index_rtdata[aSymCurc].data[81] = aElm.Value;
+                                                        index_rtdata[symbol].data[81] = aElm.Value;
                                                         break;
                                                     case "tradeunit":                   //[30]単位株数（単元株数）
-                                                        index_rtdata[aSymCurc].data[82] = aElm.Value;
+                                                        index_rtdata[symbol].data[82] = aElm.Value;
                                                         break;
                                                     case "currentmaturity":             //[29]限月
-                                                        index_rtdata[aSymCurc].data[83] = aElm.Value;
+                                                        index_rtdata[symbol].data[83] = aElm.Value;
                                                         break;
                                                     case "eveclose":                    //[46]前日終値
-                                                        index_rtdata[aSymCurc].data[84] = aElm.Value;
+                                                        index_rtdata[symbol].data[84] = aElm.Value;
                                                         break;
                                                     case "eveclosetime":                //[47]前日終値時刻
-                                                        index_rtdata[aSymCurc].data[85] = aElm.Value;
+                                                        index_rtdata[symbol].data[85] = aElm.Value;
                                                         break;
                                                     case "regulationtype":              //[83]規制種別
-                                                        index_rtdata[aSymCurc].data[87] = aElm.Value;
+                                                        index_rtdata[symbol].data[87] = aElm.Value;
                                                         break;
                                                     case "regulationtime":              //[84]規制時刻
-                                                        index_rtdata[aSymCurc].data[88] = aElm.Value;
+                                                        index_rtdata[symbol].data[88] = aElm.Value;
                                                         break;
                                                     case "marketcap":                   //[58]時価総額
-                                                        index_rtdata[aSymCurc].data[89] = aElm.Value;
+                                                        index_rtdata[symbol].data[89] = aElm.Value;
                                                         break;
                                                     case "earningspershare":            //[59]EPS
-                                                        index_rtdata[aSymCurc].data[90] = aElm.Value;
+                                                        index_rtdata[symbol].data[90] = aElm.Value;
                                                         break;
                                                     case "dividendpershare":            //[60]DPS
-                                                        index_rtdata[aSymCurc].data[91] = aElm.Value;
+                                                        index_rtdata[symbol].data[91] = aElm.Value;
                                                         break;
                                                     case "cper":                        //[94]CPER
-                                                        index_rtdata[aSymCurc].data[92] = aElm.Value;
+                                                        index_rtdata[symbol].data[92] = aElm.Value;
                                                         break;
                                                     case "per":                         //[61]PER
-                                                        index_rtdata[aSymCurc].data[93] = aElm.Value;
+                                                        index_rtdata[symbol].data[93] = aElm.Value;
                                                         break;
                                                     case "pbr":                         //[62]PBR
-                                                        index_rtdata[aSymCurc].data[94] = aElm.Value;
+                                                        index_rtdata[symbol].data[94] = aElm.Value;
                                                         break;
                                                     case "returnonequity":              //[96]ROE
-                                                        index_rtdata[aSymCurc].data[95] = aElm.Value;
+                                                        index_rtdata[symbol].data[95] = aElm.Value;
                                                         break;
                                                     case "balancesheetdate":            //[97]決算日
-                                                        index_rtdata[aSymCurc].data[96] = aElm.Value;
+                                                        index_rtdata[symbol].data[96] = aElm.Value;
                                                         break;
                                                     case "yearhighprice":               //[45]上場来高値
-                                                        index_rtdata[aSymCurc].data[97] = aElm.Value;
+                                                        index_rtdata[symbol].data[97] = aElm.Value;
                                                         break;
                                                     case "yearlowprice":                //[48]上場来安値
-                                                        index_rtdata[aSymCurc].data[98] = aElm.Value;
+                                                        index_rtdata[symbol].data[98] = aElm.Value;
                                                         break;
                                                     case "lasthighprice":               //[49]ザラバ高値
-                                                        index_rtdata[aSymCurc].data[99] = aElm.Value;
+                                                        index_rtdata[symbol].data[99] = aElm.Value;
                                                         break;
                                                     case "lastlowprice":                //[50]ザラバ安値
-                                                        index_rtdata[aSymCurc].data[100] = aElm.Value;
+                                                        index_rtdata[symbol].data[100] = aElm.Value;
                                                         break;
                                                     // Unknown element ids are logged but still mark the
                                                     // symbol as updated below.
@@ -509,7 +509,7 @@ namespace kabucomRTD
 
                                                 // The update flag is set per element, even when
                                                 // nothing was written for it.
-                                                index_rtdata_update[aSymCurc] = true;
+                                                index_rtdata_update[symbol] = true;
                                                 m_recvstatus_index = eRecvStatus.Recived;
                                             }
                                         }
@@ -655,18 +655,18 @@ namespace kabucomRTD
             // 10^10 leaves the four-digit year, and each later line strips the higher fields
             // before dividing out the next two digits.
             Int64 aValue = aOrderInfo.RecvTime;
-            // Despite its name, YYYYMMDD holds only the year. The long literals keep the products
+            // YYYY is the year. The long literals keep the products
             // in 64 bits, so the year times 10^10 does not overflow Int32.
-            Int32 YYYYMMDD = (Int32)(aValue / 10000000000);
-            Int32 MM = (Int32)((aValue - YYYYMMDD * 10000000000) / 100000000);
-            Int32 DD = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000) / 1000000);
-            Int32 HH = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000 - DD * 1000000) / 10000);
-            Int32 MI = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000) / 100);
-            Int32 SS = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000 - MI * 100));
+            Int32 YYYY = (Int32)(aValue / 10000000000);
+            Int32 MM = (Int32)((aValue - YYYY * 10000000000) / 100000000);
+            Int32 DD = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000) / 1000000);
+            Int32 HH = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000 - DD * 1000000) / 10000);
+            Int32 MI = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000) / 100);
+            Int32 SS = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000 - MI * 100));
 
             // The DateTime constructor throws if any decoded field is out of range, for example a
             // RecvTime of 0 or one with fewer digits.
-            res_dt = new DateTime(YYYYMMDD, MM, DD, HH, MI, SS);
+            res_dt = new DateTime(YYYY, MM, DD, HH, MI, SS);
             return true;
         }
 
@@ -779,16 +779,15 @@ namespace kabucomRTD
             {
                 return false;
             }
-            // Same yyyyMMddHHmmss split as in GetRecvDateTimefromOrderNotification; YYYYMMDD again
-            // holds only the year.
-            Int32 YYYYMMDD = (Int32)(aValue / 10000000000);
-            Int32 MM = (Int32)((aValue - YYYYMMDD * 10000000000) / 100000000);
-            Int32 DD = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000) / 1000000);
-            Int32 HH = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000 - DD * 1000000) / 10000);
-            Int32 MI = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000) / 100);
-            Int32 SS = (Int32)((aValue - YYYYMMDD * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000 - MI * 100));
+            // Same yyyyMMddHHmmss split as in GetRecvDateTimefromOrderNotification.
+            Int32 YYYY = (Int32)(aValue / 10000000000);
+            Int32 MM = (Int32)((aValue - YYYY * 10000000000) / 100000000);
+            Int32 DD = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000) / 1000000);
+            Int32 HH = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000 - DD * 1000000) / 10000);
+            Int32 MI = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000) / 100);
+            Int32 SS = (Int32)((aValue - YYYY * 10000000000 - MM * 100000000 - DD * 1000000 - HH * 10000 - MI * 100));
 
-            res_dt = new DateTime(YYYYMMDD, MM, DD, HH, MI, SS);
+            res_dt = new DateTime(YYYY, MM, DD, HH, MI, SS);
             return true;
         }
 

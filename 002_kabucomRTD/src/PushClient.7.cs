@@ -40,7 +40,7 @@ namespace kabucomRTD
             /// here. Slot 103 holds the running volume total built from dayvolume deltas, and slot
             /// 20 holds the last raw dayvolume it was computed from.
             /// </summary>
-            public string[] data = new string[104];
+            public string[] data = new string[(int)ElementIdEnumEx.Max];
         }
 
         private static Dictionary<string, RTData> stock_rtdata = new Dictionary<string, RTData>();//リアルタイムの価格などのデータ
@@ -484,23 +484,23 @@ namespace kabucomRTD
                                             break;
                                         case "dayvolume":
                                             {//AccumulatedVolumeの作成
-                                                Int64 Atmp = 0;
-                                                Int64 Btmp = 0;
-                                                Int64.TryParse(element.Value, out Btmp);
-                                                if (!Int64.TryParse(stock_rtdata[key].data[20], out Atmp)) Atmp = Btmp;//初回
+                                                Int64 previousDayVolume = 0;
+                                                Int64 dayVolume = 0;
+                                                Int64.TryParse(element.Value, out dayVolume);
+                                                if (!Int64.TryParse(stock_rtdata[key].data[20], out previousDayVolume)) previousDayVolume = dayVolume;//初回
 
 
                                                 // The delta is the increase since the last dayvolume
                                                 // seen. If the day volume goes down (a new session),
                                                 // the delta goes negative and lowers the total
                                                 // unless a dayvolumetime has reset data[103] first.
-                                                Int64 LagVolmue = Btmp - Atmp;
+                                                Int64 volumeDelta = dayVolume - previousDayVolume;
                                                 Int64 AccumulatedVolume = 0;
                                                 // data[103] holds the running total of deltas since
                                                 // the last dayvolumetime. An empty or unparsable
                                                 // slot counts as 0.
                                                 Int64.TryParse(stock_rtdata[key].data[103], out AccumulatedVolume);
-                                                AccumulatedVolume += LagVolmue;
+                                                AccumulatedVolume += volumeDelta;
 
                                                 // The raw day volume is stored after the delta is
                                                 // taken, because the next update's delta is measured

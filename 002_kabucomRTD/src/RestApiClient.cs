@@ -696,18 +696,18 @@ namespace kabucomRTD
                 int iNextDt = (-1) * i;
                 var dt = m_GetBussinessDay_dic[iNextDt];
                 // Extracts the month from yyyyMMdd. For example, 20200810 / 100 = 202008, and
-                // 202008 % 100 = 8. Despite its name, the variable day holds the month.
-                var day = dt / 100 % 100;
+                // 202008 % 100 = 8.
+                var dtMonth = dt / 100 % 100;
                 if (i != aRelativeDay)
                 {
                     // The walk stops at the first earlier business day in a different month. The
                     // date returned is the earliest business day of the starting month that the
                     // cache holds.
-                    if (month != day)
+                    if (month != dtMonth)
                         break;
                 }
                 lRet = dt;
-                month = day;
+                month = dtMonth;
             }
 
             return lRet;
@@ -1308,27 +1308,27 @@ namespace kabucomRTD
                     dynamic a = DynamicJson.Parse(OrderInfoJson);
                     if (a.IsArray)
                     {
-                        foreach (var list in a)
+                        foreach (var order in a)
                         {
-                            if (list.OrderID != aOrderID)
+                            if (order.OrderID != aOrderID)
                             {
                                 continue;
                             }
-                            else if (list.State != frontOrderState.全約定)
+                            else if (order.State != frontOrderState.全約定)
                             {
                                 continue;
                             }
-                            else if (list.tradeDetails.IsArray == false)
+                            else if (order.tradeDetails.IsArray == false)
                             {
                                 continue;
                             }
                             //
-                            foreach (var element in list.tradeDetails)
+                            foreach (var element in order.tradeDetails)
                             {
                                 //
                                 ClosePosition cp;
-                                cp.positionID = list.OrderDetailId;
-                                cp.quantity = list.quantity;
+                                cp.positionID = order.OrderDetailId;
+                                cp.quantity = order.quantity;
                                 clist.Add(cp);
                             }
                         }
@@ -1347,28 +1347,28 @@ namespace kabucomRTD
 
                     if (a.IsArray)
                     {
-                        foreach (var list in a)
+                        foreach (var order in a)
                         {
-                            if (list.orderID != aOrderID)
+                            if (order.orderID != aOrderID)
                             {
                                 continue;
                             }
-                            else if (list.State != frontOrderState.全約定)
+                            else if (order.State != frontOrderState.全約定)
                             {
                                 continue;
                             }
 
-                            else if (list.tradeDetails.IsArray == false)
+                            else if (order.tradeDetails.IsArray == false)
                             {
                                 continue;
                             }
                             //
-                            foreach (var element in list.tradeDetails)
+                            foreach (var element in order.tradeDetails)
                             {
                                 //
                                 ClosePosition cp;
-                                cp.positionID = list.executionID;
-                                cp.quantity = list.quantity;
+                                cp.positionID = order.executionID;
+                                cp.quantity = order.quantity;
                                 clist.Add(cp);
                             }
                         }
