@@ -82,7 +82,7 @@ internal sealed class DiagnosticCrashMonitor : IDisposable {
 				Record("connecting", "所有確認済みExcelの初期デバッグ通知を待っています");
 				// Offset of the union after dwDebugEventCode, dwProcessId and dwThreadId, padded
 				// to pointer alignment on x64: 16, otherwise 12.
-				int n=IntPtr.Size==8 ? 16 : 12; int noise=0;
+				int unionOffset=IntPtr.Size==8 ? 16 : 12; int noise=0;
 				while (true) {
 					// While stopping, a zero timeout drains queued events without waiting, and the
 					// first timeout ends the loop.
@@ -99,30 +99,30 @@ internal sealed class DiagnosticCrashMonitor : IDisposable {
 						throw new System.ComponentModel.Win32Exception(win32);
 					}
 					uint code=unchecked((uint)Marshal.ReadInt32(debugEvent));
-					uint processEvent=unchecked((uint)Marshal.ReadInt32(debugEvent,4));
-					uint thread=unchecked((uint)Marshal.ReadInt32(debugEvent,8));
+					uint eventProcessId=unchecked((uint)Marshal.ReadInt32(debugEvent,4));
+					uint eventThreadId=unchecked((uint)Marshal.ReadInt32(debugEvent,8));
 					bool initialException=false;
 					uint continueStatus=CONTINUE_HANDLED;
 					try {
 						if (code==EXCEPTION_DEBUG_EVENT) {
-							uint type=unchecked((uint)Marshal.ReadInt32(debugEvent,n));
+							uint exceptionCode=unchecked((uint)Marshal.ReadInt32(debugEvent,unionOffset));
 							// dwFirstChance follows the EXCEPTION_RECORD: 152 bytes on x64, 80 on
 							// x86.
-							bool first=Marshal.ReadInt32(debugEvent, n + (IntPtr.Size==8 ? 152 : 80))!=0;
+							bool first=Marshal.ReadInt32(debugEvent, unionOffset + (IntPtr.Size==8 ? 152 : 80))!=0;
 							// Only the first 64 notifications are logged, so a burst of
 							// first-chance exceptions cannot grow the log without limit.
-							if (noise++ < 64) Record("exception_notification", "code=0x"+type.ToString("X8")+" first="+first);
+							if (noise++ < 64) Record("exception_notification", "code=0x"+exceptionCode.ToString("X8")+" first="+first);
 							// Exceptions are passed on to Excel's own handlers.
 							continueStatus=CONTINUE_UNHANDLED;
-							if (firstChanceOnly && first && type==0x80000003) {
+							if (firstChanceOnly && first && exceptionCode==0x80000003) {
 								// The first breakpoint is the attach notification,
 								// not a crash; it confirms the monitor is ready.
 								firstChanceOnly=false; continueStatus=CONTINUE_HANDLED; initialException=true;
 							} else if (!first) {
 								// ExceptionAddress follows ExceptionCode and ExceptionFlags (4
 								// bytes each) and the ExceptionRecord pointer.
-								string address=Marshal.ReadIntPtr(debugEvent, n + (IntPtr.Size==8 ? 16 : 12)).ToString("X");
-								Record("unhandled_exception", "code=0x"+type.ToString("X8")+" address=0x"+address+" thread="+thread);
+								string address=Marshal.ReadIntPtr(debugEvent, unionOffset + (IntPtr.Size==8 ? 16 : 12)).ToString("X");
+								Record("unhandled_exception", "code=0x"+exceptionCode.ToString("X8")+" address=0x"+address+" thread="+eventThreadId);
 								// The snapshot validates the target's start time
 								// and image identity before writing the dump.
 								DiagnosticSnapshot.Capture(pid, started, output+".dmp", true);
@@ -131,14 +131,14 @@ internal sealed class DiagnosticCrashMonitor : IDisposable {
 						} else if (code==CREATE_PROCESS_DEBUG_EVENT || code==LOAD_DLL_DEBUG_EVENT) {
 							// The first field of these events is a file handle owned by the
 							// debugger; closing it keeps image files from staying locked.
-							IntPtr handle=Marshal.ReadIntPtr(debugEvent,n);
+							IntPtr handle=Marshal.ReadIntPtr(debugEvent,unionOffset);
 							if (handle!=IntPtr.Zero && handle!=new IntPtr(-1)) CloseHandle(handle);
 						} else if (code==EXIT_PROCESS_DEBUG_EVENT) {
 							// Exit code may not describe the reason by itself.
 							// Record that the Excel process actually exited.
 							watchedExit=true;
 							// The exit code is the first field of the exit event's union.
-							uint exitCode=unchecked((uint)Marshal.ReadInt32(debugEvent,n));
+							uint exitCode=unchecked((uint)Marshal.ReadInt32(debugEvent,unionOffset));
 							Record("exited", "exit_code=0x"+exitCode.ToString("X8"));
 							// A nonzero exit without an earlier dump gets a
 							// supplementary dump.
@@ -149,7 +149,7 @@ internal sealed class DiagnosticCrashMonitor : IDisposable {
 								catch (Exception captureFailure) { Record("exit_dump_unavailable", captureFailure.Message); }
 							}
 						}
-					} finally { if (!ContinueDebugEvent(processEvent, thread, continueStatus)) throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error()); }
+					} finally { if (!ContinueDebugEvent(eventProcessId, eventThreadId, continueStatus)) throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error()); }
 					// ready is set only after the event is continued, so the constructor returns
 					// with Excel running again.
 					if (initialException) { Record("attached", "診断用Excel所有確認後の監視。Excel生成中は対象外"); ready.Set(); }

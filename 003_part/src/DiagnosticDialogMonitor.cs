@@ -92,10 +92,10 @@ public sealed class DiagnosticDialogMonitor : IDisposable {
 		if (!OwnsProcess() || !Matches(h)) return;
 		// IDOK (1) is preferred, then IDCANCEL (2); with neither, message 0x0466 is posted to the
 		// dialog itself.
-		IntPtr result; IntPtr ok=GetDlgItem(h, 1); if (ok==IntPtr.Zero) ok=GetDlgItem(h, 2);
+		IntPtr result; IntPtr button=GetDlgItem(h, 1); if (button==IntPtr.Zero) button=GetDlgItem(h, 2);
 		// 0x0111 is WM_COMMAND with the button ID as wParam and the control handle as lParam, sent
 		// with a 200 ms timeout.
-		bool posted = ok==IntPtr.Zero ? PostMessage(h, 0x0466, new IntPtr(1), IntPtr.Zero) : SendControl(h, 0x0111, new IntPtr(ok==GetDlgItem(h,1)?1:2), ok, 0x0002, 200, out result)!=IntPtr.Zero;
+		bool posted = button==IntPtr.Zero ? PostMessage(h, 0x0466, new IntPtr(1), IntPtr.Zero) : SendControl(h, 0x0111, new IntPtr(button==GetDlgItem(h,1)?1:2), button, 0x0002, 200, out result)!=IntPtr.Zero;
 		// A failure counts only while the same dialog remains; if it closed meanwhile, nothing is
 		// reported.
 		if (!posted && Matches(h)) throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error());

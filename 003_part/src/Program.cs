@@ -78,10 +78,10 @@ static class Program {
 			}
 			Line(resultPath + ".jsonl", new { time = DateTime.UtcNow.ToString("o"), kind = "excel_process", data = new { pid = excel.Id, started = started } });
 			dialog = new DiagnosticDialogMonitor(excel.Id, started, resultPath + ".dialog.jsonl");
-			DateTime observed = DateTime.UtcNow.AddSeconds(ObserveSeconds);
-			if (observed > deadline) observed = deadline;
+			DateTime observeUntil = DateTime.UtcNow.AddSeconds(ObserveSeconds);
+			if (observeUntil > deadline) observeUntil = deadline;
 			// Watching ends early when Excel ends or the dialog monitor itself has failed.
-			while (DateTime.UtcNow < observed && !excel.HasExited && dialog.Error == null) Thread.Sleep(100);
+			while (DateTime.UtcNow < observeUntil && !excel.HasExited && dialog.Error == null) Thread.Sleep(100);
 			bool ended = excel.HasExited;
 			if (!ended) {
 				// Only a main window is asked to close: Mono's CloseMainWindow ends a process that has
