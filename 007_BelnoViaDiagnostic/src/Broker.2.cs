@@ -415,7 +415,7 @@ namespace BelnoVia.Diagnostic
                 }
             }
             var traces = Path.Combine(brokerDirectory, "traces");
-            var target2 = Path.Combine(Sensitive, "os-trace");
+            var osTraceDirectory = Path.Combine(Sensitive, "os-trace");
             if (Directory.Exists(traces))
             {
                 foreach (var file in Directory.GetFiles(traces, "*", SearchOption.AllDirectories)
@@ -423,7 +423,7 @@ namespace BelnoVia.Diagnostic
                 {
                     // Keeps the subfolder layout under traces. The offset skips the root plus its
                     // separator.
-                    var destination = Path.Combine(target2, file.Substring(traces.Length + 1));
+                    var destination = Path.Combine(osTraceDirectory, file.Substring(traces.Length + 1));
                     Directory.CreateDirectory(Path.GetDirectoryName(destination));
                     File.Copy(file, destination, true);
                     if (Path.GetExtension(file) == ".json")
@@ -442,11 +442,11 @@ namespace BelnoVia.Diagnostic
                     }
                 }
             }
-            var status2 = Path.Combine(brokerDirectory, "trace-status.json");
-            if (File.Exists(status2))
+            var traceStatusPath = Path.Combine(brokerDirectory, "trace-status.json");
+            if (File.Exists(traceStatusPath))
             {
-                Directory.CreateDirectory(target2);
-                File.Copy(status2, Path.Combine(target2, "trace-status.json"), true);
+                Directory.CreateDirectory(osTraceDirectory);
+                File.Copy(traceStatusPath, Path.Combine(osTraceDirectory, "trace-status.json"), true);
             }
         }
 
@@ -467,7 +467,7 @@ namespace BelnoVia.Diagnostic
                 // Exactly one present Excel bitness must remain after removing duplicates. Zero or
                 // mixed installs stop the run before any DLL is swapped.
                 string[] architectures = candidates
-                    .Select(Data.Object).Select(value => Data.Object(Data.Get(value, "file") as Dictionary<string, object>))
+                    .Select(Data.Object).Select(value => Data.Object(Data.Get(value, "file")))
                     .Where(value => Data.Text(value, "status") == "present").Select(value => Data.Text(value, "architecture"))
                     .Distinct().ToArray();
                 if (architectures.Length != 1 || !new[] { "x86", "x64" }.Contains(architectures[0]))

@@ -96,30 +96,30 @@ namespace BelnoVia.Diagnostic {
      ProtectedDirectory.Assert(child);
     string previousJournal = Path.Combine(previous, "transaction", "swap.json");
     if (!File.Exists(previousJournal)) continue;
-    Dictionary<string, object> state = Data.Read(previousJournal);
-    if (Data.Text(state, "state", "") == "restored") continue;
+    Dictionary<string, object> previousSwap = Data.Read(previousJournal);
+    if (Data.Text(previousSwap, "state", "") == "restored") continue;
     // Only the user who started the unfinished run may recover it; anyone else stops here with the
     // swap still pending.
-    if (Data.Text(state, "user_sid", "") != access.Sid)
+    if (Data.Text(previousSwap, "user_sid", "") != access.Sid)
      throw new IOException("前回の診断を開始した利用者で復旧する必要があります");
-    foreach (Dictionary<string, object> file in Data.Array(Data.Get(state, "files", null)).Select(Data.Object))
+    foreach (Dictionary<string, object> file in Data.Array(Data.Get(previousSwap, "files", null)).Select(Data.Object))
      Registered(Data.Text(file, "target", ""), Path.GetFileName(Data.Text(file, "target", "")) == "galleTorLib64.dll" ? "x64" : "x86");
-    var previousTraces = new List<object>();
+    var previousFailures = new List<object>();
     try {
      Dictionary<string, object> owner = Data.Read(Path.Combine(previous, "owner.json"));
-     previousTraces.AddRange(StopOwned(Data.Text(owner, "source_root", ""), Data.Number(owner, "not_before", 0)));
-    } catch (Exception exception) { previousTraces.Add(Data.Map(new object[] { "path", "owner.json", "error", exception.Message })); }
+     previousFailures.AddRange(StopOwned(Data.Text(owner, "source_root", ""), Data.Number(owner, "not_before", 0)));
+    } catch (Exception exception) { previousFailures.Add(Data.Map(new object[] { "path", "owner.json", "error", exception.Message })); }
     try {
-     var names = new string[] { "com", "image", "registry" }.Select(delegate(string kind) {
+     var traceSessions = new string[] { "com", "image", "registry" }.Select(delegate(string kind) {
       // Trace names are rebuilt from the directory name, which passed the 36-character check
       // above, so the Guid parse works for run ids of standard form.
       return Data.Map(new object[] { "name", "galleTor-Support-" + new Guid(Path.GetFileName(previous)).ToString("N") + "-" + kind, "started", true, "stop_result", null });
      });
-     TraceCollector.Stop(names, Path.Combine(previous, "trace-recovery-status.json"));
-    } catch (Exception exception) { previousTraces.Add(Data.Map(new object[] { "path", "trace", "error", exception.Message })); }
+     TraceCollector.Stop(traceSessions, Path.Combine(previous, "trace-recovery-status.json"));
+    } catch (Exception exception) { previousFailures.Add(Data.Map(new object[] { "path", "trace", "error", exception.Message })); }
     // Restore runs in finally, so the previous swap is undone even if writing the stop record
     // fails.
-    try { SaveStop(previous, previousTraces.ToArray()); }
+    try { SaveStop(previous, previousFailures.ToArray()); }
     finally { Restore(previousJournal); }
    }
   }
@@ -127,11 +127,11 @@ namespace BelnoVia.Diagnostic {
    if (!System.Text.RegularExpressions.Regex.IsMatch(requestHash, "^[a-f0-9]{64}$"))
     throw new IOException("診断要求のハッシュが不正です");
    Data.PlainPath(requestPath);
-   byte[] text = File.ReadAllBytes(requestPath);
+   byte[] bytes = File.ReadAllBytes(requestPath);
    // The file is hashed as read here and compared with the hash passed at elevation, so a request
    // edited after the prompt is refused.
-   if (Data.Sha(text) != requestHash) throw new IOException("昇格確認後に診断要求が変わっています");
-   Dictionary<string, object> value = Data.Parse(Data.Utf8.GetString(text));
+   if (Data.Sha(bytes) != requestHash) throw new IOException("昇格確認後に診断要求が変わっています");
+   Dictionary<string, object> value = Data.Parse(Data.Utf8.GetString(bytes));
    // Only schema version 1 with a version-4 GUID run id is accepted; the run id later becomes a
    // directory name.
    if (Data.Number(value, "schema_version", 0) != 1 || !System.Text.RegularExpressions.Regex.IsMatch(Data.Text(value, "run_id", ""), "^[a-f0-9]{8}-[a-f0-9]{4}-4[a-f0-9]{3}-[89ab][a-f0-9]{3}-[a-f0-9]{12}$"))
@@ -139,7 +139,7 @@ namespace BelnoVia.Diagnostic {
    return value;
   }
   public int Run(string requestPath, string requestHash, string startupPipe = null) {
-   FileStream serializer = null;
+   FileStream brokerLock = null;
    bool recoverySet = false;
    string stage = "privilege_check";
    try {
@@ -157,7 +157,7 @@ namespace BelnoVia.Diagnostic {
     stage = "exclusive_lock";
     // FileShare.None makes this handle the lock: a second broker fails here until this one
     // disposes it in finally.
-    serializer = new FileStream(lockPath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+    brokerLock = new FileStream(lockPath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
     string candidate = Path.Combine(root, id);
     // Each run id can start only once; a leftover directory blocks a replay of the same request.
     if (Directory.Exists(candidate)) throw new IOException("この実行IDの管理者処理は開始済みです");
@@ -215,15 +215,14 @@ namespace BelnoVia.Diagnostic {
     log.Event("journal_preparation", "completed", null);
     tracePath = Path.Combine(directory, "trace-status.json");
     Status("ready");
-    DateTime broker = DateTime.UtcNow;
-    DateTime deadline = broker.AddMinutes(20);
+    DateTime deadline = DateTime.UtcNow.AddMinutes(20);
     string lastCommand = "";
     while (DateTime.UtcNow < deadline) {
      using (Process parent = Process.GetProcessById((int)Data.Number(request, "parent_pid", 0))) {
       // The parent's start time is compared with the recorded ticks, so a reused PID counts as a
       // dead supervisor.
-      broker = parent.StartTime; broker = broker.ToUniversalTime();
-      if (broker.Ticks != Data.Number(request, "parent_started_ticks", 0) || parent.HasExited)
+      DateTime parentStarted = parent.StartTime.ToUniversalTime();
+      if (parentStarted.Ticks != Data.Number(request, "parent_started_ticks", 0) || parent.HasExited)
        throw new IOException("診断の監督プロセスが終了しました");
      }
      string commandPath = Path.Combine(sourceRoot, "broker-command.txt");
@@ -291,7 +290,7 @@ namespace BelnoVia.Diagnostic {
     } else if (recoverySet) { try { Status("not_changed", failure); } catch { } }
     if (access != null) access.Dispose();
     // The lock is released last, after restore, so a new broker cannot start mid-restore.
-    if (serializer != null) serializer.Dispose();
+    if (brokerLock != null) brokerLock.Dispose();
    }
    return operation == "completed" ? 0 : 1;
   }

@@ -195,7 +195,7 @@ namespace BelnoVia.Diagnostic
             var standard = Data.Text(Data.Object(Data.Get(assessment, "standard")), "status");
             var additional = Data.Text(Data.Object(Data.Get(assessment, "additional")), "status");
             var limitations = Data.Array(Data.Get(session, "limitations"));
-            var results = Data.Array(Data.Get(session, "results")).Length;
+            var resultCount = Data.Array(Data.Get(session, "results")).Length;
             // Limitations count as harmless only when every entry is the OS-trace capacity notice.
             // An empty list is never treated as non-blocking.
             var nonBlockingLimitation = limitations.Length > 0 && limitations.All(item => Convert.ToString(item).StartsWith("OS追跡が容量上限に近づきました。開始区間を保存しています:", StringComparison.Ordinal));
@@ -214,7 +214,7 @@ namespace BelnoVia.Diagnostic
                 message = "元の状態への復元を確認できませんでした。\r\nツールの使用を控え、サポートへご連絡ください。";
                 color = Color.FromArgb(180, 35, 35).ToArgb();
             }
-            else if (results == 0 && standard != "passed")
+            else if (resultCount == 0 && standard != "passed")
             {
                 symbol = "△"; heading = "診断を開始できませんでした";
                 message = restore == "not_changed" ? "診断を開始できませんでした。DLLは変更されていません。" : "診断を開始できませんでした。\r\n停止理由は採取結果に保存されています。";

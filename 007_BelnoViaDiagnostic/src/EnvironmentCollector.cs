@@ -106,9 +106,9 @@ namespace BelnoVia.Diagnostic
                 foreach (var key in Registry(RegistryHive.ClassesRoot, view, "CLSID\\{00024500-0000-0000-C000-000000000046}\\LocalServer32", 0))
                 {
                     if (Data.Text(key, "status") != "present") continue;
-                    var entry = Data.Array(Data.Get(key, "values")); object valueObject = null;
+                    var values = Data.Array(Data.Get(key, "values")); object valueObject = null;
                     // The unnamed default value holds the server command line.
-                    foreach (var item in entry) { var candidate = Data.Object(item); if (Data.Text(candidate, "name") == "") { valueObject = candidate; break; } }
+                    foreach (var item in values) { var candidate = Data.Object(item); if (Data.Text(candidate, "name") == "") { valueObject = candidate; break; } }
                     if (valueObject == null) continue;
                     var command = Environment.ExpandEnvironmentVariables(Data.Text(Data.Object(valueObject), "value"));
                     // Takes the executable from a quoted path or the first unquoted text ending in
@@ -127,8 +127,8 @@ namespace BelnoVia.Diagnostic
         public static string RegisteredDll(string architecture)
         {
             var view = architecture == "x64" ? RegistryView.Registry64 : RegistryView.Registry32;
-            foreach (var whole in Registry(RegistryHive.ClassesRoot, view, RssClsid + "\\InprocServer32", 0))
-                foreach (var item in Data.Array(Data.Get(whole, "values")))
+            foreach (var key in Registry(RegistryHive.ClassesRoot, view, RssClsid + "\\InprocServer32", 0))
+                foreach (var item in Data.Array(Data.Get(key, "values")))
                 {
                     var value = Data.Object(item);
                     if (Data.Text(value, "name") == "") return Environment.ExpandEnvironmentVariables(Data.Text(value, "value"));

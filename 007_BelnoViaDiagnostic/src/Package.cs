@@ -129,12 +129,12 @@ namespace BelnoVia.Diagnostic {
     Root=root,Signer=signer,UploadOrigin=Data.Text(parsed,"upload_origin",""),
     Files=Data.Array(Data.Get(parsed,"files")).Select(Data.Object).ToArray()
    };
-   var expected=new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+   var seen=new HashSet<string>(StringComparer.OrdinalIgnoreCase);
    foreach(var file in value.Files){
     string relative=Data.Text(file,"path"),path=Data.ChildPath(root,relative);
     // Paths must be unique, ignoring case, and each hash must be 64 lowercase hex characters. The
     // compare is ordinal, so it assumes Data.Hash produces lowercase output.
-    if(!expected.Add(relative)||!Regex.IsMatch(Data.Text(file,"sha256"),"^[a-f0-9]{64}$")||Data.Hash(path)!=Data.Text(file,"sha256"))throw new IOException("配布ファイルがmanifestと一致しません");
+    if(!seen.Add(relative)||!Regex.IsMatch(Data.Text(file,"sha256"),"^[a-f0-9]{64}$")||Data.Hash(path)!=Data.Text(file,"sha256"))throw new IOException("配布ファイルがmanifestと一致しません");
     // Executable types must also carry an embedded signature from the same signer as the manifest.
     if(new[]{".exe",".dll",".xll"}.Contains(Path.GetExtension(path).ToLowerInvariant()))Signature.Check(path,signer);
    }
