@@ -201,6 +201,7 @@ namespace KbcApiDll
             }
             return sb.ToString();
         }
+        //------------------------------------------------------------------------------------------
         public void RestAPI_OrderOptionClose_ClrClosePosition()
         {
           if (ClassLog.DiagnosticEnabled) log.Info("", "RestAPI_OrderOptionClose_ClrClosePosition", "C:\\src\\KbcApiDll\\ClassKabucomN.cs", 6279);
