@@ -1093,12 +1093,6 @@ namespace KbcApiDll
                                 break;
 
                             }
-                            // A window titled with "API" sets isfinish to false, so polling
-                            // continues while that page is in front instead of ending the loop.
-                            if (root.Current.Name.Contains("API"))//kabuSTATIONのAPI認証キー管理側が前に開いている場合の回避
-                            {
-                                isfinish = false;
-                            }
                         }
                     }
                     // When a matching window has no address bar, isfinish is true and the loop
