@@ -12,7 +12,7 @@ namespace KbcApiDll
     /// Singleton that streams quotes and order notifications over gRPC and, as a fallback, polls
     /// quotes over REST. It writes the results as UTF-16 JSON arrays into three named memory-mapped
     /// files. Each area grows by appending one array to the end of the stored one, and its write
-    /// position returns to 0 only through the ClrRecvData methods.
+    /// position returns to 0 through the ClrRecvData methods or when its map is closed.
     /// </summary>
     public class PushClient
     {
@@ -157,9 +157,9 @@ namespace KbcApiDll
         private bool m_receiveTask_quit;
 
         /// <summary>
-        /// A named, system-wide mutex. It serializes the symbol list, the maps, their write
-        /// positions and dc_rtdata across threads in this process and across any other process that
-        /// opens the same name.
+        /// A named, system-wide mutex. It serializes the symbol list, the maps and their write
+        /// positions across threads in this process and across any other process that opens the
+        /// same name.
         /// </summary>
         private static System.Threading.Mutex mutex_upd_code_table =
         new System.Threading.Mutex(false, "KbcApiDll.PushClient");
@@ -195,7 +195,7 @@ namespace KbcApiDll
         /// <summary>
         /// REST連続取得用メモリ空間
         /// </summary>
-        private Dictionary<string, string> dc_rtdata = new Dictionary<string, string>();
+        private System.Collections.Concurrent.ConcurrentDictionary<string, string> dc_rtdata = new System.Collections.Concurrent.ConcurrentDictionary<string, string>();
 
         /// <summary>
         /// 状態を列挙する
@@ -1093,6 +1093,9 @@ namespace KbcApiDll
                     }
                     if (mmf_kbcapi == null) mmf_kbcapi = MemoryMappedFile.CreateNew("dealbot_kbcapi_mmf", mmf_size);
                     if ((mmf_kbcapi != null) && (mmf_accessor == null)) mmf_accessor = mmf_kbcapi.CreateViewAccessor();
+                    // The pass runs over a copy taken under the mutex, so AddStockInfoStreaming can
+                    // add symbols meanwhile.
+                    var symbols = m_StartStockInfoStreaming_List.ToList();
                     mutex_upd_code_table.ReleaseMutex();
                     try
                     {
@@ -1103,10 +1106,10 @@ namespace KbcApiDll
                         long lastCallTick = 0;
 
                         // The last key tells the loop when to flush a batch of fewer than 25
-                        // symbols. Last() throws on an empty dictionary, which the outer catch
+                        // symbols. Last() throws on an empty list, which the outer catch
                         // logs.
-                        KeyValuePair<string, bool> last = m_StartStockInfoStreaming_List.Last();
-                        foreach (var item in m_StartStockInfoStreaming_List)
+                        KeyValuePair<string, bool> last = symbols.Last();
+                        foreach (var item in symbols)
                         {
                             if (m_receiveTask_quit) break;
                             if (mmf_kbcapi == null) break;
@@ -1146,6 +1149,8 @@ namespace KbcApiDll
                             if (mmf_accessor == null) break;
 
                             string str = RestApiClient.RestAPI_QuotesStock(reqSymbol, "fourprice,depth");
+                            reqSymbol = "";
+                            bi = 0;
                             var result = Codeplex.Data.DynamicJson.Parse(str);
                             bool ngflg = false;
                             // Only the first top-level member is checked. A response whose first
@@ -1162,96 +1167,104 @@ namespace KbcApiDll
                             mutex_upd_code_table.WaitOne(Timeout.Infinite);
                             if (ngflg == false)
                             {
-                                foreach (var row in result)
+                                // A row that cannot be read releases the mutex before the
+                                // outer catch logs it.
+                                try
                                 {
-                                    // The key is symbol plus exchange, matching the stream's
-                                    // symbol+Exchange keys.
-                                    string col = row.symbol + row.exchange;
-                                    string postJson = "";
-                                    postJson = $"{{\"{col}\":{{";
-                                    bool trigFirst = true;
-                                    foreach (var col2 in row)
+                                    foreach (var row in result)
                                     {
-                                        string postJson2;
-                                        if (col2.Key == "symbol")
+                                        // The key is symbol plus exchange, matching the stream's
+                                        // symbol+Exchange keys.
+                                        string col = row.symbol + row.exchange;
+                                        string postJson = "";
+                                        postJson = $"{{\"{col}\":{{";
+                                        bool trigFirst = true;
+                                        foreach (var col2 in row)
                                         {
-                                            continue;
+                                            string postJson2;
+                                            if (col2.Key == "symbol")
+                                            {
+                                                continue;
+                                            }
+                                            if (col2.Key == "exchange")
+                                            {
+                                                continue;
+                                            }
+                                            // Stores each field for GetRTRecvStock under a lowercase
+                                            // "symbolexchange_field" key.
+                                            string str30 = col + "_" + col2.Key;
+                                            string str31 = col2.Value.ToString();
+                                            dc_rtdata[str30.ToLower()] = str31;
+                                            // Field names are title-cased through the current culture.
+                                            // Example: "bid" becomes "Bid". Values are written as
+                                            // quoted strings without escaping.
+                                            postJson2 = string.Format("\"{0}\":\"{1}\"", System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(col2.Key), col2.Value);
+                                            if (!trigFirst)
+                                            {
+                                                postJson += ",";
+                                            }
+                                            postJson += $"{postJson2}";
+                                            trigFirst = false;
+                                            // The best bid and ask are also written under Bid1,
+                                            // BidSize1, Ask1 and AskSize1, next to the original key.
+                                            if (col2.Key == "bid")
+                                            {
+                                                postJson2 = string.Format("\"Bid1\":\"{0}\"", col2.Value);
+                                                if (!trigFirst)
+                                                {
+                                                    postJson += ",";
+                                                }
+                                                postJson += $"{postJson2}";
+                                            }
+                                            else if (col2.Key == "bidSize")
+                                            {
+                                                postJson2 = string.Format("\"BidSize1\":\"{0}\"", col2.Value);
+                                                if (!trigFirst)
+                                                {
+                                                    postJson += ",";
+                                                }
+                                                postJson += $"{postJson2}";
+                                            }
+                                            else if (col2.Key == "ask")
+                                            {
+                                                postJson2 = string.Format("\"Ask1\":\"{0}\"", col2.Value);
+                                                if (!trigFirst)
+                                                {
+                                                    postJson += ",";
+                                                }
+                                                postJson += $"{postJson2}";
+                                            }
+                                            else if (col2.Key == "askSize")
+                                            {
+                                                postJson2 = string.Format("\"AskSize1\":\"{0}\"", col2.Value);
+                                                if (!trigFirst)
+                                                {
+                                                    postJson += ",";
+                                                }
+                                                postJson += $"{postJson2}";
+                                            }
                                         }
-                                        if (col2.Key == "exchange")
-                                        {
-                                            continue;
-                                        }
-                                        // Stores each field for GetRTRecvStock under a lowercase
-                                        // "symbolexchange_field" key.
-                                        string str30 = col + "_" + col2.Key;
-                                        string str31 = col2.Value.ToString();
-                                        dc_rtdata[str30.ToLower()] = str31;
-                                        // Field names are title-cased through the current culture.
-                                        // Example: "bid" becomes "Bid". Values are written as
-                                        // quoted strings without escaping.
-                                        postJson2 = string.Format("\"{0}\":\"{1}\"", System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(col2.Key), col2.Value);
+                                        postJson += "}}";
+                                        // A row with no fields other than symbol and exchange is
+                                        // dropped.
                                         if (!trigFirst)
                                         {
-                                            postJson += ",";
-                                        }
-                                        postJson += $"{postJson2}";
-                                        trigFirst = false;
-                                        // The best bid and ask are also written under Bid1,
-                                        // BidSize1, Ask1 and AskSize1, next to the original key.
-                                        if (col2.Key == "bid")
-                                        {
-                                            postJson2 = string.Format("\"Bid1\":\"{0}\"", col2.Value);
-                                            if (!trigFirst)
+                                            // A leading comma is needed when the area already holds
+                                            // data, because that data ends with ']' and is extended
+                                            // below.
+                                            if ((restlt != "")||(mmf_kbcapi_position != 0))
                                             {
-                                                postJson += ",";
+                                                restlt += ",";
                                             }
-                                            postJson += $"{postJson2}";
+                                            restlt += postJson;
                                         }
-                                        else if (col2.Key == "bidSize")
-                                        {
-                                            postJson2 = string.Format("\"BidSize1\":\"{0}\"", col2.Value);
-                                            if (!trigFirst)
-                                            {
-                                                postJson += ",";
-                                            }
-                                            postJson += $"{postJson2}";
-                                        }
-                                        else if (col2.Key == "ask")
-                                        {
-                                            postJson2 = string.Format("\"Ask1\":\"{0}\"", col2.Value);
-                                            if (!trigFirst)
-                                            {
-                                                postJson += ",";
-                                            }
-                                            postJson += $"{postJson2}";
-                                        }
-                                        else if (col2.Key == "askSize")
-                                        {
-                                            postJson2 = string.Format("\"AskSize1\":\"{0}\"", col2.Value);
-                                            if (!trigFirst)
-                                            {
-                                                postJson += ",";
-                                            }
-                                            postJson += $"{postJson2}";
-                                        }
-                                    }
-                                    postJson += "}}";
-                                    // A row with no fields other than symbol and exchange is
-                                    // dropped.
-                                    if (!trigFirst)
-                                    {
-                                        // A leading comma is needed when the area already holds
-                                        // data, because that data ends with ']' and is extended
-                                        // below.
-                                        if ((restlt != "")||(mmf_kbcapi_position != 0))
-                                        {
-                                            restlt += ",";
-                                        }
-                                        restlt += postJson;
                                     }
                                 }
-                                reqSymbol = "";
-                                bi = 0;
+                                catch
+                                {
+                                    mutex_upd_code_table.ReleaseMutex();
+                                    throw;
+                                }
                                 if (m_receiveTask_quit) {
                                     mutex_upd_code_table.ReleaseMutex();
                                     break;
@@ -1550,6 +1563,7 @@ namespace KbcApiDll
                 if (mmf_kbcapi_pos != null) mmf_kbcapi_pos.Dispose();
                 mmf_accessor_pos = null;
                 mmf_kbcapi_pos = null;
+                mmf_kbcapi_position_pos = 0;
                 mutex_upd_code_table.ReleaseMutex();
 
                 // Waits the same way, up to about 10 s, for the order area to be reset.
@@ -1566,6 +1580,7 @@ namespace KbcApiDll
                 if (mmf_kbcapi_order != null) mmf_kbcapi_order.Dispose();
                 mmf_accessor_order = null;
                 mmf_kbcapi_order = null;
+                mmf_kbcapi_position_order = 0;
                 mutex_upd_code_table.ReleaseMutex();
             }
             m_recvstatus_order = eRecvStatus_order.EscapeRecv;
@@ -1780,6 +1795,7 @@ namespace KbcApiDll
                 if (mmf_kbcapi != null) mmf_kbcapi.Dispose();
                 mmf_accessor = null;
                 mmf_kbcapi = null;
+                mmf_kbcapi_position = 0;
                 mutex_upd_code_table.ReleaseMutex();
             }
             // EscapeRecv is set on every exit path, including a stop request.

@@ -77,5 +77,29 @@ namespace KbcApi.Tests
             Assert.Equal(0, kabucom.GetPushRecvStatus());
             Assert.Equal(0, kabucom.GetPushRecvStatus_order());
         }
+
+        [Fact]
+        public void AQuoteStreamTheBrokerEndsLeavesAnAreaTheNextStreamWritesAfresh()
+        {
+            var kabucom = new ClassKabucomN();
+            string token = kabucom.GetCCGAccessToken();
+            Func<int> rows = () => { string text = Shared("dealbot_kbcapi_mmf"); return text == "" ? 0 : JArray.Parse(text).Count; };
+            try
+            {
+                kabucom.StartPushStock("6758", token, true, 7);
+                Assert.True(Within(15, () => rows() > 0), "no quote came");
+                int first = rows();
+                Assert.True(Within(15, () => rows() >= 3 * first), "quotes did not pile up");
+                // The broker ends the stream of a revoked token. No reader clears the area, so the
+                // stream closes it after about 10 s, and the next stream, on a new token, writes again.
+                kabucom.DisableCCGAccessToken(token);
+                Assert.True(Within(30, () => rows() < 2 * first), "the area was not closed");
+                Assert.True(Within(15, () => Shared("dealbot_kbcapi_mmf").Contains("6758T")), "the next stream wrote nothing a reader sees");
+            }
+            finally
+            {
+                kabucom.StopPush();
+            }
+        }
     }
 }
