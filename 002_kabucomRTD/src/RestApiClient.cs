@@ -554,10 +554,6 @@ namespace kabucomRTD
                         //前回アクセスから日付が変わっていたら。そもそもゼロだったら
                         if (m_GetBussinessDay_AccessDay < iJSTNow || m_GetBussinessDay_dic.Count == 0)
                         {
-                            // The day is stamped before the request is sent. If the fetch fails
-                            // while the cache already holds data, the old table is kept until the
-                            // next JST day. If the cache is empty, every call retries.
-                            m_GetBussinessDay_AccessDay = iJSTNow;
                             //再試行のみ
                             var response = GetBussinessDay_Main(-365, 365);
                             // A 401 means the client-credentials token has expired. Disable drops
@@ -607,6 +603,9 @@ namespace kabucomRTD
                                         m_GetBussinessDay_dic[key] = value;
                                     }
                                 }
+                                // The day is stamped only once the table is filled, so a failed
+                                // fetch is retried instead of serving the old day's table.
+                                m_GetBussinessDay_AccessDay = iJSTNow;
 
                             }
                             else

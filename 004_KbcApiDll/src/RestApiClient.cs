@@ -273,11 +273,6 @@ namespace KbcApiDll
                 // アクセス日の更新、またはtableが0個の場合、Hash値を作り直す
                 if ((m_GetBussinessDay_AccessDay < today) || (m_GetBussinessDay_ht.Count == 0))
                 {
-                    // The access day is advanced before the request is made, so a failed fetch is
-                    // not retried on the same day by the date check alone; only an empty table
-                    // forces another fetch.
-                    m_GetBussinessDay_AccessDay = today;
-
                     // One call covers a year back and a year ahead, so any offset in -365..365
                     // that the service returns can be served from the table until the date
                     // changes.
@@ -303,6 +298,9 @@ namespace KbcApiDll
                             long businessDay = long.Parse(entry.day);
                             m_GetBussinessDay_ht[offset] = businessDay;
                         }
+                        // The access day advances only once the table is filled, so a failed
+                        // fetch is retried on the next call instead of serving yesterday's table.
+                        m_GetBussinessDay_AccessDay = today;
                     }
                     else
                     {
