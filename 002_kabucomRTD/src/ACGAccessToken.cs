@@ -220,9 +220,11 @@ namespace kabucomRTD
             using var automation =
                 new UIA3Automation();
             string? sURL = null;
-            // This polls every 100 ms with no time limit. It only ends with "" when no msedge
+            // This polls every 100 ms for up to 5 minutes, so a login window the user closes while
+            // other msedge processes run ends the wait with "". It also ends with "" when no msedge
             // process is running, or with the first matching window's address bar text.
-            while (null==sURL)
+            var deadline = Stopwatch.StartNew();
+            while (null==sURL && deadline.Elapsed < TimeSpan.FromMinutes(5))
             {
                 try
                 {
@@ -269,7 +271,7 @@ namespace kabucomRTD
                 }
                 Thread.Sleep(100);
             }
-            return sURL;
+            return sURL ?? "";
         }
         /// <summary>
         /// 認可コードグラント認証時に発行するアクセストークンを取得する

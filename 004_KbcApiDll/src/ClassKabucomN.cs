@@ -1017,9 +1017,11 @@ namespace KbcApiDll
             Thread.Sleep(3000);
             string url = null;
 
-            var sw_kabu_sso = new Stopwatch();
+            // The wait ends after 5 minutes with null, so a sign-in window the user closes while
+            // other Edge processes run does not hold the caller forever.
+            var sw_kabu_sso = Stopwatch.StartNew();
 
-            while (url == null)
+            while (url == null && sw_kabu_sso.Elapsed < TimeSpan.FromMinutes(5))
             {
                 try
                 {
